@@ -1,0 +1,97 @@
+/*
+ * Looks up a licence application by serial number and ID number from a web service using a bearer
+ * token, deserialises the JSON answer into StatusModel, and reduces it to one line of date and
+ * status. GetDataAsync reports every HTTP failure as an exception, while GetFaLicenseStatus
+ * catches any failure and returns a fixed fallback text instead.
+ */
+using System;
+using System.Threading.Tasks;
+
+namespace FinAdmin.Classes
+{
+    /// <summary>
+    /// JSON properties are matched to these members by name; statusDate is not nullable, so a
+    /// missing date arrives as DateTime.MinValue.
+    /// </summary>
+    public class StatusModel
+    {
+        public string serialNumber { get; set; }
+        public string referenceNumber { get; set; }
+        public string memberNo { get; set; }
+        public string applicationType { get; set; }
+        public string applicationNumber { get; set; }
+        public string idorInstNumber { get; set; }
+        public string calibre { get; set; }
+        public string make { get; set; }
+        public DateTime statusDate { get; set; }
+        public string status { get; set; }
+        public string statusDescription { get; set; }
+        public string nextStep { get; set; }
+        public string licenseApplicationStatusTimelines { get; set; }
+    }
+
+    class StatusProcess
+    {
+        public static async Task<StatusModel> GetDataAsync(string serial, string id, string tokenString)
+        {
+            try
+            {
+                string uri = RestfulClient.ApiClient.BaseAddress?.ToString() + "LicensedFirearms/GetLicenseApplication?serialNumber=" + serial + "&idNo=" + id;
+                // The token is set on the shared client's default headers, so it stays in place
+                // for later requests made through RestfulClient.ApiClient.
+                RestfulClient.ApiClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", tokenString);
+                var response = await RestfulClient.ApiClient.GetAsync(uri);
+                if (response.IsSuccessStatusCode)
+                {
+                    return Newtonsoft.Json.JsonConvert.DeserializeObject<StatusModel>(await response.Content.ReadAsStringAsync());
+                }
+                else
+                {
+                    // A non-success status becomes an exception that carries only the reason
+                    // phrase; transport errors are rewrapped below with their full text.
+                    throw new Exception(response.ReasonPhrase);
+                }
+            }
+            catch (System.Net.Http.HttpRequestException rx)
+            {
+                throw new Exception(rx.ToString());
+            }
+        }
+        public static async Task<string> GetFaLicenseStatus(string Serialnumber, string IdNumber, string TokenString)
+        {
+            string ApplicationStatus = string.Empty;
+            try
+            {
+                StatusModel myObj = new StatusModel();
+                myObj = await StatusProcess.GetDataAsync(Serialnumber, IdNumber, TokenString);
+                // Properties are visited by reflection; statusDate is declared before status, so
+                // with properties returned in declaration order the result reads dd/MM/yyyy :
+                // <status>.
+                foreach (var item in myObj.GetType().GetProperties())
+                {
+                    if (item.Name == "statusDate")
+                    {
+                        DateTime dttm = DateTime.Parse(item.GetValue(myObj).ToString());
+                        string sdt = dttm.ToString("dd/MM/yyyy");
+                        ApplicationStatus = ApplicationStatus + sdt + " : ";
+                    }
+                    if (item.Name == "status")
+                    {
+                        ApplicationStatus = ApplicationStatus + item.GetValue(myObj).ToString();
+                    }
+                }
+
+            }
+            catch (Exception)
+            {
+                // Any failure, including a null status during formatting, replaces the whole text,
+                // even a date already appended.
+                ApplicationStatus = "No Application Found!";
+            }
+
+
+
+            return ApplicationStatus;
+        }
+    }
+}

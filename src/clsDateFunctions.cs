@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace FinAdmin
 {
@@ -40,6 +39,18 @@ public static class clsDateFunctions
             string s2 = (nMonth.ToString().Length == 1) ? ("0" + nMonth.ToString()) : nMonth.ToString();
             string s3 = (nDay.ToString().Length == 1) ? ("0" + nDay.ToString()) : nDay.ToString();
             return Convert.ToInt32(s1 + s2 + s3);
+        }
+
+        /// <summary>
+        /// Twelve month labels, month and year ("Jan 2025"), starting at the month of the given date.
+        /// </summary>
+        public static string[] GetMonthStringYear(DateTime givenDate)
+        {
+            string[] months = new string[12];
+            DateTime firstDay = GetFirstDayOfMonth(givenDate);
+            for (int i = 0; i < 12; i++)
+                months[i] = firstDay.AddMonths(i).ToString("MMM yyyy");
+            return months;
         }
 
         public struct DateTimeSpan

@@ -15,7 +15,6 @@ using System.Data;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using PFBralatro;
 using static FinDataLib.clsAgreements;
 using static FinAdmin.clsTasks;
 using System.Data.Linq;
@@ -61,20 +60,20 @@ namespace FinAdmin
                 // leaves the term unfiltered.
                 switch (Terms)
                 {
-                    case CTerms.Three:
+                    case CTerms.ThreeMonthTerms:
 
                         AListPred = PredicateBuilder.And(AListPred, I => I.Terms == 3);
 
                         break;
 
 
-                    case CTerms.Six:
+                    case CTerms.SixMonthTerms:
 
                         AListPred = PredicateBuilder.And(AListPred, I => I.Terms == 6);
 
                         break;
 
-                    case CTerms.Twelve:
+                    case CTerms.TwelveMonthTerms:
 
                         AListPred = PredicateBuilder.And(AListPred, I => I.Terms == 12);
 
@@ -113,14 +112,14 @@ namespace FinAdmin
                         break;
 
 
-                    case PaymentMethod.Debit:
+                    case PaymentMethod.Debit_Order:
 
                         AListPred = PredicateBuilder.And(AListPred, I => I.PaymentMethod == (int)PaymentMethod);
 
                         break;
 
 
-                    case PaymentMethod.None:
+                    case PaymentMethod.All:
                         break;
                     default:
                         break;
@@ -274,20 +273,20 @@ namespace FinAdmin
 
             switch (Terms)
             {
-                case CTerms.Three:
+                case CTerms.ThreeMonthTerms:
 
                     AListPred = PredicateBuilder.And(AListPred, I => I.Terms == 3);
 
                     break;
 
 
-                case CTerms.Six:
+                case CTerms.SixMonthTerms:
 
                     AListPred = PredicateBuilder.And(AListPred, I => I.Terms == 6);
 
                     break;
 
-                case CTerms.Twelve:
+                case CTerms.TwelveMonthTerms:
 
                     AListPred = PredicateBuilder.And(AListPred, I => I.Terms == 12);
 
@@ -324,14 +323,14 @@ namespace FinAdmin
                     break;
 
 
-                case PaymentMethod.Debit:
+                case PaymentMethod.Debit_Order:
 
                     AListPred = PredicateBuilder.And(AListPred, I => I.PaymentMethod == (int)PaymentMethod);
 
                     break;
 
 
-                case PaymentMethod.None:
+                case PaymentMethod.All:
                     break;
                 default:
                     break;

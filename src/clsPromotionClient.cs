@@ -5,7 +5,6 @@
  * request to RestService, and returns the list carried in the response.
  */
 using FinDataLib;
-using FinDataLib.Repositories;
 using RestClasses;
 using System;
 using System.Collections.Generic;

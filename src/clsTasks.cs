@@ -3,7 +3,6 @@
  * each linked task.
  */
 using FinDataLib;
-using FinDataLib.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Linq;

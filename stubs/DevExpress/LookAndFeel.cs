@@ -70,3 +70,11 @@ namespace DevExpress.Skins
         };
     }
 }
+
+namespace DevExpress.UserSkins
+{
+    /// <summary>Imported by the main form without use; a public type is needed for the namespace to exist.</summary>
+    public static class NamespaceAnchor
+    {
+    }
+}

@@ -1,0 +1,18 @@
+/*
+ * The local agreement cache database, by the connection string "LBLocal" of the config file.
+ */
+namespace FinDataLib
+{
+    public class LBLocalDataContext : DataContextBase
+    {
+        public LBLocalDataContext() : base(ConfigConnectionString("LBLocal"))
+        {
+        }
+
+        public LBLocalDataContext(string connectionString) : base(connectionString)
+        {
+        }
+
+        public Table<LBLookup> LBLookups => GetTable<LBLookup>();
+    }
+}

@@ -76,7 +76,8 @@ namespace FinAdmin.Classes
                 // AutoMapper copies the template's matching properties onto oMail, which is how
                 // the body imported above reaches the message that is sent; CreateMap runs again
                 // on every call through the static Mapper API.
-                AutoMapper.Mapper.CreateMap<SmtpMail, SmtpMail>();
+                AutoMapper.Mapper.Reset();
+                AutoMapper.Mapper.Initialize(cfg => cfg.CreateMap<SmtpMail, SmtpMail>());
                 AutoMapper.Mapper.Map(baseMail, oMail);
 
                 oMail.From = MailFromAddress;
@@ -348,7 +349,8 @@ namespace FinAdmin.Classes
 
                 // define message
                 SmtpMail oMail = new SmtpMail(RegistrationCode);
-                AutoMapper.Mapper.CreateMap<SmtpMail, SmtpMail>();
+                AutoMapper.Mapper.Reset();
+                AutoMapper.Mapper.Initialize(cfg => cfg.CreateMap<SmtpMail, SmtpMail>());
                 AutoMapper.Mapper.Map(baseMail, oMail);
 
                 oMail.From = MailFromAddress;

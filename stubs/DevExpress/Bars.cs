@@ -42,14 +42,13 @@ namespace DevExpress.XtraBars
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    /// <summary>A command shown on ribbons and menus; each view of it follows its Caption, Visibility and Enabled.</summary>
+    /// <summary>A command shown on ribbons and menus; each view of it follows its Caption, Hint and Visibility.</summary>
     public class BarItem : Component
     {
         private readonly List<ToolStripItem> views = new List<ToolStripItem>();
         private string caption = string.Empty;
         private string hint = string.Empty;
         private BarItemVisibility visibility;
-        private bool enabled = true;
 
         public event ItemClickEventHandler ItemClick;
 
@@ -77,17 +76,12 @@ namespace DevExpress.XtraBars
             set { visibility = value; UpdateViews(); }
         }
 
-        public bool Enabled
-        {
-            get { return enabled; }
-            set { enabled = value; UpdateViews(); }
-        }
-
         internal bool Shown
         {
             get { return visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime; }
         }
 
+        /// <summary>Raises ItemClick as a click on the item would.</summary>
         public void PerformClick()
         {
             RaiseItemClick(null);
@@ -95,8 +89,7 @@ namespace DevExpress.XtraBars
 
         internal void RaiseItemClick(BarItemLink link)
         {
-            if (enabled)
-                ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, link));
+            ItemClick?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, link));
         }
 
         /// <summary>A menu item (menu) or a tool strip button (large: image above the text) for a link.</summary>
@@ -130,7 +123,6 @@ namespace DevExpress.XtraBars
                 view.Text = caption;
             view.ToolTipText = hint;
             view.Available = Shown;
-            view.Enabled = enabled;
         }
     }
 
@@ -186,21 +178,19 @@ namespace DevExpress.XtraBars
     /// <summary>An item's place on a ribbon group, toolbar or menu.</summary>
     public class BarItemLink
     {
-        public BarItemLink(BarItem item, bool beginGroup)
+        public BarItemLink(BarItem item)
         {
             Item = item;
-            BeginGroup = beginGroup;
         }
 
         public BarItem Item { get; }
-        public bool BeginGroup { get; set; }
     }
 
     public class BarItemLinkCollection : Collection<BarItemLink>
     {
         public BarItemLink Add(BarItem item)
         {
-            BarItemLink link = new BarItemLink(item, false);
+            BarItemLink link = new BarItemLink(item);
             Add(link);
             return link;
         }
@@ -210,18 +200,11 @@ namespace DevExpress.XtraBars
     public class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item)
-            : this(item, false)
-        {
-        }
-
-        public LinkPersistInfo(BarItem item, bool beginGroup)
         {
             Item = item;
-            BeginGroup = beginGroup;
         }
 
         public BarItem Item { get; }
-        public bool BeginGroup { get; }
     }
 
     public class LinksInfo : Collection<LinkPersistInfo>
@@ -317,7 +300,7 @@ namespace DevExpress.XtraBars
         {
             List<BarItemLink> links = new List<BarItemLink>(ItemLinks);
             foreach (LinkPersistInfo info in LinksPersistInfo)
-                links.Add(new BarItemLink(info.Item, info.BeginGroup));
+                links.Add(new BarItemLink(info.Item));
             return links;
         }
 
@@ -333,11 +316,8 @@ namespace DevExpress.XtraBars
             lastMenu = menu;
             foreach (BarItemLink link in AllLinks())
             {
-                if (!link.Item.Shown)
-                    continue;
-                if (link.BeginGroup && menu.Items.Count > 0)
-                    menu.Items.Add(new ToolStripSeparator());
-                menu.Items.Add(link.Item.CreateView(link, true, false));
+                if (link.Item.Shown)
+                    menu.Items.Add(link.Item.CreateView(link, true, false));
             }
             if (menu.Items.Count > 0)
                 menu.Show(point);
@@ -491,7 +471,7 @@ namespace DevExpress.XtraBars.Ribbon
             ShowCaption();
         }
 
-        private void ShowCaption()
+        internal void ShowCaption()
         {
             Form form = FindForm();
             if (form != null && applicationCaption.Length > 0)
@@ -528,7 +508,7 @@ namespace DevExpress.XtraBars.Ribbon
                     foreach (BarItemLink link in group.ItemLinks)
                         strip.Items.Add(link.Item.CreateView(link, false, true));
                 }
-                TabPage tab = new TabPage(page.Text);
+                TabPage tab = new TabPage(page.Text.Replace("&", "&&"));
                 tab.Controls.Add(strip);
                 pageTabs.TabPages.Add(tab);
             }
@@ -541,9 +521,17 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl Ribbon { get; set; }
     }
 
+    /// <summary>A form holding a ribbon; the ribbon's ApplicationCaption is its title.</summary>
     public class RibbonForm : XtraEditors.XtraForm
     {
         public RibbonControl Ribbon { get; set; }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            Ribbon?.ShowCaption();
+            base.OnLoad(e);
+        }
+
         public RibbonStatusBar StatusBar { get; set; }
         public DefaultBoolean AllowFormGlass { get; set; }
     }

@@ -85,7 +85,7 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
-        private static readonly ToolTip tips = new ToolTip();
+        private static ToolTip tips;
         private string toolTip = string.Empty;
 
         public SimpleButton()
@@ -102,6 +102,8 @@ namespace DevExpress.XtraEditors
             set
             {
                 toolTip = value ?? string.Empty;
+                if (tips == null)
+                    tips = new ToolTip();
                 tips.SetToolTip(this, toolTip);
             }
         }
@@ -128,7 +130,6 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public Utils.Svg.SvgImage SvgImage { get; set; }
     }
 
     /// <summary>A horizontal line across the middle of its bounds.</summary>
@@ -268,8 +269,6 @@ namespace DevExpress.XtraEditors
         }
 
         public string FileName { get; set; } = string.Empty;
-        public string Filter { get; set; } = string.Empty;
-        public string Title { get; set; } = string.Empty;
 
         /// <summary>The chosen file's name without its folder.</summary>
         public string SafeFileName
@@ -279,7 +278,7 @@ namespace DevExpress.XtraEditors
 
         public DialogResult ShowDialog()
         {
-            using (OpenFileDialog dialog = new OpenFileDialog { Filter = Filter, Title = Title })
+            using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 DialogResult result = dialog.ShowDialog();
                 FileName = result == DialogResult.OK ? dialog.FileName : string.Empty;
@@ -471,7 +470,6 @@ namespace DevExpress.XtraWaitForm
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
         public bool ShowCaption { get; set; } = true;
-        public bool ShowDescription { get; set; } = true;
 
         public string Caption
         {
@@ -490,7 +488,7 @@ namespace DevExpress.XtraWaitForm
             base.OnPaint(e);
             if (Appearance.Options.UseBackColor)
                 e.Graphics.Clear(Appearance.BackColor);
-            string text = (ShowCaption ? Caption + Environment.NewLine : string.Empty) + (ShowDescription ? Description : string.Empty);
+            string text = (ShowCaption ? Caption + Environment.NewLine : string.Empty) + Description;
             TextRenderer.DrawText(e.Graphics, text, Font, ClientRectangle, ForeColor,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }

@@ -82,7 +82,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
 
     public abstract class BaseView : Component, ISupportInitialize
     {
-        public Collection<BaseDocument> Documents { get; } = new Collection<BaseDocument>();
+        internal Collection<BaseDocument> Documents { get; } = new Collection<BaseDocument>();
 
         /// <summary>Opens a document under a caption, to be filled by the control of that name.</summary>
         public BaseDocument AddDocument(string caption, string controlName)
@@ -114,7 +114,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         }
 
         /// <summary>Closes a document and disposes its control.</summary>
-        public void Close(BaseDocument document)
+        internal void Close(BaseDocument document)
         {
             RemoveDocument(document);
             document.Control?.Dispose();

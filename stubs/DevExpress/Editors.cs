@@ -260,6 +260,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Puts the text for EditValue in the box, or the null text where there is no value.</summary>
         protected void ShowText(bool editing)
         {
+            string before = Text;
             string text = GetDisplayText(EditValue, editing);
             nullShown = EditValue == null && !editing && Properties.NullText.Length > 0;
             showing = true;
@@ -268,7 +269,8 @@ namespace DevExpress.XtraEditors
             shownText = Box.Text;
             typedLength = Box.TextLength;
             showing = false;
-            OnTextChanged(EventArgs.Empty);
+            if (Text != before)
+                OnTextChanged(EventArgs.Empty);
         }
 
         /// <summary>Replaces the typed text with a longer match, the added part selected.</summary>
@@ -342,6 +344,11 @@ namespace DevExpress.XtraEditors
         private readonly List<Button> buttonViews = new List<Button>();
         private readonly List<EditorButton> shownButtons = new List<EditorButton>();
 
+        public ButtonEdit()
+        {
+            OnPropertiesChanged();
+        }
+
         public new RepositoryItemButtonEdit Properties
         {
             get { return (RepositoryItemButtonEdit)base.Properties; }
@@ -368,11 +375,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnPropertiesChanged();
             List<EditorButton> wanted = new List<EditorButton>();
-            foreach (EditorButton b in Properties.Buttons)
-            {
-                if (b.Visible)
-                    wanted.Add(b);
-            }
+            wanted.AddRange(Properties.Buttons);
             if (NeedsDropButton && !wanted.Exists(b => b.Kind == ButtonPredefines.Combo))
                 wanted.Insert(0, shownButtons.Find(b => b.Kind == ButtonPredefines.Combo) ?? new EditorButton(ButtonPredefines.Combo));
             if (wanted.Count == shownButtons.Count && wanted.TrueForAll(b => shownButtons.Contains(b)))
@@ -390,13 +393,12 @@ namespace DevExpress.XtraEditors
                 Button view = new Button
                 {
                     Dock = DockStyle.Right,
-                    Width = 18,
-                    FlatStyle = FlatStyle.Flat,
-                    TabStop = false,
-                    Text = GlyphText(b),
-                    Enabled = b.Enabled
+                    Width = 16,
+                    TabStop = false
                 };
-                view.FlatAppearance.BorderSize = 0;
+                string glyph = GlyphText(b);
+                view.Paint += (s, e) => TextRenderer.DrawText(e.Graphics, glyph, view.Font, view.ClientRectangle, view.ForeColor,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
                 EditorButton pressed = b;
                 view.Click += (s, e) => OnEditorButtonClick(pressed);
                 buttonViews.Add(view);
@@ -421,7 +423,7 @@ namespace DevExpress.XtraEditors
                 case ButtonPredefines.Minus:
                     return "-";
                 default:
-                    return b.Caption.Length > 0 ? b.Caption : "\u2026";
+                    return "\u2026";
             }
         }
 
@@ -432,7 +434,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A button editor whose drop-down button (or F4, or a click where typing is off) opens a popup.</summary>
-    public class PopupBaseEdit : ButtonEdit
+    public abstract class PopupBaseEdit : ButtonEdit
     {
         private ToolStripDropDown popup;
         private ToolStripDropDown lastPopup;
@@ -452,11 +454,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPopupBase Properties
         {
             get { return (RepositoryItemPopupBase)base.Properties; }
-        }
-
-        public bool IsPopupOpen
-        {
-            get { return popup != null; }
         }
 
         protected override bool NeedsDropButton
@@ -480,8 +477,12 @@ namespace DevExpress.XtraEditors
                 AutoSize = false,
                 Margin = Padding.Empty,
                 Padding = Padding.Empty,
-                Size = content.Size
+                Size = GetPopupSize(content)
             };
+            // The host would give the content the tool strip's font; lists keep the editor's. (Under Mono a
+            // month calendar whose font is set again draws no days, so it is left as it is.)
+            if (!(content is MonthCalendar))
+                host.Font = content.Font;
             lastPopup?.Dispose();
             popup = lastPopup = new ToolStripDropDown { Padding = Padding.Empty };
             popup.Items.Add(host);
@@ -491,6 +492,7 @@ namespace DevExpress.XtraEditors
             content.Focus();
         }
 
+        /// <summary>Closes the popup as the user's pick would (Closed with CloseMode Normal).</summary>
         public void ClosePopup()
         {
             ClosePopup(PopupCloseMode.Normal);
@@ -502,10 +504,12 @@ namespace DevExpress.XtraEditors
             popup?.Close();
         }
 
-        /// <summary>The control shown in the popup (a list or a calendar).</summary>
-        protected virtual Control CreatePopupContent()
+        /// <summary>The control shown in the popup (a list or a calendar), in the editor's font.</summary>
+        protected abstract Control CreatePopupContent();
+
+        protected virtual Size GetPopupSize(Control content)
         {
-            return new Panel { Size = new Size(Width, 100) };
+            return content.Size;
         }
 
         /// <summary>Closes the popup on Escape (cancel) and picks on Enter.</summary>
@@ -591,10 +595,15 @@ namespace DevExpress.XtraEditors
             DateTime shown = EditValue is DateTime ? DateTime : DateTime.Today;
             if (shown >= calendar.MinDate && shown <= calendar.MaxDate)
                 calendar.SetDate(shown);
-            calendar.Size = calendar.PreferredSize;
             calendar.DateSelected += (s, e) => Pick(e.Start);
             WatchPopupKeys(calendar, () => Pick(calendar.SelectionStart));
             return calendar;
+        }
+
+        /// <summary>Mono draws the calendar larger than its reported preferred size: the popup leaves it room.</summary>
+        protected override Size GetPopupSize(Control content)
+        {
+            return new Size(content.Font.Height * 19, content.Font.Height * 15);
         }
 
         private void Pick(DateTime date)
@@ -612,38 +621,18 @@ namespace DevExpress.XtraEditors
             get { return (RepositoryItemComboBox)base.Properties; }
         }
 
-        public event EventHandler SelectedIndexChanged;
-
-        public int SelectedIndex
-        {
-            get { return Properties.Items.IndexOf(EditValue); }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
-        }
-
-        public object SelectedItem
-        {
-            get { return SelectedIndex >= 0 ? EditValue : null; }
-            set { EditValue = value; }
-        }
-
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemComboBox();
         }
 
-        protected override void OnEditValueChanged()
-        {
-            base.OnEditValueChanged();
-            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-        }
-
         protected override Control CreatePopupContent()
         {
-            ListBox list = new ListBox { IntegralHeight = false, BorderStyle = BorderStyle.FixedSingle };
+            ListBox list = new ListBox { IntegralHeight = false, BorderStyle = BorderStyle.FixedSingle, Font = Font };
             foreach (object item in Properties.Items)
                 list.Items.Add(item);
-            list.SelectedIndex = SelectedIndex;
-            int rows = Math.Max(1, Math.Min(Properties.Items.Count, Properties.DropDownRows));
+            list.SelectedIndex = Properties.Items.IndexOf(EditValue);
+            int rows = Math.Max(1, Math.Min(Properties.Items.Count, 7));
             list.Size = new Size(Width, rows * list.ItemHeight + 4);
             Action pick = () =>
             {
@@ -784,46 +773,39 @@ namespace DevExpress.XtraEditors
             List<LookUpColumnInfo> columns = Properties.Columns.FindAll(c => c.Visible);
             if (columns.Count == 0)
                 columns.Add(new LookUpColumnInfo(Properties.DisplayMember, Properties.DisplayMember));
-            ListView view = new ListView
-            {
-                View = View.Details,
-                FullRowSelect = true,
-                MultiSelect = false,
-                HideSelection = false,
-                HeaderStyle = Properties.ShowHeader ? ColumnHeaderStyle.Nonclickable : ColumnHeaderStyle.None,
-                VirtualMode = true,
-                VirtualListSize = rows.Count
-            };
+            object[] items = new object[rows.Count];
+            for (int i = 0; i < rows.Count; i++)
+                items[i] = i;
+            ListBox list = new ListBox { IntegralHeight = false, DrawMode = DrawMode.OwnerDrawFixed, BorderStyle = BorderStyle.FixedSingle, Font = Font };
+            list.Items.AddRange(items);
             int width = Math.Max(Width, 120);
-            foreach (LookUpColumnInfo c in columns)
-                view.Columns.Add(c.Caption, Math.Max(c.Width, (width - 4) / columns.Count));
-            view.RetrieveVirtualItem += (s, e) =>
+            int columnWidth = width / columns.Count;
+            list.DrawItem += (s, e) =>
             {
-                ListViewItem item = new ListViewItem(RowText(rows[e.ItemIndex], columns[0].FieldName));
-                for (int i = 1; i < columns.Count; i++)
-                    item.SubItems.Add(RowText(rows[e.ItemIndex], columns[i].FieldName));
-                e.Item = item;
+                if (e.Index < 0)
+                    return;
+                e.DrawBackground();
+                for (int c = 0; c < columns.Count; c++)
+                {
+                    Rectangle cell = new Rectangle(e.Bounds.X + c * columnWidth + 2, e.Bounds.Y, columnWidth - 4, e.Bounds.Height);
+                    TextRenderer.DrawText(e.Graphics, RowText(rows[e.Index], columns[c].FieldName), e.Font, cell, e.ForeColor,
+                        TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                }
             };
-            int rowHeight = view.Font.Height + 6;
             int shownRows = Math.Max(1, Math.Min(rows.Count, Properties.DropDownRows));
-            view.Size = new Size(width, (shownRows + 1) * rowHeight + 6);
-            int current = FindRow(EditValue);
-            if (current >= 0)
-            {
-                view.SelectedIndices.Add(current);
-                view.EnsureVisible(current);
-            }
+            list.Size = new Size(width, shownRows * list.ItemHeight + 4);
+            list.SelectedIndex = FindRow(EditValue);
             Action pick = () =>
             {
-                if (view.SelectedIndices.Count > 0)
+                if (list.SelectedIndex >= 0)
                 {
-                    EditValue = GetMember(rows[view.SelectedIndices[0]], Properties.ValueMember);
+                    EditValue = GetMember(rows[list.SelectedIndex], Properties.ValueMember);
                     ClosePopup(PopupCloseMode.Normal);
                 }
             };
-            view.MouseClick += (s, e) => pick();
-            WatchPopupKeys(view, pick);
-            return view;
+            list.MouseClick += (s, e) => pick();
+            WatchPopupKeys(list, pick);
+            return list;
         }
     }
 
@@ -852,12 +834,6 @@ namespace DevExpress.XtraEditors
             get { return (RepositoryItemSpinEdit)base.Properties; }
         }
 
-        public decimal Value
-        {
-            get { return EditValue == null ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); }
-            set { EditValue = value; }
-        }
-
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemSpinEdit();
@@ -866,13 +842,16 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged()
         {
             RepositoryItemSpinEdit p = Properties;
-            bool limited = p.MaxValue != 0m || p.MinValue != 0m;
             showing = true;
-            spin.Minimum = limited ? p.MinValue : -999999999999m;
-            spin.Maximum = limited ? p.MaxValue : 999999999999m;
+            spin.Minimum = p.MaxValue != 0m ? 0m : -999999999999m;
+            spin.Maximum = p.MaxValue != 0m ? p.MaxValue : 999999999999m;
             string format = p.DisplayFormat.FormatString;
-            int digits = format.Length > 0 && char.IsDigit(format[format.Length - (format.EndsWith("}") ? 2 : 1)])
-                ? format[format.Length - (format.EndsWith("}") ? 2 : 1)] - '0' : 0;
+            int digits = 0;
+            foreach (char c in format)
+            {
+                if (char.IsDigit(c))
+                    digits = c - '0';
+            }
             spin.DecimalPlaces = digits;
             spin.ThousandsSeparator = format.IndexOf("N", StringComparison.OrdinalIgnoreCase) >= 0;
             spin.ReadOnly = p.ReadOnly;
@@ -883,14 +862,14 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValue()
         {
-            decimal value = Value;
+            decimal value = EditValue == null ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture);
             showing = true;
             spin.Value = Math.Max(spin.Minimum, Math.Min(spin.Maximum, value));
             showing = false;
         }
     }
 
-    /// <summary>A check box editor: EditValue is true or false; Text is the caption.</summary>
+    /// <summary>A check box editor: EditValue is true or false; Properties.Caption is its text.</summary>
     public class CheckEdit : BaseEdit
     {
         private readonly CheckBox box = new CheckBox();
@@ -933,12 +912,6 @@ namespace DevExpress.XtraEditors
                 }
             }
             set { EditValue = value; }
-        }
-
-        public override string Text
-        {
-            get { return Properties.Caption; }
-            set { Properties.Caption = value; }
         }
 
         protected override RepositoryItem CreateRepositoryItem()
@@ -1080,7 +1053,8 @@ namespace DevExpress.XtraEditors
                 int y = 0;
                 foreach (RadioButton r in radios)
                 {
-                    Size size = r.GetPreferredSize(Size.Empty);
+                    // As wide as its text and glyph (Mono's preferred size is a fixed width).
+                    Size size = new Size(TextRenderer.MeasureText(r.Text, r.Font).Width + 20, r.GetPreferredSize(Size.Empty).Height);
                     if (x > 0 && x + size.Width > area.Width)
                     {
                         x = 0;
@@ -1100,7 +1074,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A progress bar; EditValue is the position between Properties.Minimum and Maximum.</summary>
+    /// <summary>A progress bar; EditValue is the position between 0 and Properties.Maximum.</summary>
     public class ProgressBarControl : BaseEdit
     {
         private readonly ProgressBar bar = new ProgressBar();
@@ -1124,8 +1098,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnPropertiesChanged()
         {
-            bar.Minimum = Math.Min(Properties.Minimum, Properties.Maximum);
-            bar.Maximum = Properties.Maximum;
+            bar.Maximum = Math.Max(Properties.Maximum, 0);
             base.OnPropertiesChanged();
         }
 

@@ -86,10 +86,6 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; } = string.Empty;
-        public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
     }
 
     /// <summary>An editor's buttons; Changed lets the editor lay out its buttons again.</summary>
@@ -156,22 +152,17 @@ namespace DevExpress.XtraEditors.Controls
             Caption = caption;
         }
 
+        /// <summary>The designer's form: of its settings, the field, caption and visibility are kept.</summary>
         public LookUpColumnInfo(string fieldName, string caption, int width, Utils.FormatType formatType, string formatString,
             bool visible, Utils.HorzAlignment alignment, Data.ColumnSortOrder sortOrder, Utils.DefaultBoolean allowSort)
             : this(fieldName, caption)
         {
-            Width = width;
-            FormatType = formatType;
-            FormatString = formatString;
             Visible = visible;
         }
 
         public string FieldName { get; set; }
         public string Caption { get; set; }
-        public int Width { get; set; } = 20;
         public bool Visible { get; set; } = true;
-        public string FormatString { get; set; } = string.Empty;
-        public Utils.FormatType FormatType { get; set; }
     }
 
     public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
@@ -191,15 +182,11 @@ namespace DevExpress.XtraEditors.Controls
             : this(value, description)
         {
             Enabled = enabled;
-            Tag = tag;
-            AccessibleName = accessibleName;
         }
 
         public object Value { get; set; }
-        public string Description { get; set; } = string.Empty;
+        public string Description { get; set; }
         public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
-        public string AccessibleName { get; set; }
     }
 
     public class RadioGroupItemCollection : Collection<RadioGroupItem>
@@ -265,9 +252,6 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = string.Empty;
         public bool BeepOnError { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool ShowPlaceHolders { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool IgnoreMaskBlank { get; set; } = true;
     }
 
     /// <summary>Imported statically by a screen without use of its members.</summary>

@@ -35,7 +35,6 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
 
         public bool ReadOnly
         {
@@ -137,7 +136,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public int DropDownRows { get; set; } = 7;
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
@@ -150,7 +148,6 @@ namespace DevExpress.XtraEditors.Repository
         public SearchMode SearchMode { get; set; }
         public int DropDownRows { get; set; } = 7;
         public bool ShowFooter { get; set; } = true;
-        public bool ShowHeader { get; set; } = true;
 
         public object DataSource
         {
@@ -174,19 +171,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         private decimal maxValue;
-        private decimal minValue;
 
-        /// <summary>The largest value; 0 together with MinValue 0 means no limit.</summary>
+        /// <summary>The largest value (the smallest is then 0); 0 means no limit.</summary>
         public decimal MaxValue
         {
             get { return maxValue; }
             set { maxValue = value; OnPropertiesChanged(); }
-        }
-
-        public decimal MinValue
-        {
-            get { return minValue; }
-            set { minValue = value; OnPropertiesChanged(); }
         }
     }
 
@@ -244,18 +234,11 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemProgressBar : RepositoryItem
     {
         private int maximum = 100;
-        private int minimum;
 
         public int Maximum
         {
             get { return maximum; }
             set { maximum = value; OnPropertiesChanged(); }
-        }
-
-        public int Minimum
-        {
-            get { return minimum; }
-            set { minimum = value; OnPropertiesChanged(); }
         }
     }
 }

@@ -28,14 +28,6 @@ namespace DevExpress.Utils
         Far
     }
 
-    public enum VertAlignment
-    {
-        Default,
-        Top,
-        Center,
-        Bottom
-    }
-
     public enum FormatType
     {
         None,
@@ -50,7 +42,7 @@ namespace DevExpress.Utils
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = string.Empty;
 
-        public bool IsEmpty
+        internal bool IsEmpty
         {
             get { return FormatType == FormatType.None || string.IsNullOrEmpty(FormatString); }
         }
@@ -86,13 +78,11 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
     }
 
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
     }
 
     /// <summary>Colours and font the designers set; a control that applies them listens to Changed.</summary>
@@ -102,11 +92,10 @@ namespace DevExpress.Utils
         private Color foreColor = Color.Empty;
         private Font font;
 
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
 
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
-        public Color BorderColor { get; set; } = Color.Empty;
 
         public Color BackColor
         {

@@ -543,12 +543,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>A mouse press on a data row: RowCellClick and RowClick first, then focus and selection.</summary>
+        /// <summary>A mouse press on a data row: focus and selection first (so the handlers read the clicked
+        /// row as the focused one), then RowCellClick and RowClick.</summary>
         internal void OnRowMouseDown(MouseEventArgs e, int rowHandle, GridColumn column, bool onCheckBox)
         {
+            MoveOnMouseDown(e, rowHandle, onCheckBox);
             if (column != null)
                 RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column, GetRowCellValue(rowHandle, column.FieldName)));
             RowClick?.Invoke(this, new RowClickEventArgs(e, rowHandle));
+        }
+
+        void MoveOnMouseDown(MouseEventArgs e, int rowHandle, bool onCheckBox)
+        {
             if (!IsDataRow(rowHandle))
                 return;
             Keys modifiers = Control.ModifierKeys;
@@ -686,7 +692,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!(GridControl?.DataSource is BindingSource bindingSource) || !IsDataRow(focusedRowHandle))
                 return;
             int index = listIndexes[focusedRowHandle];
-            if (bindingSource.Position == index || index >= bindingSource.Count)
+            // A position past the list's end is the old list's, while a shorter list comes in: the
+            // BindingSource moves itself once it has the new list.
+            if (bindingSource.Position == index || index >= bindingSource.Count || bindingSource.Position >= bindingSource.Count)
                 return;
             settingPosition = true;
             try

@@ -54,5 +54,7 @@ namespace FinDataLib
         public Table<UserTask> UserTasks => GetTable<UserTask>();
         public Table<UserTasksUser> UserTasksUsers => GetTable<UserTasksUser>();
         public Table<DealerInfo> DealerInfos => GetTable<DealerInfo>();
+        public Table<CompanyGroup> CompanyGroups => GetTable<CompanyGroup>();
+        public Table<SMSMessage> SMSMessages => GetTable<SMSMessage>();
     }
 }

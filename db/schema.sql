@@ -397,6 +397,7 @@ CREATE TABLE `Users` (
     `Password` VARCHAR(255) NULL,
     `Email` VARCHAR(255) NULL,
     `IsActive` BOOL NOT NULL DEFAULT 0,
+    `MailSignature` TEXT NULL,
     PRIMARY KEY (`UserID`)
 );
 
@@ -427,7 +428,25 @@ CREATE TABLE `DealerInfo` (
     `EmailAddress` VARCHAR(255) NULL,
     `DebtorsNumber` VARCHAR(255) NULL,
     `BranchDatabase` VARCHAR(255) NULL,
+    `GroupID` INT NOT NULL DEFAULT 0,
     PRIMARY KEY (`DealerId`)
+);
+
+CREATE TABLE `CompanyGroup` (
+    `GroupID` INT NOT NULL AUTO_INCREMENT,
+    `GroupName` VARCHAR(255) NULL,
+    PRIMARY KEY (`GroupID`)
+);
+
+CREATE TABLE `SMSMessages` (
+    `ID` INT NOT NULL AUTO_INCREMENT,
+    `LayById` INT NOT NULL DEFAULT 0,
+    `CellNumber` VARCHAR(50) NULL,
+    `Message` TEXT NULL,
+    `SentDate` DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    `ByUser` VARCHAR(255) NULL,
+    PRIMARY KEY (`ID`),
+    KEY `IX_SMSMessages_LayById` (`LayById`)
 );
 
 
@@ -459,4 +478,15 @@ CREATE TABLE IF NOT EXISTS `LicenseTokens` (
   `UserName` VARCHAR(100) NOT NULL,
   `ExpiresAt` DATETIME NOT NULL,
   PRIMARY KEY (`Token`)
+);
+
+-- Table of the FinApi stand-in's SMS gateway (stubs/FinApi/SmsGateway.cs): each message it took.
+
+CREATE TABLE IF NOT EXISTS `SMSGatewayMessages` (
+  `ID` INT NOT NULL AUTO_INCREMENT,
+  `Account` VARCHAR(100) NOT NULL,
+  `CellNumber` VARCHAR(50) NOT NULL,
+  `Message` TEXT NOT NULL,
+  `ReceivedAt` DATETIME NOT NULL,
+  PRIMARY KEY (`ID`)
 );

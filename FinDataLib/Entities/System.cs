@@ -28,6 +28,7 @@ namespace FinDataLib
         [Column] public string Password { get; set; }
         [Column] public string Email { get; set; }
         [Column] public bool IsActive { get; set; }
+        [Column] public string MailSignature { get; set; }
     }
 
     [Table("UserTasks")]
@@ -67,5 +68,19 @@ namespace FinDataLib
         [Column] public string EmailAddress { get; set; }
         [Column] public string DebtorsNumber { get; set; }
         [Column] public string BranchDatabase { get; set; }
+        /// <summary>
+        /// The company group the dealer belongs to (CompanyGroup.GroupID); 0 for none.
+        /// </summary>
+        [Column] public int GroupID { get; set; }
+    }
+
+    /// <summary>
+    /// A company group: dealers of one owner, kept together (ctrlCompanyGroups).
+    /// </summary>
+    [Table("CompanyGroup")]
+    public class CompanyGroup : Entity
+    {
+        [Column, PrimaryKey, Identity] public int GroupID { get; set; }
+        [Column] public string GroupName { get; set; }
     }
 }

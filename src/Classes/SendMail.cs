@@ -314,6 +314,7 @@ namespace FinAdmin.Classes
             // This file name must match the one passed below, because SendBackgroundEMail resolves
             // it against the same Temp folder.
             MhtData.SaveDocument(appPath + debitOrderMail.AgreementNumber + ".html", DevExpress.XtraRichEdit.DocumentFormat.Html);
+            clsMailSignature.AppendToHtmlFile(appPath + debitOrderMail.AgreementNumber + ".html");
             var MailSubject = "QuaraRio Statement";
             SmtpClient oSmtp = new SmtpClient();
             var m_arAttachment = new System.Collections.ArrayList();

@@ -34,22 +34,19 @@ namespace FinAdmin.OFXCore
             string prolog = text.Substring(0, body);
             Dictionary<string, string> header = ReadHeader(prolog);
 
-            Encoding encoding = settings.Encoding ?? GetEncoding(prolog, header);
+            Encoding encoding = GetEncoding(prolog, header);
             text = encoding.GetString(bytes);
             OFXNode root = OFXNode.Parse(text.Substring(text.IndexOf("<OFX>", StringComparison.OrdinalIgnoreCase)));
 
             Extract extract = new Extract();
             extract.Header = new HeaderExtract
             {
-                OFXHeader = GetValue(header, "OFXHEADER"),
-                Version = GetValue(header, "VERSION"),
                 ServerDate = ParseDate(root.ValueOf("DTSERVER")),
             };
 
             OFXNode account = root.Find("BANKACCTFROM") ?? new OFXNode();
             extract.BankAccount = new BankAccount
             {
-                BankCode = account.ValueOf("BANKID"),
                 AccountCode = account.ValueOf("ACCTID"),
                 Type = account.ValueOf("ACCTTYPE"),
             };
@@ -63,7 +60,6 @@ namespace FinAdmin.OFXCore
                 {
                     extract.Transactions.Add(new Transaction
                     {
-                        Type = line.ValueOf("TRNTYPE"),
                         Date = ParseDate(line.ValueOf("DTPOSTED")),
                         TransactionValue = ParseAmount(line.ValueOf("TRNAMT")),
                         Id = line.ValueOf("FITID"),

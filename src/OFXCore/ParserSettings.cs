@@ -1,16 +1,10 @@
 /*
- * Options for Parser.GetExtract. With the defaults the file is read as its header says.
+ * Options for Parser.GetExtract; the import screen passes the defaults, and the file is read as its
+ * header says (ENCODING and CHARSET in an OFX 1.x header, the XML declaration's encoding in OFX 2.x).
  */
-using System.Text;
-
 namespace FinAdmin.OFXCore
 {
     public class ParserSettings
     {
-        /// <summary>
-        /// The text encoding of the file. Null takes it from the file: ENCODING and CHARSET in an
-        /// OFX 1.x header, the encoding of the XML declaration in OFX 2.x.
-        /// </summary>
-        public Encoding Encoding { get; set; }
     }
 }

@@ -1,5 +1,5 @@
 /*
- * One statement line, from STMTTRN: TRNTYPE, DTPOSTED, TRNAMT (signed: money in is positive, money
+ * One statement line, from STMTTRN: DTPOSTED, TRNAMT (signed: money in is positive, money
  * out is negative), FITID (the bank's id for the line) and NAME and MEMO as the description.
  */
 using System;
@@ -8,8 +8,6 @@ namespace FinAdmin.OFXEntities
 {
     public class Transaction
     {
-        public string Type { get; set; }
-
         public DateTime Date { get; set; }
 
         public double TransactionValue { get; set; }

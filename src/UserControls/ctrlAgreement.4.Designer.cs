@@ -5,11 +5,6 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraSplashScreen;
-using GlobalSettings;
-using BusinessLibrary.BusinessClasses;
-using JalronoWorkflow.BusinessClasses;
-using FinAdmin.ClassExtensions;
-using FinAdmin.Properties;
 using DevExpress.XtraEditors.Controls;
 
 namespace FinAdmin.UserControls {

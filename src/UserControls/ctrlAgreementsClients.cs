@@ -17,8 +17,6 @@ using DevExpress.XtraEditors.Controls;
 using System.Data.SqlTypes;
 using System.ComponentModel;
 using System.Threading.Tasks;
-using FinAdmin.Inftrastructure.Providers;
-using static FinAdmin.ViewModels.LayByClientHandlerViewModel;
 using System.Windows;
 
 namespace FinAdmin.UserControls

@@ -483,9 +483,8 @@ namespace FinAdmin.UserControls {
 					// mapped to that line's MappingID.
 					foreach (var item in MapLineList) {
                         List<FinDataLib.BankStatement> FilteredBSList = new List<BankStatement>();
-                        // The update goes only to the database, not to this in-memory list, so a
-                        // statement line matched by several mapping lines is updated once per
-                        // match and keeps the last MappingID.
+                        // A line mapped here is marked Mapped in this list too, so a line matched
+                        // by several mapping lines keeps the first MappingID and gets one fee.
                         foreach (var bs in BSFilteredList.Where(x => x.TransactionDescription.Contains(item.Description) && x.Mapped == false && x.Split == false).ToList()) {
                             switch (FOP) {
                                 case clsAgreements.BSFilterOption.Credits:
@@ -493,6 +492,7 @@ namespace FinAdmin.UserControls {
                                     // are left unmapped.
                                     if (!bs.TransactionDescription.Contains("ALLPS")) {
                                         XDB.ExecuteCommand("UPDATE BankStatement set Mapped = 1, MappingID = {0} WHERE ID = {1}", item.MappingID, bs.ID);
+                                        bs.Mapped = true;
 
                                         if (bs.TransactionDescription.Contains("CASH DEPOSIT")) {
                                             string AgreementNumber = string.Empty;

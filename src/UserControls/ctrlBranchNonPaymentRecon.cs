@@ -86,7 +86,7 @@ namespace FinAdmin.UserControls
         /// </summary>
         bool IsNew;
         /// <summary>
-        /// The row handle last clicked in the agreements grid. It is the row dropped when the
+        /// The row handle last clicked or checked in the agreements grid. It is the row dropped when the
         /// combined selection exceeds the limit.
         /// </summary>
         int SelectedAgreementRow;
@@ -405,7 +405,7 @@ namespace FinAdmin.UserControls
                 DevExpress.XtraEditors.XtraMessageBox.Show("No Non Payment records selected, please select rows from the Non Payment list", "No Selection", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
-            SelectedRow = e.ControllerRow;
+            SelectedAgreementRow = e.ControllerRow;
             int[] selectedRows = gvAgreements.GetSelectedRows();
 
             if (selectedRows.Count() == 0)
@@ -580,7 +580,7 @@ namespace FinAdmin.UserControls
                 return;
             }
 
-            SelectedRow = e.ControllerRow;
+            SelectedBonustRow = e.ControllerRow;
             int[] selectedRows = gvBonusses.GetSelectedRows();
 
             if (selectedRows.Count() == 0)
@@ -642,10 +642,15 @@ namespace FinAdmin.UserControls
         /// <summary>
         /// Rebuilds the picked list on every change, in GetSelectedRows order. That order decides
         /// which non-payers the greedy allocation fills first. Handles that yield no
-        /// DebtorNonPaymentReport are skipped.
+        /// DebtorNonPaymentReport are skipped. While the grid shows the picked list itself (after
+        /// Use Selection, or a posted recon's rows), its row selection is not a new pick.
         /// </summary>
         private void gvNonPayments_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
+            if (bsDebtorNonPaymentReport.DataSource == debtorNonPaymentsTemp)
+            {
+                return;
+            }
             int[] selectedRows = gvNonPayments.GetSelectedRows();
             debtorNonPaymentsTemp = new List<DebtorNonPaymentReport>();
 
@@ -1132,9 +1137,9 @@ namespace FinAdmin.UserControls
             dealerPaymentsRecon = (DealerNonPaymentsRecon)bsDealerNonPaymentsRecon.Current;
 
             // Ensure that no other posted un processed transactions are later as the will mess up the running balance.
-            if (XDB.DealerPaymentsRecons.Where(x => x.DealerID == dealerPaymentsRecon.DealerID && x.ID > dealerPaymentsRecon.ID && x.Posted == true).Any())
+            if (XDB.DealerNonPaymentsRecons.Where(x => x.DealerID == dealerPaymentsRecon.DealerID && x.ID > dealerPaymentsRecon.ID && x.Posted == true).Any())
             {
-                // Stops the cancellation when XDB.DealerPaymentsRecons holds a posted record for
+                // Stops the cancellation when XDB.DealerNonPaymentsRecons holds a posted record for
                 // the same dealer with a higher ID.
                 DevExpress.XtraEditors.XtraMessageBox.Show("There are newer recon transactions that are already posted or processed. First cancel those transations before continuing with this cancellation process", "Cancel Processed Transaction", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return;

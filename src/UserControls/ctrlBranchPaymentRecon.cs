@@ -56,8 +56,8 @@ namespace FinAdmin.UserControls
         /// </summary>
         bool IsNew;
         /// <summary>
-        /// Row handles recorded on row click; the selection handlers unselect these rows when the
-        /// selected total would exceed the available balance.
+        /// Row handles recorded on row click and on each selection change; the selection handlers
+        /// unselect these rows when the selected total would exceed the available balance.
         /// </summary>
         int SelectedAgreementRow;
         int SelectedBonustRow;
@@ -346,7 +346,7 @@ namespace FinAdmin.UserControls
             {
                 return;
             }
-            SelectedRow = e.ControllerRow;
+            SelectedAgreementRow = e.ControllerRow;
             int[] selectedRows;
             selectedRows = gvAgreements.GetSelectedRows(); //get selected rows
             if (selectedRows.Count() == 0)
@@ -472,7 +472,7 @@ namespace FinAdmin.UserControls
             {
                 return;
             }
-            SelectedRow = e.ControllerRow;
+            SelectedBonustRow = e.ControllerRow;
             int[] selectedRows;
             selectedRows = gvBonusses.GetSelectedRows(); //get selected rows
             if (selectedRows.Count() == 0)

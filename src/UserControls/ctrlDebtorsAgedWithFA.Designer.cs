@@ -272,8 +272,10 @@ namespace FinAdmin.UserControls
             // 
             // colAgreementNumber
             // 
+            this.colAgreementNumber.ColumnEdit = this.bbtnViewAgreement;
             this.colAgreementNumber.FieldName = "AgreementNumber";
             this.colAgreementNumber.Name = "colAgreementNumber";
+            this.colAgreementNumber.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
             this.colAgreementNumber.Visible = true;
             this.colAgreementNumber.VisibleIndex = 2;
             // 

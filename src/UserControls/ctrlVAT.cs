@@ -20,10 +20,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using PFService;
 using FinDataLib;
 using RestClasses;
-using FinService;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
@@ -34,7 +32,7 @@ namespace FinAdmin.UserControls
 {
     /// <summary>
     /// Besides the layout, the control holds its own FINDataContext for payment rows and bank
-    /// accounts. Agreement and report rows come from RestClasses.clsVATReport, and posting writes
+    /// accounts. Agreement and report rows come from FinAdmin.clsVATReport, and posting writes
     /// straight to the database.
     /// </summary>
     public class ctrlVAT : DevExpress.XtraEditors.XtraUserControl
@@ -265,7 +263,7 @@ namespace FinAdmin.UserControls
                     // Task.Run starts the async REST call and .Result blocks this worker thread
                     // until it ends. A failure arrives as an AggregateException, which the catch
                     // below rethrows.
-                    vatReports = System.Threading.Tasks.Task.Run(() => RestClasses.clsVATReport.GetVATReportAsync(
+                    vatReports = System.Threading.Tasks.Task.Run(() => FinAdmin.clsVATReport.GetVATReportAsync(
                         DateFrom,
                         DateTo,
                         ByDate,
@@ -368,7 +366,7 @@ namespace FinAdmin.UserControls
             vatPayment.BankAccountID = 1;
             vatPayment.Mapped = false;
             vatPayment.PaymentRef = "NA";
-            vatPayment.ByUser = PFService.PubClass.UserName;
+            vatPayment.ByUser = FinDataLib.PubClass.UserName;
             vatPayment.TotalAmount = 0;
             vatPayment.Posted = false;
             Validate();
@@ -532,7 +530,7 @@ namespace FinAdmin.UserControls
 
                     // Same blocking pattern as the report load: the worker waits on .Result and
                     // failures come out as e.Error.
-                    vATPayableReports = System.Threading.Tasks.Task.Run(() => RestClasses.clsVATReport.GetVATPayableReportAsync(
+                    vATPayableReports = System.Threading.Tasks.Task.Run(() => FinAdmin.clsVATReport.GetVATPayableReportAsync(
                         VatPaid,
                         ReferenceNumber,
                         apiDateFrom,
@@ -881,7 +879,7 @@ namespace FinAdmin.UserControls
                 {
                     vatReports = new List<VATReport>();
 
-                    vatReports = System.Threading.Tasks.Task.Run(() => RestClasses.clsVATReport.GetVATPaidReportAsync(
+                    vatReports = System.Threading.Tasks.Task.Run(() => FinAdmin.clsVATReport.GetVATPaidReportAsync(
                         ReferenceNumber)).Result;
                 }
                 catch (Exception)

@@ -171,6 +171,7 @@ namespace DevExpress.XtraEditors
             RepositoryItemTextEdit p = Properties;
             Box.ReadOnly = p.ReadOnly || IsTextLocked;
             Box.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
+            Box.PasswordChar = p.PasswordChar;
             Box.TextAlign = p.Appearance.TextOptions.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right
                 : p.Appearance.TextOptions.HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
             if (p.ReadOnly && p.AppearanceReadOnly.Options.UseBackColor)

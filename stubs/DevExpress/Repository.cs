@@ -70,6 +70,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         private int maxLength;
+        private char passwordChar;
         private string nullText = string.Empty;
 
         public MaskProperties Mask { get; } = new MaskProperties();
@@ -87,6 +88,13 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return nullText; }
             set { nullText = value ?? string.Empty; OnPropertiesChanged(); }
+        }
+
+        /// <summary>Where set, each character typed shows as this one (a password box).</summary>
+        public char PasswordChar
+        {
+            get { return passwordChar; }
+            set { passwordChar = value; OnPropertiesChanged(); }
         }
     }
 

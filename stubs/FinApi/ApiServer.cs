@@ -5,6 +5,8 @@
  *   equal the APIKey of the first LBConfigs row, else the answer is 401; the answer is the JSON
  *   response computed by ApiReports.
  * - POST /Token and GET /LicensedFirearms/GetLicenseApplication: LicenceService.
+ * - POST /SMS/Send with a JSON SMSSendRequest: SmsGateway (401 for an unknown account, 400 for no
+ *   number or text; else the kept message's ID as {"MessageID": n}).
  */
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -140,6 +142,16 @@ namespace FinApi
                         return;
                     }
                     Answer(context, 200, JsonConvert.SerializeObject(application));
+                }
+                else if (request.HttpMethod == "POST" && path.Equals("/SMS/Send", StringComparison.OrdinalIgnoreCase))
+                {
+                    int id = SmsGateway.Take(ConnectionString, JsonConvert.DeserializeObject<SMSSendRequest>(body));
+                    if (id <= 0)
+                    {
+                        Answer(context, id == 0 ? 401 : 400, id == 0 ? "\"Unknown account\"" : "\"No number or text\"");
+                        return;
+                    }
+                    Answer(context, 200, JsonConvert.SerializeObject(new { MessageID = id }));
                 }
                 else
                 {

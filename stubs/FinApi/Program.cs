@@ -1,8 +1,9 @@
 /*
  * Stand-in for the servers that FinAdmin calls: the product's API (every RestService call), the
- * firearm-licence status service (StatusProcess, NarfoTokenProcess) and the mail server. Reads
- * its ports and the SMTP folder from its App.config (FinApi.exe.config), starts the API on
- * 127.0.0.1:<ApiPort> and the SMTP server on 127.0.0.1:<SmtpPort>, and runs until it is ended.
+ * firearm-licence status service (StatusProcess, NarfoTokenProcess), the SMS gateway (FinSMS) and
+ * the mail server. Reads its ports and the SMTP folder from its App.config (FinApi.exe.config),
+ * starts the API (with the licence service and the SMS gateway) on 127.0.0.1:<ApiPort> and the
+ * SMTP server on 127.0.0.1:<SmtpPort>, and runs until it is ended.
  * Every answer is computed from the FINData database (connection string in the same config).
  */
 using System;

@@ -13,6 +13,7 @@ namespace FinAdmin
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmFinMain());
         }
     }
 }

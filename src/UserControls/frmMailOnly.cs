@@ -59,7 +59,7 @@ namespace FinAdmin.UserControls
 
             Cursor = Cursors.WaitCursor;
             string err;
-            SendMail.SendSimpleEMail(new EASendMail.SmtpClient(), txtFrom.Text.Trim(), txtSubject.Text, txtTo.Text.Trim(), "", new ArrayList(), memBody.Text, out err);
+            SendMail.SendSimpleEMail(new EASendMail.SmtpClient(), txtFrom.Text.Trim(), txtSubject.Text, txtTo.Text.Trim(), "", new ArrayList(), clsMailSignature.AppendToText(memBody.Text), out err);
             Cursor = Cursors.Default;
             if (err != "")
             {

@@ -74,6 +74,7 @@ namespace FinAdmin.User_Forms
             // SendEMail takes the body from Temp\temp.html beside the program.
             string par_Html = Path.GetDirectoryName(Application.ExecutablePath) + @"\Temp\temp.html";
             File.WriteAllText(par_Html, "<html><body><p>" + WebUtility.HtmlEncode(memBody.Text).Replace("\r\n", "\n").Replace("\n", "<br>") + "</p></body></html>");
+            clsMailSignature.AppendToHtmlFile(par_Html);
 
             ArrayList par_Attachments = new ArrayList();
             foreach (object item in lstAttachments.Items)

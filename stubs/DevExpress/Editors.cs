@@ -40,6 +40,13 @@ namespace DevExpress.XtraEditors
             properties = CreateRepositoryItem();
             properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
             Size = new Size(100, 20);
+            // An empty editor writes null back to its data source, as .NET does for a nullable
+            // property (Mono writes DBNull, which fails and so cancels the editor's validation).
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add && e.Element is Binding binding && binding.DataSourceNullValue is DBNull)
+                    binding.DataSourceNullValue = null;
+            };
         }
 
         public event EventHandler EditValueChanged;

@@ -532,6 +532,21 @@ namespace DevExpress.XtraBars.Ribbon
             base.OnLoad(e);
         }
 
+        /// <summary>
+        /// Mono shows a maximized form, after its Load, through its handle; a Load that closes the
+        /// form (a cancelled login) has disposed it by then, so the form is simply not shown.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            try
+            {
+                base.SetVisibleCore(value);
+            }
+            catch (ObjectDisposedException) when (IsDisposed)
+            {
+            }
+        }
+
         public RibbonStatusBar StatusBar { get; set; }
         public DefaultBoolean AllowFormGlass { get; set; }
     }

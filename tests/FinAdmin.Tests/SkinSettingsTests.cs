@@ -6,6 +6,8 @@ using Xunit;
 
 namespace FinAdmin.Tests
 {
+    // In the collection of the main window's tests, which set XDG_CONFIG_HOME too.
+    [Collection("Database")]
     public class SkinSettingsTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "skins" + Guid.NewGuid().ToString("N"));

@@ -24,7 +24,11 @@ namespace FinAdmin.Tests
                 host = new Control();
                 host.CreateControl();
                 ready.Set();
-                Application.Run();
+                // The main window ends the loop (Application.Exit) when its login is cancelled.
+                while (true)
+                {
+                    Application.Run();
+                }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;

@@ -13,6 +13,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static FinAdmin.Tests.Screens;
 
 namespace FinAdmin.Tests
 {
@@ -366,21 +367,6 @@ namespace FinAdmin.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
-        }
-
-        static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        static List<T> Rows<T>(GridView view)
-        {
-            var rows = new List<T>();
-            for (int i = 0; view.GetRow(i) != null; i++)
-            {
-                rows.Add((T)view.GetRow(i));
-            }
-            return rows;
         }
     }
 }

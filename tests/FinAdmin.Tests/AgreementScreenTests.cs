@@ -13,6 +13,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static FinAdmin.Tests.Screens;
 
 namespace FinAdmin.Tests
 {
@@ -73,11 +74,6 @@ namespace FinAdmin.Tests
             })[0];
         }
 
-        static T F<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
         /// <summary>The screen in a window, once its list has loaded.</summary>
         static ctrlAgreementsClients Open()
         {
@@ -91,13 +87,13 @@ namespace FinAdmin.Tests
 
         static void WaitForList(ctrlAgreementsClients screen)
         {
-            UiThread.PumpUntil(() => !F<BackgroundWorker>(screen, "bgwLoadAgreementLookup").IsBusy && !F<BackgroundWorker>(screen, "bgwRefreshList").IsBusy);
+            UiThread.PumpUntil(() => !Get<BackgroundWorker>(screen, "bgwLoadAgreementLookup").IsBusy && !Get<BackgroundWorker>(screen, "bgwRefreshList").IsBusy);
             Application.DoEvents();
         }
 
         static string[] Listed(ctrlAgreementsClients screen)
         {
-            ListBoxControl list = F<ListBoxControl>(screen, "lstTransactions");
+            ListBoxControl list = Get<ListBoxControl>(screen, "lstTransactions");
             return list.Items.Cast<clsAgreements.AgreementLookupList>().Select(x => x.AgreementNumber).ToArray();
         }
 
@@ -112,18 +108,18 @@ namespace FinAdmin.Tests
         /// <summary>Picks the agreement in the list and waits until ctrlAgreement shows it with its settlement.</summary>
         static ctrlAgreement Show(ctrlAgreementsClients screen, string number)
         {
-            F<ListBoxControl>(screen, "lstTransactions").SelectedValue = number;
-            ctrlAgreement detail = F<ctrlAgreement>(screen, "ctrlAgreement");
-            UiThread.PumpUntil(() => F<LayByAgreement>(detail, "layByAgreement")?.AgreementNumber == number && F<GetLayBySettlementResponse>(detail, "Resp")?.layBySettlement != null);
+            Get<ListBoxControl>(screen, "lstTransactions").SelectedValue = number;
+            ctrlAgreement detail = Get<ctrlAgreement>(screen, "ctrlAgreement");
+            UiThread.PumpUntil(() => Get<LayByAgreement>(detail, "layByAgreement")?.AgreementNumber == number && Get<GetLayBySettlementResponse>(detail, "Resp")?.layBySettlement != null);
             return detail;
         }
 
         /// <summary>Does what the user does on the agreement (a click that reloads it) and waits for the reload.</summary>
         static void Reloading(ctrlAgreement detail, Action act)
         {
-            object before = F<GetLayBySettlementResponse>(detail, "Resp");
+            object before = Get<GetLayBySettlementResponse>(detail, "Resp");
             act();
-            UiThread.PumpUntil(() => F<GetLayBySettlementResponse>(detail, "Resp") != before);
+            UiThread.PumpUntil(() => Get<GetLayBySettlementResponse>(detail, "Resp") != before);
         }
 
         /// <summary>Types a value into an editor and leaves it for the button, which clicks.</summary>
@@ -148,7 +144,7 @@ namespace FinAdmin.Tests
 
         static GridView View(ctrlAgreement detail, string grid)
         {
-            return (GridView)F<GridControl>(detail, grid).MainView;
+            return (GridView)Get<GridControl>(detail, grid).MainView;
         }
 
         static List<object> Rows(GridView view, string field)
@@ -169,30 +165,30 @@ namespace FinAdmin.Tests
                 var screen = Open();
                 // Debit order is the starting method.
                 Assert.Equal(new[] { "LB5001", "LB5002" }, Listed(screen));
-                Assert.Equal("2", F<LabelControl>(screen, "lblRecordCount").Text);
+                Assert.Equal("2", Get<LabelControl>(screen, "lblRecordCount").Text);
 
                 // The filters narrow the loaded list; Refresh List loads it again under them.
-                Pick(F<LookUpEdit>(screen, "lueInstalmentMethod"), (int)clsAgreements.PaymentMethod.All);
+                Pick(Get<LookUpEdit>(screen, "lueInstalmentMethod"), (int)clsAgreements.PaymentMethod.All);
                 Assert.Equal(new[] { "LB5001", "LB5002" }, Listed(screen));
-                F<SimpleButton>(screen, "btnRefeshList").PerformClick();
+                Get<SimpleButton>(screen, "btnRefeshList").PerformClick();
                 WaitForList(screen);
                 Assert.Equal(new[] { "LB5001", "LB5002", "LB5003" }, Listed(screen));
-                Pick(F<LookUpEdit>(screen, "lueAgreementStatusFilter"), (int)clsAgreements.AgreementStatus.Settled);
+                Pick(Get<LookUpEdit>(screen, "lueAgreementStatusFilter"), (int)clsAgreements.AgreementStatus.Settled);
                 Assert.Equal(new[] { "LB5003" }, Listed(screen));
-                Pick(F<LookUpEdit>(screen, "lueAgreementStatusFilter"), (int)clsAgreements.AgreementStatus.All);
-                F<RadioGroup>(screen, "rgTerms").SelectedIndex = 2;
+                Pick(Get<LookUpEdit>(screen, "lueAgreementStatusFilter"), (int)clsAgreements.AgreementStatus.All);
+                Get<RadioGroup>(screen, "rgTerms").SelectedIndex = 2;
                 Assert.Equal(new[] { "LB5002" }, Listed(screen));
-                F<RadioGroup>(screen, "rgTerms").SelectedIndex = 0;
-                F<CheckEdit>(screen, "chkAllBranches").Checked = false;
-                Pick(F<LookUpEdit>(screen, "leDealersList"), 5);
+                Get<RadioGroup>(screen, "rgTerms").SelectedIndex = 0;
+                Get<CheckEdit>(screen, "chkAllBranches").Checked = false;
+                Pick(Get<LookUpEdit>(screen, "leDealersList"), 5);
                 Assert.Equal(new[] { "LB5001", "LB5003" }, Listed(screen));
 
-                F<CheckEdit>(screen, "chkAllBranches").Checked = true;
-                F<RadioGroup>(screen, "rgFilter").SelectedIndex = 1;
+                Get<CheckEdit>(screen, "chkAllBranches").Checked = true;
+                Get<RadioGroup>(screen, "rgFilter").SelectedIndex = 1;
                 Assert.Equal(new[] { "LB5003", "LB5002", "LB5001" }, Listed(screen));
-                Assert.Equal("ClientSurname", F<LookUpEdit>(screen, "leTransactions").Properties.DisplayMember);
-                F<LookUpEdit>(screen, "leTransactions").EditValue = "LB5002";
-                Assert.Equal("LB5002", F<ListBoxControl>(screen, "lstTransactions").SelectedValue);
+                Assert.Equal("ClientSurname", Get<LookUpEdit>(screen, "leTransactions").Properties.DisplayMember);
+                Get<LookUpEdit>(screen, "leTransactions").EditValue = "LB5002";
+                Assert.Equal("LB5002", Get<ListBoxControl>(screen, "lstTransactions").SelectedValue);
                 screen.FindForm().Close();
             });
         }
@@ -209,8 +205,8 @@ namespace FinAdmin.Tests
                 Assert.Equal(new object[] { 50.0 }, Rows(View(detail, "gridControl7"), "Amount").ToArray());
                 Assert.Equal(new object[] { 15.0 }, Rows(View(detail, "gridControl8"), "CashDepositFee1").ToArray());
                 Assert.Equal(new object[] { 900 }, Rows(View(detail, "gridControl1"), "PromissoryID").ToArray());
-                Assert.Equal("Smith", F<TextEdit>(detail, "textEdit3").EditValue);
-                Assert.Equal(A1.LayById, F<GetLayBySettlementResponse>(detail, "Resp").layBySettlement.LayById);
+                Assert.Equal("Smith", Get<TextEdit>(detail, "textEdit3").EditValue);
+                Assert.Equal(A1.LayById, Get<GetLayBySettlementResponse>(detail, "Resp").layBySettlement.LayById);
                 screen.FindForm().Close();
             });
         }
@@ -222,12 +218,12 @@ namespace FinAdmin.Tests
             {
                 var screen = Open();
                 ctrlAgreement detail = Show(screen, "LB5001");
-                Reloading(detail, () => Edit(F<LookUpEdit>(detail, "lueInstalmentMethod"), (int)clsAgreements.PaymentMethod.Transfer, F<SimpleButton>(detail, "btnUpdateTransaction")));
+                Reloading(detail, () => Edit(Get<LookUpEdit>(detail, "lueInstalmentMethod"), (int)clsAgreements.PaymentMethod.Transfer, Get<SimpleButton>(detail, "btnUpdateTransaction")));
                 Assert.Equal((2, 1), Stored(A1.LayById));
 
-                Reloading(detail, () => Edit(F<LookUpEdit>(detail, "cmbContractStatus"), (int)clsAgreements.AgreementStatus.Suspended, F<SimpleButton>(detail, "btnUpdateStatus")));
+                Reloading(detail, () => Edit(Get<LookUpEdit>(detail, "cmbContractStatus"), (int)clsAgreements.AgreementStatus.Suspended, Get<SimpleButton>(detail, "btnUpdateStatus")));
                 Assert.Equal((2, 9), Stored(A1.LayById));
-                Assert.Equal("Suspended", F<LookUpEdit>(detail, "cmbContractStatus").Text);
+                Assert.Equal("Suspended", Get<LookUpEdit>(detail, "cmbContractStatus").Text);
                 screen.FindForm().Close();
             });
         }
@@ -253,12 +249,12 @@ namespace FinAdmin.Tests
                 var screen = Open();
                 Agreement("LB5004", "Anna", "White", 6, 1, 4, 3);
                 TestDb.EmptyLocal("LBLookup");
-                F<SimpleButton>(screen, "btnRefeshList").PerformClick();
+                Get<SimpleButton>(screen, "btnRefeshList").PerformClick();
                 WaitForList(screen);
                 Assert.Empty(Listed(screen));
 
-                F<SimpleButton>(screen, "btnRefreshAll").PerformClick();
-                UiThread.PumpUntil(() => F<SimpleButton>(screen, "btnRefreshAll").Enabled);
+                Get<SimpleButton>(screen, "btnRefreshAll").PerformClick();
+                UiThread.PumpUntil(() => Get<SimpleButton>(screen, "btnRefreshAll").Enabled);
                 WaitForList(screen);
                 Assert.Equal(new[] { "LB5001", "LB5002", "LB5004" }, Listed(screen));
                 screen.FindForm().Close();
@@ -273,7 +269,7 @@ namespace FinAdmin.Tests
                 var screen = Open();
                 ctrlAgreement detail = Show(screen, "LB5001");
                 ClickRow(View(detail, "gridControl1"), 0, MouseButtons.Right);
-                Reloading(detail, () => F<BarButtonItem>(detail, "bbtnEditInteconMapping").PerformClick());
+                Reloading(detail, () => Get<BarButtonItem>(detail, "bbtnEditInteconMapping").PerformClick());
                 Assert.Contains("Continue to link selected Contract?", Messages);
                 Assert.Equal(new object[] { 900 }, Rows(View(detail, "gridControl2"), "PromissoryID").ToArray());
 
@@ -295,7 +291,7 @@ namespace FinAdmin.Tests
                 var screen = Open();
                 ctrlAgreement detail = Show(screen, "LB5001");
                 ClickRow(View(detail, "gridControl7"), 0, MouseButtons.Right);
-                Reloading(detail, () => F<BarButtonItem>(detail, "bbtnRemovePenalty").PerformClick());
+                Reloading(detail, () => Get<BarButtonItem>(detail, "bbtnRemovePenalty").PerformClick());
                 Assert.Empty(Rows(View(detail, "gridControl7"), "Amount"));
 
                 using (var db = new FINDataContext())
@@ -318,7 +314,7 @@ namespace FinAdmin.Tests
                 ClickRow(View(detail, "gridControl6"), 1, MouseButtons.Right);
                 ClickRow(View(detail, "gridControl6"), 0, MouseButtons.Right);
                 Assert.Equal(Mapped.ID, View(detail, "gridControl6").GetRowCellValue(0, "ID"));
-                Reloading(detail, () => F<BarButtonItem>(detail, "bbtnUnMapBranchPayment").PerformClick());
+                Reloading(detail, () => Get<BarButtonItem>(detail, "bbtnUnMapBranchPayment").PerformClick());
                 Assert.Equal(false, View(detail, "gridControl6").GetRowCellValue(0, "Mapped"));
 
                 using (var db = new FINDataContext())

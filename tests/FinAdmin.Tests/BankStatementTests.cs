@@ -10,6 +10,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static FinAdmin.Tests.Screens;
 
 namespace FinAdmin.Tests
 {
@@ -47,11 +48,6 @@ namespace FinAdmin.Tests
             });
             XtraMessageBox.Answer = null;
             Directory.Delete(folder, true);
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
         }
 
         T Show<T>(T control) where T : Control
@@ -98,13 +94,13 @@ namespace FinAdmin.Tests
         ctrlBankStatementMapping Mapping(int filter = 0)
         {
             var ctrl = Show(new ctrlBankStatementMapping());
-            UiThread.PumpUntil(() => !Field<BackgroundWorker>(ctrl, "bgwLoadT").IsBusy && !Field<BackgroundWorker>(ctrl, "bgwLoadMappings").IsBusy);
-            var dtp = Field<ctrDTPicker>(ctrl, "DTP");
+            UiThread.PumpUntil(() => !Get<BackgroundWorker>(ctrl, "bgwLoadT").IsBusy && !Get<BackgroundWorker>(ctrl, "bgwLoadMappings").IsBusy);
+            var dtp = Get<ctrDTPicker>(ctrl, "DTP");
             dtp.DateFrom = new DateTime(2024, 3, 1);
             dtp.DateTo = new DateTime(2024, 3, 31);
-            Field<RadioGroup>(ctrl, "rgBSFilter").SelectedIndex = filter;
+            Get<RadioGroup>(ctrl, "rgBSFilter").SelectedIndex = filter;
             // The user picks the account in the lookup, which closes it.
-            Field<LookUpEdit>(ctrl, "leBankAccountsRec").EditValue = account;
+            Get<LookUpEdit>(ctrl, "leBankAccountsRec").EditValue = account;
             Raise(ctrl, "leBankAccountsRec_Closed", new DevExpress.XtraEditors.Controls.ClosedEventArgs(DevExpress.XtraEditors.Controls.PopupCloseMode.Normal));
             UiThread.PumpUntil(() => !ctrl.bgwAutoMap.IsBusy && !ctrl.bgwAutoMapDebits.IsBusy);
             return ctrl;
@@ -147,9 +143,9 @@ namespace FinAdmin.Tests
                 // The first line of the SGML file is already in the statement.
                 Lines(new BankStatement { TransactionID = "F1", TransactionDate = Day, TransactionDescription = "CASH DEPOSIT LB3001", Credit = 250, ReconReference = "NA" });
                 var ctrl = Show(new ctrlImportBankStatement());
-                Field<LookUpEdit>(ctrl, "leBankAccountsRec").EditValue = account;
-                Field<ComboBoxEdit>(ctrl, "cmbBankName").EditValue = "FNB";
-                var view = Field<GridView>(ctrl, "gvBSL");
+                Get<LookUpEdit>(ctrl, "leBankAccountsRec").EditValue = account;
+                Get<ComboBoxEdit>(ctrl, "cmbBankName").EditValue = "FNB";
+                var view = Get<GridView>(ctrl, "gvBSL");
 
                 void Import(string name, string content)
                 {
@@ -157,21 +153,21 @@ namespace FinAdmin.Tests
                     File.WriteAllText(path, content);
                     // The open dialog's OK path sets the file name that Process reads.
                     typeof(ctrlImportBankStatement).GetField("OFXFileName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ctrl, path);
-                    Field<SimpleButton>(ctrl, "btnProcessOFXFile").PerformClick();
-                    Field<SimpleButton>(ctrl, "btnImportBankStatement").PerformClick();
-                    UiThread.PumpUntil(() => !Field<BackgroundWorker>(ctrl, "bgwProcessList").IsBusy);
+                    Get<SimpleButton>(ctrl, "btnProcessOFXFile").PerformClick();
+                    Get<SimpleButton>(ctrl, "btnImportBankStatement").PerformClick();
+                    UiThread.PumpUntil(() => !Get<BackgroundWorker>(ctrl, "bgwProcessList").IsBusy);
                 }
 
                 Import("march.ofx", SgmlOfx);
-                Assert.Equal("62001234567", Field<TextEdit>(ctrl, "txtAccountCode").Text);
-                Assert.Equal("CHECKING", Field<TextEdit>(ctrl, "txtAccountType").Text);
-                Assert.Equal(new DateTime(2024, 3, 1).ToShortDateString(), Field<TextEdit>(ctrl, "txtInitialDate").Text);
-                Assert.Equal(new DateTime(2024, 3, 31).ToShortDateString(), Field<TextEdit>(ctrl, "txtFinalDate").Text);
+                Assert.Equal("62001234567", Get<TextEdit>(ctrl, "txtAccountCode").Text);
+                Assert.Equal("CHECKING", Get<TextEdit>(ctrl, "txtAccountType").Text);
+                Assert.Equal(new DateTime(2024, 3, 1).ToShortDateString(), Get<TextEdit>(ctrl, "txtInitialDate").Text);
+                Assert.Equal(new DateTime(2024, 3, 31).ToShortDateString(), Get<TextEdit>(ctrl, "txtFinalDate").Text);
                 Assert.Equal("DEALER PAYMENT LB3002", view.GetRowCellValue(1, "TransactionDescription"));
                 Assert.Equal(1500.50, view.GetRowCellValue(1, "Debit"));
 
                 Import("april.ofx", XmlOfx);
-                Assert.Equal(new DateTime(2024, 4, 1).ToShortDateString(), Field<TextEdit>(ctrl, "txtFinalDate").Text);
+                Assert.Equal(new DateTime(2024, 4, 1).ToShortDateString(), Get<TextEdit>(ctrl, "txtFinalDate").Text);
                 Assert.True(view.GetRow(1) != null && view.GetRow(2) == null);
 
                 using (var db = new FINDataContext())
@@ -194,11 +190,11 @@ namespace FinAdmin.Tests
                 var ctrl = Show(new ctrlImportBankStatement());
                 string path = Path.Combine(folder, "statement.csv");
                 File.WriteAllText(path, "Date,Description,Amount\r\n2024-03-05,EFT,100\r\n");
-                Field<RadioGroup>(ctrl, "rgExcOrOFX").SelectedIndex = 1;
+                Get<RadioGroup>(ctrl, "rgExcOrOFX").SelectedIndex = 1;
                 // What the open button does once the dialog returns the file.
-                Field<DevExpress.XtraSpreadsheet.SpreadsheetControl>(ctrl, "ExclControl").LoadDocument(path);
+                Get<DevExpress.XtraSpreadsheet.SpreadsheetControl>(ctrl, "ExclControl").LoadDocument(path);
                 ctrl.PopulateSheetListBox();
-                var sheets = Field<ListBoxControl>(ctrl, "lstExcelIndex");
+                var sheets = Get<ListBoxControl>(ctrl, "lstExcelIndex");
                 Assert.Equal(1, sheets.ItemCount);
                 Assert.Equal(0, sheets.SelectedIndex);
             });
@@ -215,10 +211,10 @@ namespace FinAdmin.Tests
 
                 // Refresh Mappings (a hidden button) makes the client mapping, then picking the account runs the credit pass.
                 var ctrl = Show(new ctrlBankStatementMapping());
-                UiThread.PumpUntil(() => !Field<BackgroundWorker>(ctrl, "bgwLoadT").IsBusy && !Field<BackgroundWorker>(ctrl, "bgwLoadMappings").IsBusy);
+                UiThread.PumpUntil(() => !Get<BackgroundWorker>(ctrl, "bgwLoadT").IsBusy && !Get<BackgroundWorker>(ctrl, "bgwLoadMappings").IsBusy);
                 Raise(ctrl, "btnAutoMappings_Click");
-                UiThread.PumpUntil(() => !Field<BackgroundWorker>(ctrl, "bgwLoadMappings").IsBusy);
-                Assert.Equal("LB3001", Field<GridView>(ctrl, "gvMapping").GetRowCellValue(0, "EntityNumber"));
+                UiThread.PumpUntil(() => !Get<BackgroundWorker>(ctrl, "bgwLoadMappings").IsBusy);
+                Assert.Equal("LB3001", Get<GridView>(ctrl, "gvMapping").GetRowCellValue(0, "EntityNumber"));
                 int client;
                 using (var db = new FINDataContext())
                 {
@@ -233,7 +229,7 @@ namespace FinAdmin.Tests
                 ctrl = Mapping();
                 Assert.Equal(new[] { client, client, 0, 0, 0 }, lines.Select(x => Reload(x.ID).MappingID));
                 Assert.Equal(new[] { true, true, false, false, false }, lines.Select(x => Reload(x.ID).Mapped));
-                var view = Field<GridView>(ctrl, "gvBankStatements");
+                var view = Get<GridView>(ctrl, "gvBankStatements");
                 Assert.Equal(true, view.GetRowCellValue(Handle(view, lines[0].ID), "Mapped"));
                 Assert.Equal(-1, Handle(view, lines[3].ID));
                 using (var db = new FINDataContext())
@@ -303,23 +299,23 @@ namespace FinAdmin.Tests
             {
                 var parent = Lines(Line("EFT SMITH FAMILY", 1000, 0))[0];
                 var ctrl = Mapping();
-                var view = Field<GridView>(ctrl, "gvBankStatements");
+                var view = Get<GridView>(ctrl, "gvBankStatements");
                 view.FocusedRowHandle = Handle(view, parent.ID);
 
                 Raise(ctrl, "bbtnCreateSplit_ItemClick");
                 var form = Application.OpenForms.OfType<frmEditBSSplitcs>().Single();
                 void Add(string description, double amount)
                 {
-                    Field<TextEdit>(form, "txtSplitDescription").Text = description;
-                    Field<TextEdit>(form, "txtSplitAmount").EditValue = amount;
-                    Field<SimpleButton>(form, "btnAdd").PerformClick();
+                    Get<TextEdit>(form, "txtSplitDescription").Text = description;
+                    Get<TextEdit>(form, "txtSplitAmount").EditValue = amount;
+                    Get<SimpleButton>(form, "btnAdd").PerformClick();
                 }
                 Add("EFT LB3001", 600);
                 Add("EFT LB3002", 500);   // more than what remains: refused
-                Field<SimpleButton>(form, "btnSave").PerformClick();   // 400 short: not saved
+                Get<SimpleButton>(form, "btnSave").PerformClick();   // 400 short: not saved
                 Assert.False(Reload(parent.ID).Split);
                 Add("EFT LB3002", 400);
-                Field<SimpleButton>(form, "btnSave").PerformClick();
+                Get<SimpleButton>(form, "btnSave").PerformClick();
                 Application.DoEvents();
 
                 using (var db = new FINDataContext())
@@ -332,15 +328,15 @@ namespace FinAdmin.Tests
                 Assert.True(Reload(parent.ID).Split);
 
                 // Edit: the second child is replaced by two of 200.
-                Field<RadioGroup>(ctrl, "rgBSFilter").SelectedIndex = 2;
+                Get<RadioGroup>(ctrl, "rgBSFilter").SelectedIndex = 2;
                 view.FocusedRowHandle = Handle(view, parent.ID);
                 Raise(ctrl, "bbtnEditSplitRecords_ItemClick");
                 form = Application.OpenForms.OfType<frmEditBSSplitcs>().Single();
-                Field<GridView>(form, "gvSplits").FocusedRowHandle = 1;
-                Field<SimpleButton>(form, "btnRemove").PerformClick();
+                Get<GridView>(form, "gvSplits").FocusedRowHandle = 1;
+                Get<SimpleButton>(form, "btnRemove").PerformClick();
                 Add("EFT LB3002", 200);
                 Add("EFT LB3005", 200);
-                Field<SimpleButton>(form, "btnSave").PerformClick();
+                Get<SimpleButton>(form, "btnSave").PerformClick();
                 using (var db = new FINDataContext())
                 {
                     Assert.Equal(new[] { 600.0, 200, 200 }, db.BankStatements.Where(x => x.SplitID == parent.ID).OrderBy(x => x.ID).Select(x => x.Credit).ToList());
@@ -362,14 +358,14 @@ namespace FinAdmin.Tests
             {
                 var lines = Lines(Line("EFT A", 10, 0), Line("EFT B", 20, 0, 1), Line("EFT C", 30, 0, 2));
                 var ctrl = Mapping();
-                var view = Field<GridView>(ctrl, "gvBankStatements");
+                var view = Get<GridView>(ctrl, "gvBankStatements");
                 // The user ticks the check boxes of the first and the last line.
                 MethodInfo click = typeof(GridView).GetMethod("OnRowMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
                 foreach (int id in new[] { lines[0].ID, lines[2].ID })
                 {
                     click.Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), Handle(view, id), null, true });
                 }
-                Field<SimpleButton>(ctrl, "btnRemoveFromBS").PerformClick();
+                Get<SimpleButton>(ctrl, "btnRemoveFromBS").PerformClick();
 
                 using (var db = new FINDataContext())
                 {
@@ -391,7 +387,7 @@ namespace FinAdmin.Tests
                 TestDb.Insert(new BSMappingLine { MappingID = deposits.ID, Description = "ALLPS" });
                 var line = Lines(Line("ALLPS LB3009 BROWN", 75, 0))[0];
                 var ctrl = Mapping();
-                var view = Field<GridView>(ctrl, "gvBankStatements");
+                var view = Get<GridView>(ctrl, "gvBankStatements");
                 view.FocusedRowHandle = Handle(view, line.ID);
 
                 string[] analysis = null;
@@ -402,15 +398,15 @@ namespace FinAdmin.Tests
                 {
                     var form = Application.OpenForms.OfType<frmEditBSMapping>().FirstOrDefault();
                     // Once the form has loaded the line, its analysis has a row.
-                    if (form == null || Field<ListBoxControl>(form, "lstAnalysis").Items.Count == 0)
+                    if (form == null || Get<ListBoxControl>(form, "lstAnalysis").Items.Count == 0)
                     {
                         return;
                     }
                     timer.Stop();
-                    mappedTo = Field<TextEdit>(form, "txtMappedTo").Text;
-                    analysis = Field<ListBoxControl>(form, "lstAnalysis").Items.Cast<string>().ToArray();
-                    Field<LookUpEdit>(form, "leAgreement").EditValue = "LB3009";
-                    Field<SimpleButton>(form, "btnSave").PerformClick();
+                    mappedTo = Get<TextEdit>(form, "txtMappedTo").Text;
+                    analysis = Get<ListBoxControl>(form, "lstAnalysis").Items.Cast<string>().ToArray();
+                    Get<LookUpEdit>(form, "leAgreement").EditValue = "LB3009";
+                    Get<SimpleButton>(form, "btnSave").PerformClick();
                 };
                 timer.Start();
                 Raise(ctrl, "bbtnEditBSMapping_ItemClick");

@@ -18,6 +18,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static FinAdmin.Tests.Screens;
 
 namespace FinAdmin.Tests
 {
@@ -321,16 +322,6 @@ namespace FinAdmin.Tests
             FinAdmin.Classes.SendMail.SMTPServerPort = port;
         }
 
-        static List<T> Rows<T>(GridView view)
-        {
-            var rows = new List<T>();
-            for (int h = 0; view.GetRow(h) != null; h++)
-            {
-                rows.Add((T)view.GetRow(h));
-            }
-            return rows;
-        }
-
         /// <summary>A left mouse press on a cell of the grid, as a user gives it.</summary>
         static void ClickRow(GridControl grid, int row, int column)
         {
@@ -352,11 +343,6 @@ namespace FinAdmin.Tests
             while (!done() && DateTime.Now < until);
             Application.DoEvents();
             Assert.True(done(), "timed out");
-        }
-
-        static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
         }
     }
 }

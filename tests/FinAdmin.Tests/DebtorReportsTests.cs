@@ -15,6 +15,7 @@ using System.Net.Http;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static FinAdmin.Tests.Screens;
 
 namespace FinAdmin.Tests
 {
@@ -262,34 +263,9 @@ namespace FinAdmin.Tests
             return shown;
         }
 
-        static Form Show(Control screen)
-        {
-            var form = new Form { Size = new Size(1300, 700) };
-            screen.Dock = DockStyle.Fill;
-            form.Controls.Add(screen);
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         static IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        static List<T> Rows<T>(GridView view)
-        {
-            var rows = new List<T>();
-            for (int i = 0; view.GetRow(i) != null; i++)
-            {
-                rows.Add((T)view.GetRow(i));
-            }
-            return rows;
         }
 
         /// <summary>Sets an appSetting in the Configuration that ConfigurationManager reads (Mono does not reread the file).</summary>

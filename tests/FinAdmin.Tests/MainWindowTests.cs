@@ -15,6 +15,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static FinAdmin.Tests.Screens;
 
 namespace FinAdmin.Tests
 {
@@ -65,11 +66,6 @@ namespace FinAdmin.Tests
                 Directory.Delete(folder, true);
         }
 
-        static T F<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
         /// <summary>
         /// Runs the program's main window while a user answers each login it shows with the next
         /// (user, password) pair, or clicks Cancel when there is none; the logins answered are
@@ -94,13 +90,13 @@ namespace FinAdmin.Tests
                 logins.Add(login);
                 if (next < entries.Length)
                 {
-                    F<TextEdit>(login, "txtUserName").Text = entries[next++];
-                    F<TextEdit>(login, "txtPassword").Text = entries[next++];
-                    F<SimpleButton>(login, "btnLogin").PerformClick();
+                    Get<TextEdit>(login, "txtUserName").Text = entries[next++];
+                    Get<TextEdit>(login, "txtPassword").Text = entries[next++];
+                    Get<SimpleButton>(login, "btnLogin").PerformClick();
                 }
                 else
                 {
-                    F<SimpleButton>(login, "btnCancel").PerformClick();
+                    Get<SimpleButton>(login, "btnCancel").PerformClick();
                 }
                 timer.Start();
             };
@@ -140,11 +136,11 @@ namespace FinAdmin.Tests
                     Assert.Equal("Darkness", UserLookAndFeel.Default.ActiveSvgPaletteName);
 
                     // The panel lists the user's open task; the timer shows it while there is one.
-                    var notifications = F<PanelControl>(main, "pnlNotifications").Controls.OfType<ctrlNotifications>().Single();
-                    UiThread.PumpUntil(() => F<BindingSource>(notifications, "bsMyTasks").Count > 0);
-                    Assert.Equal(77, ((clsTasks.MyTask)F<GridView>(notifications, "gvTasks").GetRow(0)).LayById);
-                    var splitter = F<SplitContainerControl>(main, "MainSplitter");
-                    var timer = F<Timer>(main, "tmrNotifications");
+                    var notifications = Get<PanelControl>(main, "pnlNotifications").Controls.OfType<ctrlNotifications>().Single();
+                    UiThread.PumpUntil(() => Get<BindingSource>(notifications, "bsMyTasks").Count > 0);
+                    Assert.Equal(77, ((clsTasks.MyTask)Get<GridView>(notifications, "gvTasks").GetRow(0)).LayById);
+                    var splitter = Get<SplitContainerControl>(main, "MainSplitter");
+                    var timer = Get<Timer>(main, "tmrNotifications");
                     splitter.PanelVisibility = SplitPanelVisibility.Panel1;
                     timer.Interval = 50;
                     UiThread.PumpUntil(() => splitter.PanelVisibility == SplitPanelVisibility.Both);
@@ -155,7 +151,7 @@ namespace FinAdmin.Tests
                     UiThread.PumpUntil(() => splitter.PanelVisibility == SplitPanelVisibility.Panel1);
 
                     // A skin picked in the ribbon's toolbar is saved for the user.
-                    var skins = F<RibbonControl>(main, "ribMain").Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripDropDownButton>().Single(x => x.Text == "Skin");
+                    var skins = Get<RibbonControl>(main, "ribMain").Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripDropDownButton>().Single(x => x.Text == "Skin");
                     skins.ShowDropDown();
                     skins.DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == "Basic").PerformClick();
                     skins.HideDropDown();
@@ -192,9 +188,9 @@ namespace FinAdmin.Tests
         /// </summary>
         static List<string> OpenEach(frmFinMain main, string page)
         {
-            var ribbon = F<RibbonControl>(main, "ribMain");
+            var ribbon = Get<RibbonControl>(main, "ribMain");
             TabPage ribbonPage = ribbon.Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Single(x => x.Text == page.Replace("&", "&&"));
-            TabControl tabs = F<Control>(main, "ucMain").Controls.OfType<TabControl>().Single();
+            TabControl tabs = Get<Control>(main, "ucMain").Controls.OfType<TabControl>().Single();
             var opened = new List<string>();
             foreach (ToolStripButton button in ribbonPage.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripButton>())
             {
@@ -209,9 +205,9 @@ namespace FinAdmin.Tests
                     dialog = "dialog " + modal.GetType().Name;
                     if (modal is frmLogin login)
                     {
-                        F<TextEdit>(login, "txtUserName").Text = "mary";
-                        F<TextEdit>(login, "txtPassword").Text = "pass2";
-                        F<SimpleButton>(login, "btnLogin").PerformClick();
+                        Get<TextEdit>(login, "txtUserName").Text = "mary";
+                        Get<TextEdit>(login, "txtPassword").Text = "pass2";
+                        Get<SimpleButton>(login, "btnLogin").PerformClick();
                     }
                     else
                     {
@@ -232,7 +228,7 @@ namespace FinAdmin.Tests
                 Control screen = tabs.SelectedTab.Controls.Cast<Control>().Single();
                 opened.Add(tabs.SelectedTab.Text + ": " + screen.GetType().Name);
                 UiThread.PumpUntil(() => !Busy(screen));
-                F<SimpleButton>(screen, "btnClose").PerformClick();
+                Get<SimpleButton>(screen, "btnClose").PerformClick();
                 Application.DoEvents();
                 Assert.True(screen.IsDisposed);
                 Assert.Equal(before, tabs.TabCount);
@@ -319,7 +315,7 @@ namespace FinAdmin.Tests
                     Assert.Equal("mary", PubClass.UserName);
                     Assert.Equal("PriteLix - Version " + Version() + " - User: mary", main.Text);
 
-                    var file = F<RibbonControl>(main, "ribMain").Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripDropDownButton>().First();
+                    var file = Get<RibbonControl>(main, "ribMain").Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripDropDownButton>().First();
                     file.DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == "Edit Mail Signatures").PerformClick();
                     Application.DoEvents();
                     using (frmMailSignatures signatures = Application.OpenForms.OfType<frmMailSignatures>().Single())

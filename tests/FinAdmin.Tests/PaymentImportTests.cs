@@ -14,6 +14,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static FinAdmin.Tests.Screens;
 
 namespace FinAdmin.Tests
 {
@@ -38,16 +39,6 @@ namespace FinAdmin.Tests
                 ids.Add((int)view.GetRowCellValue(i, "LayById"));
             }
             return ids;
-        }
-
-        static Form Show(Control screen)
-        {
-            Form form = new Form { Width = 1100, Height = 700 };
-            screen.Dock = DockStyle.Fill;
-            form.Controls.Add(screen);
-            form.Show();
-            Application.DoEvents();
-            return form;
         }
 
         [Fact]

@@ -18,6 +18,7 @@ using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
+using static FinAdmin.Tests.Screens;
 
 namespace FinAdmin.Tests
 {
@@ -247,35 +248,10 @@ namespace FinAdmin.Tests
             });
         }
 
-        static Form Show(Control screen)
-        {
-            var form = new Form { Size = new Size(1100, 700) };
-            screen.Dock = DockStyle.Fill;
-            form.Controls.Add(screen);
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         static void Click(Control owner, string button)
         {
             Get<SimpleButton>(owner, button).PerformClick();
             Application.DoEvents();
-        }
-
-        static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        static List<T> Rows<T>(GridView view)
-        {
-            var rows = new List<T>();
-            for (int i = 0; view.GetRow(i) != null; i++)
-            {
-                rows.Add((T)view.GetRow(i));
-            }
-            return rows;
         }
     }
 }

@@ -31,7 +31,7 @@ namespace FinAdmin.Tests
         readonly LayByAgreement agreement;
         readonly FINDataContext XDB = new FINDataContext();
         readonly List<string> messages = new List<string>();
-        readonly Dictionary<string, string> savedSettings = new Dictionary<string, string>();
+        readonly TestSettings settings = new TestSettings();
         readonly List<Form> opened = new List<Form>();
 
         public AgreementForms2Tests(ApiFixture api)
@@ -65,10 +65,7 @@ namespace FinAdmin.Tests
         {
             XtraMessageBox.Answer = null;
             FinSMS.clsSMSGateway.Account = ConfigurationManager.AppSettings["SMSAccount"];
-            foreach (var setting in savedSettings)
-            {
-                SetAppSetting(setting.Key, setting.Value);
-            }
+            settings.Dispose();
             UiThread.Run(() =>
             {
                 foreach (Form form in opened)
@@ -210,14 +207,8 @@ namespace FinAdmin.Tests
             UiThread.Run(() =>
             {
                 TestDb.Insert(new User { UserName = "tester", Email = "office@example.com", IsActive = true });
-                string folder = Path.Combine(Path.GetTempPath(), "finadmin-mail-" + Guid.NewGuid().ToString("N"));
-                int port = FreePort();
-                var smtp = new FinApi.SmtpServer(port, folder);
-                smtp.Start();
-                try
+                using (var smtp = new TestSmtp().ForSendMail())
                 {
-                    FinAdmin.Classes.SendMail.SMTPServer = "127.0.0.1";
-                    FinAdmin.Classes.SendMail.SMTPServerPort = port;
                     var form = new frmMailOnly { iSubject = "General Mail", MailSentTo = agreement.ClientUser.EmailName, layByAgreement = agreement, LayByID = agreement.LayById };
                     Open(form);
                     var body = Get<MemoEdit>(form, "memBody");
@@ -226,7 +217,7 @@ namespace FinAdmin.Tests
 
                     Get<SimpleButton>(form, "btnSend").PerformClick();
 
-                    MimeMessage mail = MimeMessage.Load(Directory.GetFiles(folder, "*.eml").Single());
+                    MimeMessage mail = smtp.Mail();
                     Assert.Equal("office@example.com", mail.From.Mailboxes.Single().Address);
                     Assert.Equal("john@example.com", mail.To.Mailboxes.Single().Address);
                     Assert.Equal("General Mail", mail.Subject);
@@ -237,11 +228,6 @@ namespace FinAdmin.Tests
                         Assert.Equal(agreement.LayById, note.LayById);
                         Assert.StartsWith("Mail sent to john@example.com: General Mail", note.Note);
                     }
-                }
-                finally
-                {
-                    smtp.Stop();
-                    Directory.Delete(folder, true);
                 }
             });
         }
@@ -301,8 +287,8 @@ namespace FinAdmin.Tests
         {
             UiThread.Run(() =>
             {
-                SetAppSettingForTest("LicenseApiUser", "finadmin");
-                SetAppSettingForTest("LicenseApiPassword", "finadmin-licence");
+                settings.Set("LicenseApiUser", "finadmin");
+                settings.Set("LicenseApiPassword", "finadmin-licence");
                 using (var bdb = new BranchDataContext(FINDataContext.GetBranchConnectionString(Branch)))
                 {
                     bdb.InventorySerialNumbers.InsertOnSubmit(new InventorySerialNumber { InvoiceNumber = "INV77", SerialNumber = "SN123", AlternateSerialNumber = "SN123", Dispatched = true, DispatchDate = new DateTime(2024, 3, 1) });
@@ -333,40 +319,6 @@ namespace FinAdmin.Tests
             {
                 bdb.ExecuteCommand(sql);
             }
-        }
-
-        /// <summary>
-        /// Sets an appSetting of the tests' config until the test ends. Mono's RefreshSection does
-        /// not reread the file, so the value goes into the Configuration that ConfigurationManager
-        /// reads from (its config system's cfg).
-        /// </summary>
-        void SetAppSettingForTest(string key, string value)
-        {
-            if (!savedSettings.ContainsKey(key))
-            {
-                savedSettings[key] = ConfigurationManager.AppSettings[key];
-            }
-            SetAppSetting(key, value);
-        }
-
-        static void SetAppSetting(string key, string value)
-        {
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(system);
-            config.AppSettings.Settings.Remove(key);
-            if (value != null)
-            {
-                config.AppSettings.Settings.Add(key, value);
-            }
-        }
-
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
     }
 }

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static FinAdmin.Tests.Screens;
 
 namespace FinAdmin.Tests
 {
@@ -23,7 +24,7 @@ namespace FinAdmin.Tests
     {
         readonly LayByAgreement A;
         readonly ClientUser John;
-        readonly LayByPayment P1, P2, Voided;
+        readonly LayByPayment P1, P2;
         readonly BankStatement Credit;
         readonly List<string> Messages = new List<string>();
 
@@ -46,7 +47,7 @@ namespace FinAdmin.Tests
             })[0];
             P1 = Payment(new DateTime(2024, 2, 1), 1000, null);
             P2 = Payment(new DateTime(2024, 3, 1), 500, null);
-            Voided = Payment(new DateTime(2024, 3, 2), 700, true);
+            Payment(new DateTime(2024, 3, 2), 700, true);
             TestDb.Insert(new PaymentPenalty { LayByID = A.LayById, PenaltyType = "Late payment", TransDate = new DateTime(2024, 3, 5), Amount = 50 });
             Credit = TestDb.Insert(new BankStatement { AccountID = 1, TransactionDate = new DateTime(2024, 2, 3), TransactionDescription = "BRANCH DEPOSIT", Credit = 1000 })[0];
         }
@@ -67,20 +68,10 @@ namespace FinAdmin.Tests
             return form;
         }
 
-        static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         static void Click(Form form, string button)
         {
-            Find<SimpleButton>(form, button).PerformClick();
+            Get<SimpleButton>(form, button).PerformClick();
             Application.DoEvents();
-        }
-
-        static FINDataContext Db()
-        {
-            return new FINDataContext();
         }
 
         [Fact]
@@ -90,14 +81,14 @@ namespace FinAdmin.Tests
             {
                 clsAgreements.AddContractNote(A.LayById, "Client called", "clerk");
                 var form = Open(new frmNewContractNote { UserName = "tester", layByAgreement = A });
-                Assert.Equal("Client called", Find<DevExpress.XtraGrid.GridControl>(form, "gridControl1").MainView is GridView view ? view.GetRowCellValue(0, "Note") : null);
+                Assert.Equal("Client called", Get<DevExpress.XtraGrid.GridControl>(form, "gridControl1").MainView is GridView view ? view.GetRowCellValue(0, "Note") : null);
 
                 Click(form, "btnSave");
                 Assert.Contains("Please type a note.", Messages);
-                Find<MemoEdit>(form, "memoNote").Text = "Promised to pay Friday";
+                Get<MemoEdit>(form, "memoNote").Text = "Promised to pay Friday";
                 Click(form, "btnSave");
 
-                using (var db = Db())
+                using (var db = new FINDataContext())
                 {
                     var notes = db.ContractNotes.Where(x => x.LayById == A.LayById).OrderBy(x => x.ID).ToList();
                     Assert.Equal(2, notes.Count);
@@ -115,18 +106,18 @@ namespace FinAdmin.Tests
             UiThread.Run(() =>
             {
                 var form = Open(new frmMaintainClient { layByAgreement = A });
-                Assert.Equal("John", Find<TextEdit>(form, "txtFirstName").EditValue);
-                Find<TextEdit>(form, "txtFirstName").EditValue = "Johnny";
-                Find<TextEdit>(form, "txtCellPhone").EditValue = "0831234567";
-                Find<TextEdit>(form, "txtInteconEmployerCode").EditValue = "EMP9";
-                Find<TextEdit>(form, "txtInteconClientNumber").EditValue = "IC77";
+                Assert.Equal("John", Get<TextEdit>(form, "txtFirstName").EditValue);
+                Get<TextEdit>(form, "txtFirstName").EditValue = "Johnny";
+                Get<TextEdit>(form, "txtCellPhone").EditValue = "0831234567";
+                Get<TextEdit>(form, "txtInteconEmployerCode").EditValue = "EMP9";
+                Get<TextEdit>(form, "txtInteconClientNumber").EditValue = "IC77";
                 Click(form, "btnAddAccount");
-                var view = (GridView)Find<DevExpress.XtraGrid.GridControl>(form, "gridControl1").MainView;
+                var view = (GridView)Get<DevExpress.XtraGrid.GridControl>(form, "gridControl1").MainView;
                 view.SetRowCellValue(view.FocusedRowHandle, "AccountNumber", "4051234567");
-                Find<LookUpEdit>(form, "luBank").EditValue = 2;
+                Get<LookUpEdit>(form, "luBank").EditValue = 2;
                 Click(form, "btnSave");
 
-                using (var db = Db())
+                using (var db = new FINDataContext())
                 {
                     ClientUser client = db.ClientUsers.Single(x => x.ID == John.ID);
                     Assert.Equal(new[] { "Johnny", "Smith", "0831234567", "EMP9", "IC77" },
@@ -148,14 +139,14 @@ namespace FinAdmin.Tests
                 TestDb.Insert(new BankStatement { AccountID = 1, TransactionDate = new DateTime(2024, 3, 20), TransactionDescription = "SMITH LB4001", Credit = 300, Mapped = true, MappingID = mapping.ID });
                 var form = Open(new frmViewStatement { LayById = A.LayById });
 
-                var view = (GridView)Find<DevExpress.XtraGrid.GridControl>(form, "gridControl1").MainView;
+                var view = (GridView)Get<DevExpress.XtraGrid.GridControl>(form, "gridControl1").MainView;
                 var lines = Enumerable.Range(0, 10).Select(i => (frmViewStatement.StatementLine)view.GetRow(i)).TakeWhile(x => x != null).ToList();
                 Assert.Equal(new[] { "Lay-by agreement LB4001", "Payment at branch: Alpha Guns", "Payment at branch: Alpha Guns", "Penalty: Late payment", "Bank payment: SMITH LB4001" },
                     lines.Select(x => x.Description));
                 Assert.Equal(new[] { 3000.0, 2000, 1500, 1550, 1250 }, lines.Select(x => x.Balance));
-                Assert.Equal(1800.0, Find<TextEdit>(form, "txtTotalPaid").EditValue);
-                Assert.Equal(1250.0, Find<TextEdit>(form, "txtBalance").EditValue);
-                Assert.Equal("Mr John Smith", Find<TextEdit>(form, "txtClient").Text);
+                Assert.Equal(1800.0, Get<TextEdit>(form, "txtTotalPaid").EditValue);
+                Assert.Equal(1250.0, Get<TextEdit>(form, "txtBalance").EditValue);
+                Assert.Equal("Mr John Smith", Get<TextEdit>(form, "txtClient").Text);
                 form.Close();
             });
         }
@@ -166,16 +157,16 @@ namespace FinAdmin.Tests
             UiThread.Run(() =>
             {
                 var form = new frmRequestSettlement { LayById = A.LayById, CustomerNumber = A.CustomerNumber };
-                TextEdit total = Find<TextEdit>(form, "txtTotalRepay");
+                TextEdit total = Get<TextEdit>(form, "txtTotalRepay");
                 Open(form);
                 UiThread.PumpUntil(() => total.EditValue != null, 20);
 
                 Assert.Equal(3050.0, total.EditValue);
-                Assert.Equal(50.0, Find<TextEdit>(form, "txtPenalties").EditValue);
-                Assert.Equal(1.5, Find<TextEdit>(form, "txtTermsPaid").EditValue);
-                Assert.Equal(1550.0, Find<TextEdit>(form, "txtCapitalOutstanding").EditValue);
-                Assert.Equal("CLB4001", Find<TextEdit>(form, "txtCustomerNumber").Text);
-                Assert.Equal("LB4001", Find<TextEdit>(form, "txtAgreementNumber").Text);
+                Assert.Equal(50.0, Get<TextEdit>(form, "txtPenalties").EditValue);
+                Assert.Equal(1.5, Get<TextEdit>(form, "txtTermsPaid").EditValue);
+                Assert.Equal(1550.0, Get<TextEdit>(form, "txtCapitalOutstanding").EditValue);
+                Assert.Equal("CLB4001", Get<TextEdit>(form, "txtCustomerNumber").Text);
+                Assert.Equal("LB4001", Get<TextEdit>(form, "txtAgreementNumber").Text);
                 form.Close();
             });
         }
@@ -186,14 +177,14 @@ namespace FinAdmin.Tests
             UiThread.Run(() =>
             {
                 var form = Open(new frmEditBranchPayment { RecordID = P1.ID });
-                Assert.Equal(1000.0, Find<TextEdit>(form, "txtPaymentAmount").EditValue);
-                Find<TextEdit>(form, "txtPaymentAmount").EditValue = 1200.0;
-                Find<DateEdit>(form, "dePaymentDate").DateTime = new DateTime(2024, 2, 2);
-                Find<TextEdit>(form, "txtContractNumber").EditValue = "DEP-17";
-                Find<LookUpEdit>(form, "luMapping").EditValue = Credit.ID;
+                Assert.Equal(1000.0, Get<TextEdit>(form, "txtPaymentAmount").EditValue);
+                Get<TextEdit>(form, "txtPaymentAmount").EditValue = 1200.0;
+                Get<DateEdit>(form, "dePaymentDate").DateTime = new DateTime(2024, 2, 2);
+                Get<TextEdit>(form, "txtContractNumber").EditValue = "DEP-17";
+                Get<LookUpEdit>(form, "luMapping").EditValue = Credit.ID;
                 Click(form, "btnSave");
 
-                using (var db = Db())
+                using (var db = new FINDataContext())
                 {
                     LayByPayment p = db.LayByPayments.Single(x => x.ID == P1.ID);
                     Assert.Equal(new object[] { 1200.0, new DateTime(2024, 2, 2), "DEP-17", Credit.ID, true, 1200.0 },
@@ -210,12 +201,12 @@ namespace FinAdmin.Tests
                 TestDb.Insert(new DealerPaymentsRecon { DealerID = 6, Processed = true, PaymentDate = DateTime.Today, PaymentRef = "Other dealer" });
                 var recon = TestDb.Insert(new DealerPaymentsRecon { DealerID = 5, Processed = true, PaymentDate = new DateTime(2024, 3, 31), TotalAmount = 1500, PaymentRef = "Recon" })[0];
                 var form = Open(new frmEditBranchPayment { RecordID = P2.ID, IsReconMap = true });
-                var lookUp = Find<LookUpEdit>(form, "luMapping");
+                var lookUp = Get<LookUpEdit>(form, "luMapping");
                 Assert.Single((List<frmEditBranchPayment.PickItem>)((BindingSource)lookUp.Properties.DataSource).DataSource);
                 lookUp.EditValue = recon.ID;
                 Click(form, "btnSave");
 
-                using (var db = Db())
+                using (var db = new FINDataContext())
                 {
                     LayByPayment p = db.LayByPayments.Single(x => x.ID == P2.ID);
                     Assert.Equal(recon.ID, p.ReconID);
@@ -233,18 +224,18 @@ namespace FinAdmin.Tests
                 var form = Open(new frmVoidBranchPayment { RecordID = P2.ID, VoidPayment = true });
                 Click(form, "btnSave");
                 Assert.Contains("Please give the reason for the void.", Messages);
-                Find<MemoEdit>(form, "memoVoidReason").Text = "Captured twice";
+                Get<MemoEdit>(form, "memoVoidReason").Text = "Captured twice";
                 Click(form, "btnSave");
-                using (var db = Db())
+                using (var db = new FINDataContext())
                 {
                     LayByPayment p = db.LayByPayments.Single(x => x.ID == P2.ID);
                     Assert.Equal(new object[] { true, "Captured twice", "tester" }, new object[] { p.PaymentVoid, p.VoidReason, p.VoidBy });
                 }
 
                 form = Open(new frmVoidBranchPayment { RecordID = P2.ID, VoidPayment = false });
-                Assert.Equal("Captured twice", Find<MemoEdit>(form, "memoVoidReason").Text);
+                Assert.Equal("Captured twice", Get<MemoEdit>(form, "memoVoidReason").Text);
                 Click(form, "btnSave");
-                using (var db = Db())
+                using (var db = new FINDataContext())
                 {
                     Assert.Equal(false, db.LayByPayments.Single(x => x.ID == P2.ID).PaymentVoid);
                 }
@@ -259,16 +250,16 @@ namespace FinAdmin.Tests
                 var form = Open(new frmAllowPreRelease { layByAgreement = A });
                 Click(form, "btnCancel");
                 Assert.Equal(DialogResult.Cancel, form.DialogResult);
-                using (var db = Db())
+                using (var db = new FINDataContext())
                 {
                     Assert.Null(db.LayByAgreements.Single(x => x.LayById == A.LayById).AllowPreRelease);
                 }
 
                 form = Open(new frmAllowPreRelease { layByAgreement = A });
-                Find<MemoEdit>(form, "memoReason").Text = "Hunting season";
+                Get<MemoEdit>(form, "memoReason").Text = "Hunting season";
                 Click(form, "btnAllow");
                 Assert.Equal(DialogResult.OK, form.DialogResult);
-                using (var db = Db())
+                using (var db = new FINDataContext())
                 {
                     Assert.True(db.LayByAgreements.Single(x => x.LayById == A.LayById).AllowPreRelease);
                     Assert.Equal("Allowed Pre-Release: Hunting season", db.ContractNotes.Single(x => x.LayById == A.LayById).Note);
@@ -283,7 +274,7 @@ namespace FinAdmin.Tests
             {
                 Assert.True(clsAgreements.UpdateAgreementStatus(A.LayById, (int)clsAgreements.AgreementStatus.Suspended));
                 Assert.False(clsAgreements.UpdateAgreementStatus(-1, 1));
-                using (var db = Db())
+                using (var db = new FINDataContext())
                 {
                     Assert.Equal(9, db.LayByAgreements.Single(x => x.LayById == A.LayById).LayByStatusId);
                 }

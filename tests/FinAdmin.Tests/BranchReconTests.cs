@@ -30,8 +30,7 @@ namespace FinAdmin.Tests
     [Collection("Database")]
     public class BranchReconTests : IClassFixture<ApiFixture>, IDisposable
     {
-        readonly string mailFolder = Path.Combine(Path.GetTempPath(), "finadmin-mail-" + Guid.NewGuid().ToString("N"));
-        FinApi.SmtpServer smtp;
+        TestSmtp smtp;
         readonly DealerInfo dealer;
         readonly LayByAgreement A1, A2, N1, N2;
         readonly LayByPayment P1, P2;
@@ -68,11 +67,7 @@ namespace FinAdmin.Tests
 
         public void Dispose()
         {
-            if (smtp != null)
-            {
-                smtp.Stop();
-                Directory.Delete(mailFolder, true);
-            }
+            smtp?.Dispose();
         }
 
         LayByAgreement Agreement(string number, DateTime created, double dealerAmount = 0)
@@ -301,7 +296,7 @@ namespace FinAdmin.Tests
             Get<SimpleButton>(recon, "btnSendMailOnly").PerformClick();
             Assert.Equal("The mail was sent.", messages.Last());
 
-            MimeMessage mail = MimeMessage.Load(Directory.GetFiles(mailFolder, "*.eml").Single());
+            MimeMessage mail = smtp.Mail();
             Assert.Equal(new[] { name + ".pdf", name + ".xml" }, mail.Attachments.OfType<MimePart>().Select(x => x.FileName).OrderBy(x => x));
             string xml = new StreamReader(mail.Attachments.OfType<MimePart>().Single(x => x.FileName.EndsWith(".xml")).Content.Open()).ReadToEnd();
             Assert.Contains("<LayByNumber>LB" + A1.LayById + "</LayByNumber>", xml);
@@ -312,37 +307,13 @@ namespace FinAdmin.Tests
         void StartSmtp()
         {
             ProgramFolder.UseFinAdminExe();
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            smtp = new FinApi.SmtpServer(port, mailFolder);
-            smtp.Start();
-            FinAdmin.Classes.SendMail.SMTPServer = "127.0.0.1";
-            FinAdmin.Classes.SendMail.SMTPServerPort = port;
-        }
-
-        /// <summary>A left mouse press on a cell of the grid, as a user gives it.</summary>
-        static void ClickRow(GridControl grid, int row, int column)
-        {
-            DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
-            Rectangle cell = rows.GetCellDisplayRectangle(column, row, false);
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0) });
-            Application.DoEvents();
+            smtp = new TestSmtp().ForSendMail();
         }
 
         static void Pump(Func<bool> done)
         {
-            DateTime until = DateTime.Now.AddSeconds(30);
-            do
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            while (!done() && DateTime.Now < until);
+            UiThread.PumpUntil(done);
             Application.DoEvents();
-            Assert.True(done(), "timed out");
         }
     }
 }

@@ -33,8 +33,7 @@ namespace FinAdmin.Tests
         const string Branch = "fin_test_branch";
         readonly ApiFixture api;
         readonly DealerInfo alpha, beta;
-        readonly List<string> savedKeys = new List<string> { "LicenseApiBaseAddress", "LicenseApiUser", "LicenseApiPassword" };
-        readonly Dictionary<string, string> saved = new Dictionary<string, string>();
+        readonly TestSettings settings = new TestSettings();
 
         public DebtorReportsTests(ApiFixture api)
         {
@@ -74,10 +73,7 @@ namespace FinAdmin.Tests
 
         public void Dispose()
         {
-            foreach (var setting in saved)
-            {
-                SetAppSetting(setting.Key, setting.Value);
-            }
+            settings.Dispose();
             FinAdmin.Classes.RestfulClient.ApiClient = new HttpClient { BaseAddress = new Uri(api.BaseAddress) };
         }
 
@@ -110,13 +106,9 @@ namespace FinAdmin.Tests
         [Fact]
         public void AgedDebtorsWithFA_StatusCheckSetsDispatchAndLicence_PrintsAndOpensContract()
         {
-            foreach (string key in savedKeys)
-            {
-                saved[key] = ConfigurationManager.AppSettings[key];
-            }
-            SetAppSetting("LicenseApiBaseAddress", api.BaseAddress);
-            SetAppSetting("LicenseApiUser", "finadmin");
-            SetAppSetting("LicenseApiPassword", "finadmin-licence");
+            settings.Set("LicenseApiBaseAddress", api.BaseAddress);
+            settings.Set("LicenseApiUser", "finadmin");
+            settings.Set("LicenseApiPassword", "finadmin-licence");
             using (var bdb = new BranchDataContext(FINDataContext.GetBranchConnectionString(Branch)))
             {
                 bdb.InventorySerialNumbers.InsertOnSubmit(new InventorySerialNumber { InvoiceNumber = "INV1", SerialNumber = "SN1", AlternateSerialNumber = "SN1", Dispatched = true });
@@ -261,23 +253,6 @@ namespace FinAdmin.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
             timer.Dispose();
             return shown;
-        }
-
-        static IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        /// <summary>Sets an appSetting in the Configuration that ConfigurationManager reads (Mono does not reread the file).</summary>
-        static void SetAppSetting(string key, string value)
-        {
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(system);
-            config.AppSettings.Settings.Remove(key);
-            if (value != null)
-            {
-                config.AppSettings.Settings.Add(key, value);
-            }
         }
     }
 }

@@ -31,22 +31,14 @@ namespace FinAdmin.Tests
     [Collection("Database")]
     public class MailerTests : IClassFixture<ApiFixture>, IDisposable
     {
-        readonly string mailFolder = Path.Combine(Path.GetTempPath(), "finadmin-mailer-" + Guid.NewGuid().ToString("N"));
-        readonly FinApi.SmtpServer smtp;
+        readonly TestSmtp smtp;
         readonly List<string> messages = new List<string>();
 
         public MailerTests(ApiFixture api)
         {
             RestService.BaseAddress = api.BaseAddress;
             ProgramFolder.UseFinAdminExe();
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            smtp = new FinApi.SmtpServer(port, mailFolder);
-            smtp.Start();
-            SendMail.SMTPServer = "127.0.0.1";
-            SendMail.SMTPServerPort = port;
+            smtp = new TestSmtp().ForSendMail();
             XtraMessageBox.Answer = (text, caption, buttons) => { messages.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
 
             TestDb.Empty("LBConfig", "DealerInfo", "ClientUser", "LayByAgreement", "LayByPayments", "PaymentPenalties", "Users");
@@ -72,8 +64,7 @@ namespace FinAdmin.Tests
         {
             XtraMessageBox.Answer = null;
             PubClass.UserName = "";
-            smtp.Stop();
-            Directory.Delete(mailFolder, true);
+            smtp.Dispose();
         }
 
         static ClientUser Client(string first, string last)
@@ -112,7 +103,7 @@ namespace FinAdmin.Tests
                     Tick(view, 1);
                     Send(screen, "bgwSend");
 
-                    MimeMessage mail = Mails().Single();
+                    MimeMessage mail = smtp.Mails().Single();
                     Assert.Equal("QuaraRio Statement", mail.Subject);
                     Assert.Equal("office@example.com", mail.From.Mailboxes.Single().Address);
                     Assert.Equal("mary@example.com", mail.To.Mailboxes.Single().Address);
@@ -128,7 +119,7 @@ namespace FinAdmin.Tests
         {
             UiThread.Run(() =>
             {
-                string html = Path.Combine(mailFolder, "bank.html");
+                string html = Path.Combine(smtp.Folder, "bank.html");
                 File.WriteAllText(html, "<html><body><p>Please pay into our new account.</p></body></html>");
                 var screen = new ctrlBankTransferMail();
                 using (Form form = Show(screen))
@@ -141,7 +132,7 @@ namespace FinAdmin.Tests
                     Tick(view, 0);
                     Send(screen, "bgwSend");
 
-                    MimeMessage mail = Mails().Single();
+                    MimeMessage mail = smtp.Mails().Single();
                     Assert.Equal("New bank account", mail.Subject);
                     Assert.Equal("anna@example.com", mail.To.Mailboxes.Single().Address);
                     Assert.Contains("Please pay into our new account.", mail.HtmlBody);
@@ -159,7 +150,7 @@ namespace FinAdmin.Tests
                 {
                     db.ExecuteCommand("UPDATE ClientUser SET EmailName = NULL WHERE FirstName = {0}", "Mary");
                 }
-                string html = Path.Combine(mailFolder, "bank.html");
+                string html = Path.Combine(smtp.Folder, "bank.html");
                 File.WriteAllText(html, "<html><body><p>Notice</p></body></html>");
                 var screen = new ctrlBankTransferMail();
                 using (Form form = Show(screen))
@@ -168,7 +159,7 @@ namespace FinAdmin.Tests
                     Get<ButtonEdit>(screen, "beMailFile").Text = html;
                     Tick(view, 0);
                     Tick(view, 1);
-                    smtp.Stop();
+                    smtp.Server.Stop();
                     Send(screen, "bgwSend");
 
                     var results = Rows<clsStatements.DebitOrderMailItem>(view).Select(x => x.MailResult).ToList();
@@ -184,7 +175,7 @@ namespace FinAdmin.Tests
         {
             UiThread.Run(() =>
             {
-                string html = Path.Combine(mailFolder, "promo.html");
+                string html = Path.Combine(smtp.Folder, "promo.html");
                 File.WriteAllText(html, "<html><body><p>Ten percent off in May.</p></body></html>");
                 var screen = new ctrlPromotionMailer();
                 using (Form form = Show(screen))
@@ -196,7 +187,7 @@ namespace FinAdmin.Tests
                     Tick(view, 1);
                     Send(screen, "bgwSend");
 
-                    MimeMessage mail = Mails().Single();
+                    MimeMessage mail = smtp.Mails().Single();
                     Assert.Equal("QuaraRio Promotion", mail.Subject);
                     Assert.Equal("lucy@example.com", mail.To.Mailboxes.Single().Address);
                     Assert.Contains("Ten percent off in May.", mail.HtmlBody);
@@ -258,7 +249,7 @@ namespace FinAdmin.Tests
                 }
 
                 Assert.Equal("1 of 1 statement(s) sent.", messages.Last());
-                string body = Mails().Single().HtmlBody;
+                string body = smtp.Mails().Single().HtmlBody;
                 Assert.Contains("LB5001", body);
                 int signature = body.IndexOf("Kind regards<br>Jane &lt;Accounts&gt;");
                 Assert.True(signature > body.IndexOf("LB5001"));
@@ -297,11 +288,6 @@ namespace FinAdmin.Tests
         {
             typeof(GridView).GetMethod("OnRowMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), rowHandle, null, true });
-        }
-
-        List<MimeMessage> Mails()
-        {
-            return Directory.GetFiles(mailFolder, "*.eml").Select(x => MimeMessage.Load(x)).ToList();
         }
     }
 }

@@ -30,7 +30,6 @@ namespace FinAdmin.Tests
         readonly List<string> messages = new List<string>();
         readonly string folder = Path.Combine(Path.GetTempPath(), "main" + Guid.NewGuid().ToString("N"));
         readonly string oldConfigHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-        readonly UserTask task;
 
         public MainWindowTests(ApiFixture api)
         {
@@ -49,7 +48,7 @@ namespace FinAdmin.Tests
             {
                 testerId = db.Users.Single(x => x.UserName == "tester").UserID;
             }
-            task = TestDb.Insert(new UserTask { TaskDate = new DateTime(2024, 5, 1), ActionDate = new DateTime(2024, 5, 3), Priority = 1, LayByID = 77 })[0];
+            UserTask task = TestDb.Insert(new UserTask { TaskDate = new DateTime(2024, 5, 1), ActionDate = new DateTime(2024, 5, 3), Priority = 1, LayByID = 77 })[0];
             TestDb.Insert(
                 new UserTasksUser { TaskId = task.TaskId, UserID = testerId },
                 new UserTasksUser { TaskId = task.TaskId, UserID = other.UserID });
@@ -244,7 +243,26 @@ namespace FinAdmin.Tests
                 || screen.Controls.Cast<Control>().Any(Busy);
         }
 
-        void OnPage(string page, params string[] expected)
+        /// <summary>Each ribbon page but Exit opens each of its buttons' screens or dialogs and closes them.</summary>
+        [Theory]
+        [InlineData("Contracts & Clients", new[] { "Agreements & Clients: ctrlAgreementsClients", "Payments at Dealer: ucBranchPayments" })]
+        [InlineData("Companies & Groups", new[] { "Company Groups: ctrlCompanyGroups" })]
+        [InlineData("Financial Management", new[] {
+            "Bankstatement Processing: ctrlBankStatementMapping", "Dealer Finance Management: ctrlDealerFinances",
+            "Cashflow Projection: ctrlCashFlow", "Value Added Tax: ctrlVAT" })]
+        [InlineData("Import & Export", new[] {
+            "Import Bankstatement: ctrlImportBankStatement", "Import Intecon Data: ctrlImportIntecon",
+            "Import Excel Payment Data: ctrlExelPaymentImporter" })]
+        [InlineData("Statements & Mailer", new[] {
+            "Bank Transfer Client Mail: ctrlBankTransferMail", "Debit Order Statements: ctrlDebitOrderStatements",
+            "Promotion Mailer: ctrlPromotionMailer" })]
+        [InlineData("Reports", new[] {
+            "Payment Analysis: ctrlDebitOrderAnalysis", "Promotion Early Settlements: ctrlPromotionEarlySettle",
+            "Debtors Report: ctrlDebtorsReport", "Debtors By Date: ctrlDebtorsByDate", "Aged Debtor Firearm Info: ctrlDebtorsAgedWithFA",
+            "Agreements To Pay: ctrlAgreementsToPay", "Active Contract Payment Method Summary: ctrlActiveContratSummary",
+            "Dealer Contract Summary: ctrlBranchStats", "Contract Payment Analysis: ctrlContractPaymentAnalysis" })]
+        [InlineData("Settings", new[] { "User Accounts: ctrlUserAccounts", "dialog frmMainSMS", "dialog frmConfig" })]
+        public void RibbonPage_OpensAndClosesItsScreens(string page, string[] expected)
         {
             UiThread.Run(() =>
             {
@@ -254,54 +272,6 @@ namespace FinAdmin.Tests
                 }
                 Assert.Empty(messages);
             });
-        }
-
-        [Fact]
-        public void ContractsAndClientsPage_OpensAndClosesItsScreens()
-        {
-            OnPage("Contracts & Clients", "Agreements & Clients: ctrlAgreementsClients", "Payments at Dealer: ucBranchPayments");
-        }
-
-        [Fact]
-        public void CompaniesAndGroupsPage_OpensAndClosesItsScreens()
-        {
-            OnPage("Companies & Groups", "Company Groups: ctrlCompanyGroups");
-        }
-
-        [Fact]
-        public void FinancialManagementPage_OpensAndClosesItsScreens()
-        {
-            OnPage("Financial Management", "Bankstatement Processing: ctrlBankStatementMapping", "Dealer Finance Management: ctrlDealerFinances",
-                "Cashflow Projection: ctrlCashFlow", "Value Added Tax: ctrlVAT");
-        }
-
-        [Fact]
-        public void ImportAndExportPage_OpensAndClosesItsScreens()
-        {
-            OnPage("Import & Export", "Import Bankstatement: ctrlImportBankStatement", "Import Intecon Data: ctrlImportIntecon",
-                "Import Excel Payment Data: ctrlExelPaymentImporter");
-        }
-
-        [Fact]
-        public void StatementsAndMailerPage_OpensAndClosesItsScreens()
-        {
-            OnPage("Statements & Mailer", "Bank Transfer Client Mail: ctrlBankTransferMail", "Debit Order Statements: ctrlDebitOrderStatements",
-                "Promotion Mailer: ctrlPromotionMailer");
-        }
-
-        [Fact]
-        public void ReportsPage_OpensAndClosesItsScreens()
-        {
-            OnPage("Reports", "Payment Analysis: ctrlDebitOrderAnalysis", "Promotion Early Settlements: ctrlPromotionEarlySettle",
-                "Debtors Report: ctrlDebtorsReport", "Debtors By Date: ctrlDebtorsByDate", "Aged Debtor Firearm Info: ctrlDebtorsAgedWithFA",
-                "Agreements To Pay: ctrlAgreementsToPay", "Active Contract Payment Method Summary: ctrlActiveContratSummary",
-                "Dealer Contract Summary: ctrlBranchStats", "Contract Payment Analysis: ctrlContractPaymentAnalysis");
-        }
-
-        [Fact]
-        public void SettingsPage_OpensTheUsersScreenAndTheSettingsDialogs()
-        {
-            OnPage("Settings", "User Accounts: ctrlUserAccounts", "dialog frmMainSMS", "dialog frmConfig");
         }
 
         [Fact]

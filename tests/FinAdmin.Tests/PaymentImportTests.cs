@@ -25,14 +25,10 @@ namespace FinAdmin.Tests
     [Collection("Database")]
     public class PaymentImportTests
     {
-        static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
 
         static List<int> GridLayByIds(Control root)
         {
-            GridView view = (GridView)Find<GridControl>(root, "gridControl1").MainView;
+            GridView view = (GridView)Get<GridControl>(root, "gridControl1").MainView;
             List<int> ids = new List<int>();
             for (int i = 0; view.GetRow(i) != null; i++)
             {
@@ -61,14 +57,14 @@ namespace FinAdmin.Tests
                 ctrlContractPaymentAnalysis screen = new ctrlContractPaymentAnalysis();
                 using (Form form = Show(screen))
                 {
-                    ctrDTPicker picker = (ctrDTPicker)Find<PanelControl>(screen, "pnlDT").Controls[0];
+                    ctrDTPicker picker = (ctrDTPicker)Get<PanelControl>(screen, "pnlDT").Controls[0];
                     picker.DateFrom = new DateTime(2024, 3, 1);
                     picker.DateTo = new DateTime(2024, 3, 31);
-                    ProgressPanel wait = Find<ProgressPanel>(screen, "pgpPayments");
+                    ProgressPanel wait = Get<ProgressPanel>(screen, "pgpPayments");
                     for (int filter = 0; filter < 6; filter++)
                     {
-                        Find<RadioGroup>(screen, "rgUnPaid").SelectedIndex = filter;
-                        Find<SimpleButton>(screen, "btnProcessReport").PerformClick();
+                        Get<RadioGroup>(screen, "rgUnPaid").SelectedIndex = filter;
+                        Get<SimpleButton>(screen, "btnProcessReport").PerformClick();
                         UiThread.PumpUntil(() => !wait.Visible);
                         Assert.Equal(expected[filter], string.Join(",", GridLayByIds(screen)));
                     }
@@ -122,15 +118,15 @@ namespace FinAdmin.Tests
                     using (Form form = Show(screen))
                     {
                         // What btnOpenFileInv does once its file dialog gives a name.
-                        Find<DevExpress.XtraSpreadsheet.SpreadsheetControl>(screen, "sscTransactions").LoadDocument(file);
+                        Get<DevExpress.XtraSpreadsheet.SpreadsheetControl>(screen, "sscTransactions").LoadDocument(file);
                         screen.btnProcessFile.Enabled = true;
                         screen.btnProcessFile.PerformClick();
                         Assert.Equal(5, GridLayByIds(screen).Count);
 
-                        Find<DevExpress.XtraTab.XtraTabControl>(screen, "xtImport").SelectedTabPageIndex = 1;
+                        Get<DevExpress.XtraTab.XtraTabControl>(screen, "xtImport").SelectedTabPageIndex = 1;
                         Application.DoEvents();
-                        SimpleButton analize = Find<SimpleButton>(screen, "btnAnalize");
-                        SimpleButton import = Find<SimpleButton>(screen, "btnImportTransactions");
+                        SimpleButton analize = Get<SimpleButton>(screen, "btnAnalize");
+                        SimpleButton import = Get<SimpleButton>(screen, "btnImportTransactions");
                         analize.PerformClick();
                         UiThread.PumpUntil(() => analize.Enabled);
                         import.PerformClick();

@@ -1,10 +1,12 @@
 /*
- * What the screen tests share: a screen shown in a window, a field of a screen or form, and the
- * rows that a grid shows.
+ * What the screen tests share: a screen shown in a window, a field of a screen or form, the
+ * controls within a control, the rows that a grid shows, and a click on a grid's cell.
  */
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -27,6 +29,11 @@ namespace FinAdmin.Tests
             return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
+        public static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
         public static List<T> Rows<T>(GridView view)
         {
             var rows = new List<T>();
@@ -35,6 +42,16 @@ namespace FinAdmin.Tests
                 rows.Add((T)view.GetRow(i));
             }
             return rows;
+        }
+
+        /// <summary>A left mouse press on a cell of the grid, as a user gives it.</summary>
+        public static void ClickRow(GridControl grid, int row, int column)
+        {
+            DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
+            Rectangle cell = rows.GetCellDisplayRectangle(column, row, false);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0) });
+            Application.DoEvents();
         }
     }
 }

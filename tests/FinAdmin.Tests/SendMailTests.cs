@@ -25,33 +25,19 @@ namespace FinAdmin.Tests
         static readonly byte[] Png = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNk+M9QDwADhgGAWjR9awAAAABJRU5ErkJggg==");
 
         readonly string temp;
-        readonly string mailFolder = Path.Combine(Path.GetTempPath(), "finadmin-mail-" + Guid.NewGuid().ToString("N"));
-        readonly FinApi.SmtpServer smtp;
+        readonly TestSmtp smtp;
 
         public SendMailTests(ApiFixture api)
         {
             RestClasses.RestService.BaseAddress = api.BaseAddress;
             ProgramFolder.UseFinAdminExe();
             temp = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Temp");
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            smtp = new FinApi.SmtpServer(port, mailFolder);
-            smtp.Start();
-            SendMail.SMTPServer = "127.0.0.1";
-            SendMail.SMTPServerPort = port;
+            smtp = new TestSmtp().ForSendMail();
         }
 
         public void Dispose()
         {
-            smtp.Stop();
-            Directory.Delete(mailFolder, true);
-        }
-
-        MimeMessage Mail()
-        {
-            return MimeMessage.Load(Directory.GetFiles(mailFolder, "*.eml").Single());
+            smtp.Dispose();
         }
 
         static clsStatements.DebitOrderMailItem StatementAgreement()
@@ -81,7 +67,7 @@ namespace FinAdmin.Tests
             SendMail.SendEMail(new SmtpClient(), "office@example.com", "Welcome", "mary@example.com", "branch@example.com", new ArrayList { terms }, out string err);
 
             Assert.Equal("", err);
-            MimeMessage mail = Mail();
+            MimeMessage mail = smtp.Mail();
             Assert.Equal("Welcome", mail.Subject);
             Assert.Equal("mary@example.com", mail.To.Mailboxes.Single().Address);
             Assert.Equal("branch@example.com", mail.Cc.Mailboxes.Single().Address);
@@ -97,7 +83,7 @@ namespace FinAdmin.Tests
             SendMail.SendSimpleEMail(new SmtpClient(), "office@example.com", "Reminder", "john@example.com", "", new ArrayList(), "Your instalment is due.", out string err);
 
             Assert.Equal("", err);
-            MimeMessage mail = Mail();
+            MimeMessage mail = smtp.Mail();
             Assert.Null(mail.HtmlBody);
             Assert.Equal("text/plain", mail.Body.ContentType.MimeType);
             Assert.Equal("Your instalment is due.", mail.TextBody.Trim());
@@ -110,7 +96,7 @@ namespace FinAdmin.Tests
 
             Assert.True(await SendMail.SendBackgroundEMail(new SmtpClient(), "office@example.com", "Notice", "john@example.com", "", new ArrayList(), "notice.html"));
 
-            MimeMessage mail = Mail();
+            MimeMessage mail = smtp.Mail();
             Assert.Equal("Notice", mail.Subject);
             Assert.Contains("Our bank details changed", mail.HtmlBody);
         }
@@ -120,7 +106,7 @@ namespace FinAdmin.Tests
         {
             Assert.True(await SendMail.SendStatementMail(StatementAgreement(), "office@example.com", "john@example.com"));
 
-            MimeMessage mail = Mail();
+            MimeMessage mail = smtp.Mail();
             Assert.Equal("QuaraRio Statement", mail.Subject);
             Assert.Equal("john@example.com", mail.To.Mailboxes.Single().Address);
             Assert.Contains("LB4001", mail.HtmlBody);
@@ -134,7 +120,7 @@ namespace FinAdmin.Tests
         {
             var item = StatementAgreement();
             File.WriteAllText(Path.Combine(temp, "temp.html"), "<html><body><p>Hello</p></body></html>");
-            smtp.Stop();
+            smtp.Server.Stop();
 
             SendMail.SendEMail(new SmtpClient(), "office@example.com", "Welcome", "mary@example.com", "", new ArrayList(), out string err);
             Assert.StartsWith("Exception: Networking Error", err);
@@ -142,7 +128,7 @@ namespace FinAdmin.Tests
             Assert.StartsWith("Exception: Networking Error", err);
             Assert.False(await SendMail.SendBackgroundEMail(new SmtpClient(), "office@example.com", "Notice", "john@example.com", "", new ArrayList(), "temp.html"));
             Assert.False(await SendMail.SendStatementMail(item, "office@example.com", "john@example.com"));
-            Assert.Empty(Directory.GetFiles(mailFolder));
+            Assert.Empty(Directory.GetFiles(smtp.Folder));
         }
     }
 }

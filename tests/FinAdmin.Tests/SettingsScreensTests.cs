@@ -191,13 +191,7 @@ namespace FinAdmin.Tests
                 TestDb.Insert(new LBConfig { APIKey = "OLD-KEY" });
                 string configFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
                 string configText = File.ReadAllText(configFile);
-                string mailFolder = Path.Combine(Path.GetTempPath(), "finadmin-config-mail-" + Guid.NewGuid().ToString("N"));
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                listener.Stop();
-                var smtp = new FinApi.SmtpServer(port, mailFolder);
-                smtp.Start();
+                var smtp = new TestSmtp();
                 RestService.BaseAddress = "http://127.0.0.1:1/";
                 string server = PubClass.SMTPServer;
                 int serverPort = PubClass.SMTPServerPort;
@@ -216,7 +210,7 @@ namespace FinAdmin.Tests
                         Get<TextEdit>(form, "txtApiBaseAddress").Text = api.BaseAddress;
                         Get<TextEdit>(form, "txtLicenseApiBaseAddress").Text = "http://127.0.0.1:5999/";
                         Get<TextEdit>(form, "txtSMTPServer").Text = "127.0.0.1";
-                        Get<SpinEdit>(form, "spnSMTPServerPort").EditValue = (decimal)port;
+                        Get<SpinEdit>(form, "spnSMTPServerPort").EditValue = (decimal)smtp.Port;
                         Get<CheckEdit>(form, "chkSMTPAuthReq").Checked = false;
                         Click(form, "btnSave");
                         Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -226,13 +220,13 @@ namespace FinAdmin.Tests
                     // reload appSettings in the running process), and mail and API calls go where
                     // they say.
                     var saved = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = configFile }, ConfigurationUserLevel.None).AppSettings.Settings;
-                    Assert.Equal(new[] { api.BaseAddress, "http://127.0.0.1:5999/", "127.0.0.1", port.ToString(), "false" },
+                    Assert.Equal(new[] { api.BaseAddress, "http://127.0.0.1:5999/", "127.0.0.1", smtp.Port.ToString(), "false" },
                         new[] { "ApiBaseAddress", "LicenseApiBaseAddress", "SMTPServer", "SMTPServerPort", "SMTPAuthReq" }.Select(k => saved[k].Value));
                     Assert.Equal(api.BaseAddress, RestService.BaseAddress);
-                    Assert.Equal(port, PubClass.SMTPServerPort);
+                    Assert.Equal(smtp.Port, PubClass.SMTPServerPort);
                     SendMail.SendSimpleEMail(new EASendMail.SmtpClient(), "office@example.com", "Hello", "mary@example.com", "", new ArrayList(), "Hi Mary", out string err);
                     Assert.Equal("", err);
-                    Assert.Equal("Hello", MimeMessage.Load(Directory.GetFiles(mailFolder, "*.eml").Single()).Subject);
+                    Assert.Equal("Hello", smtp.Mail().Subject);
                     Assert.NotNull(Task.Run(() => clsPromotionClient.PromotionClientsReport(new GetPromotionClientsRequest { ApiKey = ApiFixture.ApiKey })).Result);
                 }
                 finally
@@ -242,8 +236,7 @@ namespace FinAdmin.Tests
                     PubClass.SMTPServer = SendMail.SMTPServer = server;
                     PubClass.SMTPServerPort = SendMail.SMTPServerPort = serverPort;
                     RestService.BaseAddress = api.BaseAddress;
-                    smtp.Stop();
-                    Directory.Delete(mailFolder, true);
+                    smtp.Dispose();
                 }
             });
         }

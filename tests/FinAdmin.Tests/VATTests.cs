@@ -194,26 +194,6 @@ namespace FinAdmin.Tests
             Pump(() => !Get<BackgroundWorker>(vat, "bgwProcessList").IsBusy && !Get<BackgroundWorker>(vat, "bgwLoadPayments").IsBusy);
         }
 
-        static T[] Rows<T>(GridView view)
-        {
-            var rows = new System.Collections.Generic.List<T>();
-            for (int h = 0; view.GetRow(h) != null; h++)
-            {
-                rows.Add((T)view.GetRow(h));
-            }
-            return rows.ToArray();
-        }
-
-        /// <summary>A left mouse press on a cell of the grid, as a user gives it.</summary>
-        static void ClickRow(GridControl grid, int row, int column)
-        {
-            DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
-            Rectangle cell = rows.GetCellDisplayRectangle(column, row, false);
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0) });
-            Application.DoEvents();
-        }
-
         static void Pump(Func<bool> done)
         {
             UiThread.PumpUntil(done);

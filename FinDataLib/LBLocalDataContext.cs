@@ -9,10 +9,6 @@ namespace FinDataLib
         {
         }
 
-        public LBLocalDataContext(string connectionString) : base(connectionString)
-        {
-        }
-
         public Table<LBLookup> LBLookups => GetTable<LBLookup>();
     }
 }

@@ -66,13 +66,5 @@ namespace FinDataLib
         {
             context.QueueDelete(entity);
         }
-
-        public void DeleteAllOnSubmit(IEnumerable<T> entities)
-        {
-            foreach (T entity in entities.ToList())
-            {
-                context.QueueDelete(entity);
-            }
-        }
     }
 }

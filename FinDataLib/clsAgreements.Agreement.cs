@@ -50,11 +50,7 @@ namespace FinDataLib
                 ByUser = PubClass.UserName,
                 LayById = layById
             };
-            using (FINDataContext XDB = new FINDataContext())
-            {
-                LBConfig config = XDB.LBConfigs.FirstOrDefault();
-                request.ApiKey = config == null ? "" : config.APIKey;
-            }
+            request.ApiKey = RestService.ApiKey();
             return await RestService.RequestSettlement(request).ConfigureAwait(false);
         }
     }

@@ -26,11 +26,7 @@ namespace FinDataLib
                 Terms = CTerms.All,
                 ByUser = PubClass.UserName
             };
-            using (FINDataContext XDB = new FINDataContext())
-            {
-                LBConfig config = XDB.LBConfigs.FirstOrDefault();
-                request.ApiKey = config == null ? "" : config.APIKey;
-            }
+            request.ApiKey = RestService.ApiKey();
             GetLayByListResponse response = RestService.RequestAgreementList(request).GetAwaiter().GetResult();
             if (response == null || response.CallStatusFlag != CallStatusFlag.Success || response.agreementLookups == null)
             {

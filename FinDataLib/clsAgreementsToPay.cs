@@ -14,19 +14,11 @@ namespace FinDataLib
 {
     public static class clsAgreementsToPay
     {
-        static string ApiKey()
-        {
-            using (FINDataContext db = new FINDataContext())
-            {
-                return db.LBConfigs.FirstOrDefault().APIKey;
-            }
-        }
-
         public static async Task<List<AgreementsToPayReport>> GetAgreementsToPayReportAsync(DateTime DateFrom, DateTime DateTo, bool ByDate, bool AllSuppliers, int DealerId, bool UnPaid)
         {
             var req = new GetAgreementsToPayRequest
             {
-                ApiKey = ApiKey(),
+                ApiKey = RestService.ApiKey(),
                 ByUser = PubClass.UserName,
                 DateFrom = DateFrom,
                 DateTo = DateTo,
@@ -43,7 +35,7 @@ namespace FinDataLib
         {
             var req = new GetActiveContratSummaryRequest
             {
-                ApiKey = ApiKey(),
+                ApiKey = RestService.ApiKey(),
                 ByUser = PubClass.UserName,
                 AllBranches = All,
                 DealerID = DealerId

@@ -67,19 +67,9 @@ namespace FinAdmin
                 XDB.SubmitChanges();
             }
 
-            // The config file the running program reads its appSettings from.
-            ExeConfigurationFileMap map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
-            Configuration file = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-            SetSetting(file, "ApiBaseAddress", apiAddress);
-            SetSetting(file, "LicenseApiBaseAddress", licenseAddress);
-            SetSetting(file, "SMTPServer", smtpServer);
-            SetSetting(file, "SMTPServerPort", port.ToString());
-            SetSetting(file, "SMTPAuthReq", chkSMTPAuthReq.Checked.ToString().ToLower());
-            SetSetting(file, "SMTPUser", txtSMTPUser.Text);
-            SetSetting(file, "SMTPPassword", txtSMTPPassword.Text);
-            SetSetting(file, "SMTPSSL", chkSMTPSSL.Checked.ToString().ToLower());
-            file.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
+            SaveAppSettings(("ApiBaseAddress", apiAddress), ("LicenseApiBaseAddress", licenseAddress), ("SMTPServer", smtpServer),
+                ("SMTPServerPort", port.ToString()), ("SMTPAuthReq", chkSMTPAuthReq.Checked.ToString().ToLower()),
+                ("SMTPUser", txtSMTPUser.Text), ("SMTPPassword", txtSMTPPassword.Text), ("SMTPSSL", chkSMTPSSL.Checked.ToString().ToLower()));
 
             PubClass.SMTPServer = smtpServer;
             PubClass.SMTPServerPort = port;
@@ -99,16 +89,27 @@ namespace FinAdmin
             Close();
         }
 
-        private static void SetSetting(Configuration file, string key, string value)
+        /// <summary>
+        /// Writes the settings into the config file that the running program reads its appSettings
+        /// from, for its next start.
+        /// </summary>
+        internal static void SaveAppSettings(params (string Key, string Value)[] settings)
         {
-            if (file.AppSettings.Settings[key] == null)
+            ExeConfigurationFileMap map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
+            Configuration file = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+            foreach (var (key, value) in settings)
             {
-                file.AppSettings.Settings.Add(key, value);
+                if (file.AppSettings.Settings[key] == null)
+                {
+                    file.AppSettings.Settings.Add(key, value);
+                }
+                else
+                {
+                    file.AppSettings.Settings[key].Value = value;
+                }
             }
-            else
-            {
-                file.AppSettings.Settings[key].Value = value;
-            }
+            file.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

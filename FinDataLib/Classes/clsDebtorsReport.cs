@@ -14,19 +14,11 @@ namespace FinDataLib.Classes
 {
     public static class clsDebtorsReport
     {
-        static string ApiKey()
-        {
-            using (FINDataContext db = new FINDataContext())
-            {
-                return db.LBConfigs.FirstOrDefault().APIKey;
-            }
-        }
-
         public static async Task<List<DebtorReport>> GetDebtorsReportAsync(DateTime DateFrom, DateTime DateTo, bool All, int DealerId, bool ActiveOnly)
         {
             var req = new GetDebtorsReportRequest
             {
-                ApiKey = ApiKey(),
+                ApiKey = RestService.ApiKey(),
                 ByUser = PubClass.UserName,
                 DateFrom = DateFrom,
                 DateTo = DateTo,
@@ -42,7 +34,7 @@ namespace FinDataLib.Classes
         {
             var req = new GetAgedDebtorsReportRequest
             {
-                ApiKey = ApiKey(),
+                ApiKey = RestService.ApiKey(),
                 ByUser = PubClass.UserName,
                 DateFrom = DateFrom,
                 DateTo = DateTo
@@ -55,7 +47,7 @@ namespace FinDataLib.Classes
         {
             var req = new GetDebtorsByDateReportRequest
             {
-                ApiKey = ApiKey(),
+                ApiKey = RestService.ApiKey(),
                 ByUser = PubClass.UserName,
                 DateFrom = DateFrom,
                 DateTo = DateTo
@@ -68,7 +60,7 @@ namespace FinDataLib.Classes
         {
             var req = new GetDealerStatsReportRequest
             {
-                ApiKey = ApiKey(),
+                ApiKey = RestService.ApiKey(),
                 ByUser = PubClass.UserName,
                 DateFrom = DateFrom,
                 DateTo = DateTo

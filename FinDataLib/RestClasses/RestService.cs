@@ -8,6 +8,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Configuration;
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
@@ -22,6 +23,18 @@ namespace RestClasses
         public static string BaseAddress { get; set; } = ConfigurationManager.AppSettings["ApiBaseAddress"];
 
         private static readonly HttpClient Client = new HttpClient();
+
+        /// <summary>
+        /// The API key that the requests carry: the first LBConfig row's, or "" where there is none
+        /// (the API then refuses the call).
+        /// </summary>
+        internal static string ApiKey()
+        {
+            using (FinDataLib.FINDataContext db = new FinDataLib.FINDataContext())
+            {
+                return db.LBConfigs.Select(x => x.APIKey).FirstOrDefault() ?? "";
+            }
+        }
 
         private static async Task<TResponse> PostAsync<TResponse>(string route, object request) where TResponse : class
         {

@@ -34,14 +34,7 @@ namespace FinSMS
                 return;
             }
 
-            // The config file the running program reads its appSettings from.
-            ExeConfigurationFileMap map = new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
-            Configuration file = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-            file.AppSettings.Settings.Remove("SMSGatewayAddress");
-            file.AppSettings.Settings.Add("SMSGatewayAddress", address);
-            file.AppSettings.Settings.Remove("SMSAccount");
-            file.AppSettings.Settings.Add("SMSAccount", account);
-            file.Save(ConfigurationSaveMode.Modified);
+            FinAdmin.frmConfig.SaveAppSettings(("SMSGatewayAddress", address), ("SMSAccount", account));
 
             clsSMSGateway.Address = address;
             clsSMSGateway.Account = account;

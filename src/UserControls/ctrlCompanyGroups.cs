@@ -25,22 +25,6 @@ namespace FinAdmin.UserControls
         public ctrlCompanyGroups()
         {
             InitializeComponent();
-            // An empty value goes back into the row as null (a text column of the table), not as
-            // DBNull, which the row's string properties can't take.
-            foreach (Control edit in pnlGroupEdit.Controls)
-            {
-                foreach (Binding binding in edit.DataBindings)
-                {
-                    binding.DataSourceNullValue = null;
-                }
-            }
-            foreach (Control edit in pnlDealerEdit.Controls)
-            {
-                foreach (Binding binding in edit.DataBindings)
-                {
-                    binding.DataSourceNullValue = null;
-                }
-            }
         }
 
         private void ctrlCompanyGroups_Load(object sender, EventArgs e)

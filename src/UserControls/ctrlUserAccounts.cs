@@ -22,15 +22,6 @@ namespace FinAdmin.UserControls
         public ctrlUserAccounts()
         {
             InitializeComponent();
-            // An empty value goes back into the row as null (a text column of the table), not as
-            // DBNull, which the row's string properties can't take.
-            foreach (Control edit in pnlEdit.Controls)
-            {
-                foreach (Binding binding in edit.DataBindings)
-                {
-                    binding.DataSourceNullValue = null;
-                }
-            }
         }
 
         private void ctrlUserAccounts_Load(object sender, EventArgs e)

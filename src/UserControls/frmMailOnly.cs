@@ -28,10 +28,7 @@ namespace FinAdmin.UserControls
 
         private void frmMailOnly_Load(object sender, EventArgs e)
         {
-            using (FINDataContext XDB = new FINDataContext())
-            {
-                txtFrom.Text = XDB.Users.Where(x => x.UserName == PubClass.UserName).Select(x => x.Email).FirstOrDefault() ?? "";
-            }
+            txtFrom.Text = clsUsers.GetUserEmail(PubClass.UserName);
             txtTo.Text = MailSentTo;
             txtSubject.Text = iSubject;
             if (layByAgreement != null)

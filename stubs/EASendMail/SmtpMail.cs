@@ -2,7 +2,7 @@
  * Stand-in for EASendMail's message types (SmtpMail, MailAddress, AddressCollection, HeaderItem and the
  * enums SendMail sets): a plain message that SmtpClient turns into a System.Net.Mail message. Every
  * member is a public settable property, so a mapper can copy one SmtpMail onto another, the imported
- * HTML body and its pictures included. The licence code given to the constructor is held and ignored.
+ * HTML body and its pictures included. The licence code given to the constructor is ignored.
  */
 using System;
 using System.Collections.Generic;
@@ -86,8 +86,6 @@ namespace EASendMail
 
     public class SmtpMail
     {
-        private readonly string licenceCode;
-
         public MailAddress From { get; set; }
         public AddressCollection To { get; set; } = new AddressCollection();
         public AddressCollection Cc { get; set; } = new AddressCollection();
@@ -110,7 +108,6 @@ namespace EASendMail
 
         public SmtpMail(string licenceCode)
         {
-            this.licenceCode = licenceCode;
             Headers = new List<HeaderItem>
             {
                 new HeaderItem("Date", ""),

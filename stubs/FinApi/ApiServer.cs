@@ -62,11 +62,6 @@ namespace FinApi
             new Thread(Listen) { IsBackground = true }.Start();
         }
 
-        public void Stop()
-        {
-            Listener.Stop();
-        }
-
         public void Dispose()
         {
             Listener.Close();
@@ -83,7 +78,7 @@ namespace FinApi
                 }
                 catch (Exception ex) when (ex is HttpListenerException || ex is ObjectDisposedException || ex is InvalidOperationException)
                 {
-                    return; // Stop() closed the listener
+                    return; // Dispose() closed the listener
                 }
                 ThreadPool.QueueUserWorkItem(_ => Serve(context));
             }

@@ -32,6 +32,16 @@ namespace FinDataLib
         }
 
         /// <summary>
+        /// The statuses of agreements no longer running (all others are active): Pending, Settled,
+        /// Cancelled, ItemReleased, Refunded and WrittenOff.
+        /// </summary>
+        public static readonly int[] InactiveStatuses =
+        {
+            (int)AgreementStatus.Pending, (int)AgreementStatus.Settled, (int)AgreementStatus.Cancelled,
+            (int)AgreementStatus.ItemReleased, (int)AgreementStatus.Refunded, (int)AgreementStatus.WrittenOff
+        };
+
+        /// <summary>
         /// How the client pays the instalments. All is no method: as a filter it keeps every one.
         /// </summary>
         public enum PaymentMethod

@@ -1,7 +1,7 @@
 /*
  * Bank statement lines: the duplicate test and insert of the OFX import, the line of the debit pass
- * of the bank statement mapping (DebitMapping), and the rule by which that pass pays a dealer its
- * agreement's journal (PayDealerJournal), which the dealer payment form uses too (PayDealer).
+ * of the bank statement mapping (DebitMapping), and the dealer payment form's payment of a dealer
+ * for one agreement as that pass pays one (PayDealer).
  */
 using System;
 using System.Linq;
@@ -46,75 +46,60 @@ namespace FinDataLib
         }
 
         /// <summary>
-        /// Pays the dealer's "Lay-by Agreement" journal of one agreement under the payment, as the debit
-        /// pass does: the journal becomes Paid and Posted with the payment's reference and the bank
-        /// statement line (0 when none), the agreement gets DealerAmountPaid, DealerPaymentDate and
-        /// DealerPaymentRef, and an "LB Dealer Payment" journal with the debit and credit swapped nets
-        /// it to zero. The caller's SubmitChanges writes it. Returns the journal, or null when the
-        /// dealer has none for the agreement.
-        /// </summary>
-        public static DealerJournal PayDealerJournal(FINDataContext db, DealerPayment payment, int layById, DateTime paymentDate, int bankStatementID)
-        {
-            DealerJournal journal = db.DealerJournals.Where(x => x.DealerID == payment.DealerID && x.LayByID == layById && x.JournalType == "Lay-by Agreement").FirstOrDefault();
-            if (journal == null)
-            {
-                return null;
-            }
-            journal.Paid = true;
-            journal.PaymentRef = payment.PaymentRef;
-            journal.BankStatementID = bankStatementID;
-            journal.Posted = true;
-
-            LayByAgreement agreement = db.LayByAgreements.Where(x => x.LayById == layById).First();
-            agreement.DealerAmountPaid = true;
-            agreement.DealerPaymentDate = paymentDate;
-            agreement.DealerPaymentRef = payment.PaymentRef;
-
-            db.DealerJournals.InsertOnSubmit(new DealerJournal
-            {
-                DealerID = payment.DealerID,
-                LayByID = layById,
-                JournalDate = paymentDate,
-                Reference = agreement.AgreementNumber,
-                Debit = journal.Credit,
-                Credit = journal.Debit,
-                AccBalance = 0,
-                JournalType = "LB Dealer Payment",
-                Paid = true,
-                PaymentRef = payment.PaymentRef,
-                Posted = true,
-                ByUser = payment.ByUser,
-                BankStatementID = bankStatementID
-            });
-            return journal;
-        }
-
-        /// <summary>
-        /// Pays the dealer of one agreement by hand: a posted DealerPayment (bank account 1, today's
-        /// date as its reference, as the debit pass writes one) for the amount of the agreement's
-        /// journal, which PayDealerJournal marks paid. Returns the payment, or null (nothing written)
-        /// when the dealer has no "Lay-by Agreement" journal for the agreement.
+        /// Pays the dealer of one agreement by hand, as the debit pass of the bank statement mapping
+        /// pays one: a posted DealerPayment (bank account 1, today's date as its reference) for the
+        /// amount of the dealer's "Lay-by Agreement" journal of the agreement. The journal becomes
+        /// Paid and Posted with the payment's reference (and no bank statement line), the agreement
+        /// gets DealerAmountPaid, DealerPaymentDate and DealerPaymentRef, and an "LB Dealer Payment"
+        /// journal with the debit and credit swapped nets it to zero. Returns the payment, or null
+        /// (nothing written) when the dealer has no such journal for the agreement.
         /// </summary>
         public static DealerPayment PayDealer(int layById, string byUser)
         {
             using (FINDataContext db = new FINDataContext())
             {
-                int dealerID = db.LayByAgreements.Where(x => x.LayById == layById).Select(x => x.DealerId).FirstOrDefault();
+                LayByAgreement agreement = db.LayByAgreements.Where(x => x.LayById == layById).FirstOrDefault();
+                DealerJournal journal = agreement == null ? null : db.DealerJournals
+                    .Where(x => x.DealerID == agreement.DealerId && x.LayByID == layById && x.JournalType == "Lay-by Agreement").FirstOrDefault();
+                if (journal == null)
+                {
+                    return null;
+                }
                 DealerPayment payment = new DealerPayment
                 {
                     PaymentDate = DateTime.Now,
                     BankAccountID = 1,
                     ByUser = byUser,
-                    DealerID = dealerID,
+                    DealerID = agreement.DealerId,
                     PaymentRef = DateTime.Now.Date.ToShortDateString(),
-                    Posted = true
+                    Posted = true,
+                    TotalAmount = journal.Credit - journal.Debit
                 };
-                DealerJournal journal = PayDealerJournal(db, payment, layById, payment.PaymentDate, 0);
-                if (journal == null)
+                journal.Paid = true;
+                journal.PaymentRef = payment.PaymentRef;
+                journal.BankStatementID = 0;
+                journal.Posted = true;
+
+                agreement.DealerAmountPaid = true;
+                agreement.DealerPaymentDate = payment.PaymentDate;
+                agreement.DealerPaymentRef = payment.PaymentRef;
+
+                db.DealerJournals.InsertOnSubmit(new DealerJournal
                 {
-                    return null;
-                }
-                payment.TotalAmount = journal.Credit - journal.Debit;
+                    DealerID = payment.DealerID,
+                    LayByID = layById,
+                    JournalDate = payment.PaymentDate,
+                    Reference = agreement.AgreementNumber,
+                    Debit = journal.Credit,
+                    Credit = journal.Debit,
+                    AccBalance = 0,
+                    JournalType = "LB Dealer Payment",
+                    Paid = true,
+                    PaymentRef = payment.PaymentRef,
+                    Posted = true,
+                    ByUser = payment.ByUser,
+                    BankStatementID = 0
+                });
                 db.DealerPayments.InsertOnSubmit(payment);
                 db.SubmitChanges();
                 return payment;

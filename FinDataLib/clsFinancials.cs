@@ -97,12 +97,7 @@ namespace FinDataLib
         {
             DateTime start = new DateTime(DateFrom.Year, DateFrom.Month, 1);
             DateTime end = start.AddMonths(12);
-            int[] inactive =
-            {
-                (int)clsAgreements.AgreementStatus.Pending, (int)clsAgreements.AgreementStatus.Settled,
-                (int)clsAgreements.AgreementStatus.Cancelled, (int)clsAgreements.AgreementStatus.ItemReleased,
-                (int)clsAgreements.AgreementStatus.Refunded, (int)clsAgreements.AgreementStatus.WrittenOff
-            };
+            int[] inactive = clsAgreements.InactiveStatuses;
             using (FINDataContext db = new FINDataContext())
             {
                 db.ObjectTrackingEnabled = false;

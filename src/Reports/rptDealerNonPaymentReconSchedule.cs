@@ -41,20 +41,7 @@ namespace FinAdmin.Reports
             nonPayers.Columns.Add("DaysSinceLastPayment", "Days");
             nonPayers.Columns.Add("ReconBalance", "Recon Balance", "{0:N2}");
 
-            XtraReport agreements = xrSubreportAgreementsToRecon.ReportSource;
-            agreements.Columns.Add("LayById", "LayBy");
-            agreements.Columns.Add("TransactionDate", "Date", "d");
-            agreements.Columns.Add("ContractStatus", "Status");
-            agreements.Columns.Add("Terms");
-            agreements.Columns.Add("DealerAmount", "Amount", "{0:N2}");
-            agreements.Columns.Add("PaymentsReceived", "Received", "{0:N2}");
-            agreements.Columns.Add("PaymentsOutstanding", "Outs", "{0:N2}");
-            agreements.Columns.Add("TermsPaid");
-
-            XtraReport bonuses = xrSubreportBonusToRecon.ReportSource;
-            bonuses.Columns.Add("LayById", "LayBy");
-            bonuses.Columns.Add("DateReleased", "Date Released", "d");
-            bonuses.Columns.Add("BonusAmount", "Bonus Amount", "{0:N2}");
+            rptDealerPaymentReconSchedule.AddAgreementAndBonusColumns(xrSubreportAgreementsToRecon.ReportSource, xrSubreportBonusToRecon.ReportSource);
 
             Subreports.Add(xrSubreportPaymentsAtDealer);
             Subreports.Add(xrSubreportAgreementsToRecon);

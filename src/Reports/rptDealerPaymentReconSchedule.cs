@@ -38,7 +38,16 @@ namespace FinAdmin.Reports
             payments.Columns.Add("Balance", null, "{0:N2}");
             payments.Columns.Add("BankStatementID", "Bank");
 
-            XtraReport agreements = xrSubreportAgreementsToRecon.ReportSource;
+            AddAgreementAndBonusColumns(xrSubreportAgreementsToRecon.ReportSource, xrSubreportBonusToRecon.ReportSource);
+
+            Subreports.Add(xrSubreportPaymentsAtDealer);
+            Subreports.Add(xrSubreportAgreementsToRecon);
+            Subreports.Add(xrSubreportBonusToRecon);
+        }
+
+        /// <summary>The columns of a recon's agreements and bonuses, which both recon schedules list.</summary>
+        internal static void AddAgreementAndBonusColumns(XtraReport agreements, XtraReport bonuses)
+        {
             agreements.Columns.Add("LayById", "LayBy");
             agreements.Columns.Add("TransactionDate", "Date", "d");
             agreements.Columns.Add("ContractStatus", "Status");
@@ -48,14 +57,9 @@ namespace FinAdmin.Reports
             agreements.Columns.Add("PaymentsOutstanding", "Outs", "{0:N2}");
             agreements.Columns.Add("TermsPaid");
 
-            XtraReport bonuses = xrSubreportBonusToRecon.ReportSource;
             bonuses.Columns.Add("LayById", "LayBy");
             bonuses.Columns.Add("DateReleased", "Date Released", "d");
             bonuses.Columns.Add("BonusAmount", "Bonus Amount", "{0:N2}");
-
-            Subreports.Add(xrSubreportPaymentsAtDealer);
-            Subreports.Add(xrSubreportAgreementsToRecon);
-            Subreports.Add(xrSubreportBonusToRecon);
         }
     }
 }

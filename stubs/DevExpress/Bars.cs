@@ -352,10 +352,6 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>The menu of the ribbon's application button.</summary>
     public class ApplicationMenu : PopupMenu
     {
-        public ApplicationMenu()
-        {
-        }
-
         public ApplicationMenu(IContainer container)
             : base(container)
         {

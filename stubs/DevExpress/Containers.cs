@@ -323,7 +323,6 @@ namespace DevExpress.XtraEditors
     {
         public FormatCondition Condition { get; set; }
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
     }
 }
 

@@ -21,10 +21,6 @@ namespace DevExpress.XtraBars.Docking2010
         private BaseView view;
         private Control containerControl;
 
-        public DocumentManager()
-        {
-        }
-
         public DocumentManager(IContainer container)
         {
             container?.Add(this);

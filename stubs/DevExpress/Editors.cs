@@ -215,7 +215,7 @@ namespace DevExpress.XtraEditors
             get
             {
                 MaskType t = Properties.Mask.MaskType;
-                return t == MaskType.Numeric || t == MaskType.DateTime || t == MaskType.DateTimeAdvancingCaret;
+                return t == MaskType.Numeric || t == MaskType.DateTime;
             }
         }
 
@@ -230,7 +230,7 @@ namespace DevExpress.XtraEditors
                     return EditValue;
                 return ToNumberLike(number, EditValue);
             }
-            if (mask == MaskType.DateTime || mask == MaskType.DateTimeAdvancingCaret)
+            if (mask == MaskType.DateTime)
             {
                 DateTime date;
                 if (text.Trim().Length == 0)
@@ -421,15 +421,7 @@ namespace DevExpress.XtraEditors
                 case ButtonPredefines.Combo:
                     return "\u25BE";
                 case ButtonPredefines.Clear:
-                case ButtonPredefines.Delete:
-                case ButtonPredefines.Close:
                     return "\u00D7";
-                case ButtonPredefines.OK:
-                    return "\u2713";
-                case ButtonPredefines.Plus:
-                    return "+";
-                case ButtonPredefines.Minus:
-                    return "-";
                 default:
                     return "\u2026";
             }
@@ -743,8 +735,7 @@ namespace DevExpress.XtraEditors
 
         private string RowText(object row, string member)
         {
-            object shown = GetMember(row, member);
-            return Properties.DisplayFormat.IsEmpty ? Convert.ToString(shown, CultureInfo.CurrentCulture) : Properties.DisplayFormat.GetDisplayText(shown);
+            return Properties.DisplayFormat.GetDisplayText(GetMember(row, member));
         }
 
         protected override string GetDisplayText(object value, bool editing)

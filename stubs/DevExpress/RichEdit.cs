@@ -38,7 +38,6 @@ namespace DevExpress.XtraRichEdit
                 throw new NotSupportedException("Only MHT documents are loaded.");
             MimeMessage message = MimeMessage.Load(stream);
             resources.Clear();
-            baseLocation = null;
             html = message.HtmlBody ?? "<html><body><pre>" + WebUtility.HtmlEncode(message.TextBody ?? string.Empty) + "</pre></body></html>";
             MimeEntity root = message.Body is MultipartRelated related ? related.Root : message.Body;
             baseLocation = root?.ContentLocation;
@@ -59,11 +58,12 @@ namespace DevExpress.XtraRichEdit
             Dictionary<string, string> targets = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             HashSet<string> used = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             int number = 0;
+            if (resources.Count > 0)
+                Directory.CreateDirectory(folder);
             foreach (MimePart part in resources)
             {
                 number++;
                 string name = ResourceFileName(part, number, used);
-                Directory.CreateDirectory(folder);
                 using (FileStream output = File.Create(Path.Combine(folder, name)))
                 {
                     part.Content.DecodeTo(output);

@@ -44,14 +44,11 @@ namespace DevExpress.Spreadsheet
         public bool IsEmpty => kind == Kind.Empty;
         public bool IsNumeric => kind == Kind.Numeric || kind == Kind.DateTime;
         public bool IsDateTime => kind == Kind.DateTime;
-        public bool IsText => kind == Kind.Text;
-        public bool IsBoolean => kind == Kind.Boolean;
 
         public double NumericValue => kind == Kind.DateTime ? date.ToOADate() : number;
         public DateTime DateTimeValue => kind == Kind.DateTime ? date : kind == Kind.Numeric && number > -657435 && number < 2958466 ? DateTime.FromOADate(number) : DateTime.MinValue;
         /// <summary>The text of a text cell; null for any other cell.</summary>
         public string TextValue => kind == Kind.Text ? text : null;
-        public bool BooleanValue => boolean;
 
         /// <summary>Makes a value from what the file reader gives: a number, a date, a boolean or text.</summary>
         internal static CellValue FromObject(object value)
@@ -126,25 +123,22 @@ namespace DevExpress.Spreadsheet
         public CellValue Value => Worksheet.GetValue(RowIndex, ColumnIndex);
     }
 
-    /// <summary>A rectangle of cells; the indexer counts rows and columns from its top left cell.</summary>
+    /// <summary>A rectangle of cells, held by its top, left and bottom edges; the indexer counts rows and columns from its top left cell.</summary>
     public class CellRange
     {
-        internal CellRange(Worksheet worksheet, int topRowIndex, int leftColumnIndex, int bottomRowIndex, int rightColumnIndex)
+        internal CellRange(Worksheet worksheet, int topRowIndex, int leftColumnIndex, int bottomRowIndex)
         {
             Worksheet = worksheet;
             TopRowIndex = topRowIndex;
             LeftColumnIndex = leftColumnIndex;
             BottomRowIndex = bottomRowIndex;
-            RightColumnIndex = rightColumnIndex;
         }
 
         public Worksheet Worksheet { get; }
         public int TopRowIndex { get; }
         public int LeftColumnIndex { get; }
         public int BottomRowIndex { get; }
-        public int RightColumnIndex { get; }
         public int RowCount => BottomRowIndex - TopRowIndex + 1;
-        public int ColumnCount => RightColumnIndex - LeftColumnIndex + 1;
 
         public Cell this[int rowOffset, int columnOffset] => new Cell(Worksheet, TopRowIndex + rowOffset, LeftColumnIndex + columnOffset);
     }
@@ -185,7 +179,7 @@ namespace DevExpress.Spreadsheet
         /// <summary>The smallest range holding every cell that has a value (A1 alone on an empty sheet).</summary>
         public CellRange GetUsedRange()
         {
-            int top = -1, bottom = -1, left = int.MaxValue, right = -1;
+            int top = -1, bottom = -1, left = int.MaxValue;
             for (int r = 0; r < rows.Count; r++)
             {
                 for (int c = 0; c < rows[r].Length; c++)
@@ -196,10 +190,9 @@ namespace DevExpress.Spreadsheet
                         top = r;
                     bottom = r;
                     left = Math.Min(left, c);
-                    right = Math.Max(right, c);
                 }
             }
-            return top < 0 ? new CellRange(this, 0, 0, 0, 0) : new CellRange(this, top, left, bottom, right);
+            return top < 0 ? new CellRange(this, 0, 0, 0) : new CellRange(this, top, left, bottom);
         }
 
         public override string ToString()
@@ -214,19 +207,6 @@ namespace DevExpress.Spreadsheet
         private Worksheet activeWorksheet;
 
         internal event EventHandler ActiveWorksheetChanged;
-
-        public Worksheet this[string name]
-        {
-            get
-            {
-                foreach (Worksheet sheet in this)
-                {
-                    if (string.Equals(sheet.Name, name, StringComparison.OrdinalIgnoreCase))
-                        return sheet;
-                }
-                return null;
-            }
-        }
 
         public Worksheet ActiveWorksheet
         {

@@ -208,10 +208,6 @@ namespace DevExpress.Utils.Behaviors
     /// <summary>Stand-in for the behaviour manager that a form's designer creates; it holds no behaviours.</summary>
     public class BehaviorManager : Component, ISupportInitialize
     {
-        public BehaviorManager()
-        {
-        }
-
         public BehaviorManager(IContainer container)
         {
             container?.Add(this);

@@ -123,7 +123,8 @@ namespace DevExpress.XtraGrid.Columns
             return DisplayFormat.GetDisplayText(value);
         }
 
-        static string SplitWords(string name)
+        /// <summary>"TermsPaid" gives "Terms Paid", "LayById" gives "Lay By Id", "VATPF" stays; null gives "".</summary>
+        internal static string SplitWords(string name)
         {
             if (string.IsNullOrEmpty(name))
                 return string.Empty;
@@ -199,18 +200,6 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnCollection(GridView view)
         {
             this.view = view;
-        }
-
-        public GridColumn this[string fieldName]
-        {
-            get { return this.FirstOrDefault(c => c.FieldName == fieldName); }
-        }
-
-        public new void Add(GridColumn column)
-        {
-            column.View = view;
-            base.Add(column);
-            view.LayoutChanged();
         }
 
         public new void AddRange(IEnumerable<GridColumn> columns)

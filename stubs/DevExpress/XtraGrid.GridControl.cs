@@ -217,13 +217,11 @@ namespace DevExpress.XtraGrid
             {
                 info.HitTest = GridHitTest.RowCell;
                 info.RowHandle = hit.RowIndex;
-                info.Column = rowsGrid.Columns[hit.ColumnIndex].Tag as GridColumn;
                 return;
             }
             if (hit.Type == DataGridViewHitTestType.ColumnHeader)
             {
                 info.HitTest = GridHitTest.Column;
-                info.Column = hit.ColumnIndex >= 0 ? rowsGrid.Columns[hit.ColumnIndex].Tag as GridColumn : null;
                 return;
             }
             if (hit.Type != DataGridViewHitTestType.None)

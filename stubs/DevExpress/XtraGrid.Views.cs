@@ -59,13 +59,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        public FocusedRowChangedEventArgs(int focusedRowHandle)
         {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
             FocusedRowHandle = focusedRowHandle;
         }
-
-        public int PrevFocusedRowHandle { get; }
 
         public int FocusedRowHandle { get; }
     }
@@ -108,19 +105,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class RowCellClickEventArgs : MouseEventArgs
     {
-        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column, object cellValue)
+        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle)
             : base(e.Button, e.Clicks, e.X, e.Y, e.Delta)
         {
             RowHandle = rowHandle;
-            Column = column;
-            CellValue = cellValue;
         }
 
         public int RowHandle { get; }
-
-        public GridColumn Column { get; }
-
-        public object CellValue { get; }
     }
 
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
@@ -341,9 +332,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
-            object row = GetRow(rowHandle);
-            PropertyDescriptor property = FindProperty(row, fieldName);
-            return property?.GetValue(row);
+            return GetRowValue(GetRow(rowHandle), fieldName);
         }
 
         /// <summary>Writes the value into the row's field, converted to the field's type.</summary>
@@ -485,8 +474,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             int newFocus = InvalidRowHandle;
             if (dataSource is BindingSource bindingSource && bindingSource.Position >= 0)
                 newFocus = GetRowHandle(bindingSource.Position);
-            if (newFocus == InvalidRowHandle && IndexOfRow(focusedRow) >= 0)
-                newFocus = IndexOfRow(focusedRow);
+            int focusedIndex = IndexOfRow(focusedRow);
+            if (newFocus == InvalidRowHandle && focusedIndex >= 0)
+                newFocus = focusedIndex;
             if (newFocus == InvalidRowHandle && rows.Count > 0)
                 newFocus = 0;
 
@@ -502,7 +492,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (prevFocus != newFocus || !ReferenceEquals(focusedRow, GetRow(newFocus)))
             {
                 SetPosition();
-                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prevFocus, newFocus));
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(newFocus));
             }
         }
 
@@ -518,9 +508,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (settingPosition || bindingSource.Count != rows.Count)
                 return;
-            int handle = GetRowHandle(bindingSource.Position);
-            if (IsDataRow(handle))
-                FocusRow(handle, !IsCheckBoxSelect);
+            FocusedRowHandle = GetRowHandle(bindingSource.Position);
         }
 
         /// <summary>Moves the focus; a keyboard or code move also selects the row in RowSelect mode.</summary>
@@ -528,11 +516,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (rowHandle != focusedRowHandle)
             {
-                int prev = focusedRowHandle;
                 focusedRowHandle = rowHandle;
                 GridControl?.ShowFocus(rowHandle);
                 SetPosition();
-                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, rowHandle));
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(rowHandle));
                 if (!OptionsSelection.MultiSelect)
                     OnSelectionChanged(CollectionChangeAction.Refresh, rowHandle);
             }
@@ -549,7 +536,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             MoveOnMouseDown(e, rowHandle, onCheckBox);
             if (column != null)
-                RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column, GetRowCellValue(rowHandle, column.FieldName)));
+                RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle));
             RowClick?.Invoke(this, new RowClickEventArgs(e, rowHandle));
         }
 
@@ -573,11 +560,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (onCheckBox || (modifiers & Keys.Control) != 0)
             {
                 selectionAnchor = rowHandle;
-                if (selection.Remove(rowHandle))
-                {
-                    GridControl?.InvalidateRow(rowHandle);
-                    OnSelectionChanged(CollectionChangeAction.Remove, rowHandle);
-                }
+                if (selection.Contains(rowHandle))
+                    UnselectRow(rowHandle);
                 else
                 {
                     selection.Add(rowHandle);
@@ -821,18 +805,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
         public int RowHandle { get; internal set; }
 
-        public GridColumn Column { get; internal set; }
-
         public Point HitPoint { get; internal set; }
-
-        public bool InRow
-        {
-            get { return HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell; }
-        }
-
-        public bool InRowCell
-        {
-            get { return HitTest == GridHitTest.RowCell; }
-        }
     }
 }

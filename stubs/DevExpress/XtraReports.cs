@@ -15,6 +15,7 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 
@@ -32,18 +33,6 @@ namespace DevExpress.XtraReports.Parameters
 
     public class ParameterCollection : Collection<Parameter>
     {
-        public Parameter this[string name]
-        {
-            get
-            {
-                foreach (Parameter parameter in this)
-                {
-                    if (parameter.Name == name)
-                        return parameter;
-                }
-                return null;
-            }
-        }
     }
 }
 
@@ -84,7 +73,6 @@ namespace DevExpress.XtraReports.UI
     public class XtraReport : Component
     {
         public object DataSource { get; set; }
-        public string DataMember { get; set; }
         public string DisplayName { get; set; }
         public ParameterCollection Parameters { get; } = new ParameterCollection();
         public ReportColumnCollection Columns { get; } = new ReportColumnCollection();
@@ -102,14 +90,9 @@ namespace DevExpress.XtraReports.UI
         {
             using (FileStream stream = File.Create(path))
             {
-                ExportToPdf(stream);
+                CreateDocument();
+                PdfReportWriter.Write(Document, stream);
             }
-        }
-
-        public void ExportToPdf(Stream stream)
-        {
-            CreateDocument();
-            PdfReportWriter.Write(Document, stream);
         }
     }
 
@@ -183,7 +166,7 @@ namespace DevExpress.XtraReports.UI
         private static ReportTable BuildTable(XtraReport report, string title)
         {
             List<object> rows = new List<object>();
-            PropertyDescriptorCollection properties = ReadRows(report.DataSource, report.DataMember, rows);
+            PropertyDescriptorCollection properties = ReadRows(report.DataSource, null, rows);
             List<ReportColumn> columns = new List<ReportColumn>(report.Columns);
             if (columns.Count == 0)
             {
@@ -198,7 +181,7 @@ namespace DevExpress.XtraReports.UI
             for (int c = 0; c < columns.Count; c++)
             {
                 found[c] = properties.Find(columns[c].FieldName, true);
-                table.Captions[c] = columns[c].Caption ?? SplitWords(columns[c].FieldName);
+                table.Captions[c] = columns[c].Caption ?? GridColumn.SplitWords(columns[c].FieldName);
                 table.RightAligned[c] = found[c] != null && IsNumber(found[c].PropertyType);
                 table.Shortened[c] = found[c] == null || found[c].PropertyType == typeof(string) || !IsSimple(found[c].PropertyType);
             }
@@ -309,19 +292,6 @@ namespace DevExpress.XtraReports.UI
                 shown.Add(string.Join(" ", fields));
             }
             return string.Join("; ", shown);
-        }
-
-        /// <summary>"TermsPaid" gives "Terms Paid", "LayById" gives "Lay By Id", "VATPF" stays.</summary>
-        private static string SplitWords(string name)
-        {
-            StringBuilder words = new StringBuilder();
-            for (int i = 0; i < name.Length; i++)
-            {
-                if (i > 0 && char.IsUpper(name[i]) && (char.IsLower(name[i - 1]) || (i + 1 < name.Length && char.IsLower(name[i + 1]) && char.IsUpper(name[i - 1]))))
-                    words.Append(' ');
-                words.Append(name[i] == '_' ? ' ' : name[i]);
-            }
-            return words.ToString();
         }
     }
 

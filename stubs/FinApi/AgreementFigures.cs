@@ -33,9 +33,10 @@ namespace FinApi
         public List<Payment> Payments = new List<Payment>();
         public string DOStatus = "";
         public List<ClientLBAsset> Firearms = new List<ClientLBAsset>();
-        public double Penalties;
+        public List<PaymentPenalty> PenaltyRows = new List<PaymentPenalty>();
         public string InvoiceNumberPF = "";
 
+        public double Penalties => Math.Round(PenaltyRows.Sum(x => x.Amount), 2);
         public double TotalDO => Sum("DO");
         public double TotalBS => Sum("BS");
         public double TotalBranch => Sum("Branch");
@@ -85,20 +86,7 @@ namespace FinApi
         /// </summary>
         public string BranchPaid => Agreement.DealerAmountPaid == true ? "Yes" : "No";
 
-        /// <summary>
-        /// Active: any status but Pending, Settled, Cancelled, ItemReleased, Refunded and
-        /// WrittenOff.
-        /// </summary>
-        public bool IsActive
-        {
-            get
-            {
-                var status = (clsAgreements.AgreementStatus)Agreement.LayByStatusId;
-                return status != clsAgreements.AgreementStatus.Pending && status != clsAgreements.AgreementStatus.Settled
-                    && status != clsAgreements.AgreementStatus.Cancelled && status != clsAgreements.AgreementStatus.ItemReleased
-                    && status != clsAgreements.AgreementStatus.Refunded && status != clsAgreements.AgreementStatus.WrittenOff;
-            }
-        }
+        public bool IsActive => !clsAgreements.InactiveStatuses.Contains(Agreement.LayByStatusId);
 
         /// <summary>
         /// Paid up and not yet released: "Release Item"; owing and nothing paid for more than 30
@@ -148,11 +136,11 @@ namespace FinApi
             var clients = db.ClientUsers.Where(x => clientIds.Contains(x.ID)).ToDictionary(x => x.ID);
             var dealers = db.DealerInfos.ToDictionary(x => x.DealerId, x => x.TradingName);
             var branch = db.LayByPayments.Where(x => ids.Contains(x.LayByID) && x.PaymentVoid != true).ToList().ToLookup(x => x.LayByID);
-            var promissories = db.AgreementPromissories.Where(x => ids.Contains(x.LayById)).ToList();
-            List<int> promissoryIds = promissories.Select(x => x.PromissoryID).Distinct().ToList();
+            var promissories = db.AgreementPromissories.Where(x => ids.Contains(x.LayById)).ToList().ToLookup(x => x.LayById);
+            List<int> promissoryIds = promissories.SelectMany(x => x).Select(x => x.PromissoryID).Distinct().ToList();
             var installments = db.InteconInstallments.Where(x => promissoryIds.Contains(x.PromissoryID)).ToList().ToLookup(x => x.PromissoryID);
-            var mappings = db.BSMappings.Where(x => numbers.Contains(x.EntityNumber)).ToList();
-            List<int> mappingIds = mappings.Select(x => x.ID).ToList();
+            var mappings = db.BSMappings.Where(x => numbers.Contains(x.EntityNumber)).ToList().ToLookup(x => x.EntityNumber);
+            List<int> mappingIds = mappings.SelectMany(x => x).Select(x => x.ID).ToList();
             var statements = db.BankStatements.Where(x => x.Mapped && mappingIds.Contains(x.MappingID) && x.Credit > 0).ToList().ToLookup(x => x.MappingID);
             var assets = db.ClientLBAssets.Where(x => ids.Contains(x.LoanApplicationId) && x.AssetType == "Firearm").ToList().ToLookup(x => x.LoanApplicationId);
             var penalties = db.PaymentPenalties.Where(x => ids.Contains(x.LayByID)).ToList().ToLookup(x => x.LayByID);
@@ -165,16 +153,16 @@ namespace FinApi
                 f.Client = f.Client ?? new ClientUser();
                 f.Branch = dealers.TryGetValue(a.DealerId, out string name) ? name : "";
                 f.Payments.AddRange(branch[a.LayById].Select(x => new Payment { Channel = "Branch", Date = x.PaymentDate, Amount = x.PaymentAmount, Reference = x.BranchName }));
-                var doInstallments = promissories.Where(x => x.LayById == a.LayById).SelectMany(x => installments[x.PromissoryID]).ToList();
+                var doInstallments = promissories[a.LayById].SelectMany(x => installments[x.PromissoryID]).ToList();
                 f.Payments.AddRange(doInstallments.Where(x => x.InstStatus == "COMPLETED" && x.InstDate.HasValue)
                     .Select(x => new Payment { Channel = "DO", Date = x.InstDate.Value, Amount = x.Amount, Reference = x.Reference }));
                 f.DOStatus = doInstallments.Where(x => x.InstDate.HasValue).OrderBy(x => x.InstDate).Select(x => x.InstStatus).LastOrDefault() ?? "";
-                foreach (BSMapping m in mappings.Where(x => x.EntityNumber == a.AgreementNumber))
+                foreach (BSMapping m in mappings[a.AgreementNumber])
                 {
                     f.Payments.AddRange(statements[m.ID].Select(x => new Payment { Channel = "BS", Date = x.TransactionDate, Amount = x.Credit, Reference = x.TransactionDescription }));
                 }
                 f.Firearms = assets[a.LayById].ToList();
-                f.Penalties = Math.Round(penalties[a.LayById].Sum(x => x.Amount), 2);
+                f.PenaltyRows = penalties[a.LayById].ToList();
                 f.InvoiceNumberPF = invoices[a.LayById].OrderBy(x => x.ID).Select(x => x.InvNumber.ToString()).FirstOrDefault() ?? "";
                 result.Add(f);
             }

@@ -19,6 +19,18 @@ namespace FinApi
             return new FINDataContext(connectionString) { ObjectTrackingEnabled = false };
         }
 
+        /// <summary>The agreements that are not cancelled.</summary>
+        private static IQueryable<LayByAgreement> NotCancelled(FINDataContext db)
+        {
+            return db.LayByAgreements.Where(x => x.LayByStatusId != (int)clsAgreements.AgreementStatus.Cancelled);
+        }
+
+        /// <summary>The agreements whose VAT was paid with the payment reference (VATPaymentRef).</summary>
+        private static List<AgreementFigures> VATPaidWith(FINDataContext db, string reference)
+        {
+            return Figures(db, db.LayByAgreements.Where(x => x.VATPaid && x.VATPaymentRef == reference));
+        }
+
         /// <summary>
         /// A key is valid when it is the APIKey of the first LBConfigs row (by ID).
         /// </summary>
@@ -84,8 +96,7 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                int cancelled = (int)clsAgreements.AgreementStatus.Cancelled;
-                var query = db.LayByAgreements.Where(x => x.LayByStatusId != cancelled);
+                var query = NotCancelled(db);
                 if (!request.All && request.Paid && !request.UnPaid)
                 {
                     query = query.Where(x => x.VATPaid);
@@ -110,7 +121,7 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                var rows = Figures(db, db.LayByAgreements.Where(x => x.VATPaid && x.VATPaymentRef == request.ReferenceNumber));
+                var rows = VATPaidWith(db, request.ReferenceNumber);
                 return new GetVATPaidReportResponse { vATReports = rows.Select(VATRow).ToList() };
             }
         }
@@ -128,12 +139,11 @@ namespace FinApi
                 List<AgreementFigures> rows;
                 if (request.VatPaid)
                 {
-                    rows = Figures(db, db.LayByAgreements.Where(x => x.VATPaid && x.VATPaymentRef == request.ReferenceNumber));
+                    rows = VATPaidWith(db, request.ReferenceNumber);
                 }
                 else
                 {
-                    int cancelled = (int)clsAgreements.AgreementStatus.Cancelled;
-                    rows = Figures(db, db.LayByAgreements.Where(x => !x.VATPaid && x.LayByStatusId != cancelled && x.CreateDate < request.DateTo))
+                    rows = Figures(db, NotCancelled(db).Where(x => !x.VATPaid && x.CreateDate < request.DateTo))
                         .Where(x => x.PaidUpDate < request.DateTo && (request.DateFrom == null || x.PaidUpDate >= request.DateFrom))
                         .ToList();
                 }
@@ -165,8 +175,7 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                int cancelled = (int)clsAgreements.AgreementStatus.Cancelled;
-                var rows = Figures(db, db.LayByAgreements.Where(x => x.LayByStatusId != cancelled));
+                var rows = Figures(db, NotCancelled(db));
                 var clients = rows.GroupBy(x => x.Agreement.ClientUserID)
                     .Where(g => g.All(x => x.PaidUpDate != null))
                     .Select(g => g.OrderBy(x => x.PaidUpDate).Last())
@@ -197,8 +206,7 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                int cancelled = (int)clsAgreements.AgreementStatus.Cancelled;
-                var rows = Figures(db, db.LayByAgreements.Where(x => x.LayByStatusId != cancelled && x.CreateDate <= request.DateTo))
+                var rows = Figures(db, NotCancelled(db).Where(x => x.CreateDate <= request.DateTo))
                     .Where(x => x.PaidUpDate >= request.DateFrom && x.PaidUpDate <= request.DateTo && x.PaidUpDate < x.Agreement.FinalInstallmentDate);
                 return new GetEarlySettleClientsResponse
                 {
@@ -316,8 +324,7 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                int cancelled = (int)clsAgreements.AgreementStatus.Cancelled;
-                var rows = Figures(db, db.LayByAgreements.Where(x => x.CreateDate >= request.DateFrom && x.CreateDate <= request.DateTo && x.LayByStatusId != cancelled))
+                var rows = Figures(db, NotCancelled(db).Where(x => x.CreateDate >= request.DateFrom && x.CreateDate <= request.DateTo))
                     .Where(x => x.Balance > 0)
                     .OrderByDescending(x => x.DaysSinceLastPayment);
                 return new GetAgedDebtorsReportResponse
@@ -376,8 +383,7 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                int cancelled = (int)clsAgreements.AgreementStatus.Cancelled;
-                var query = db.LayByAgreements.Where(x => x.LayByStatusId != cancelled);
+                var query = NotCancelled(db);
                 query = request.UnPaid ? query.Where(x => x.DealerAmountPaid != true) : query.Where(x => x.DealerAmountPaid == true);
                 if (!request.AllBranches)
                 {

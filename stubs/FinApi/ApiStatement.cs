@@ -26,14 +26,12 @@ namespace FinApi
                 {
                     return new GetLayByStatementResponse();
                 }
-                AgreementFigures f = AgreementFigures.Load(db, agreements)[0];
-                var penalties = db.PaymentPenalties.Where(x => x.LayByID == request.LayById).ToList();
-                string html = Html(f, penalties);
+                string html = Html(AgreementFigures.Load(db, agreements)[0]);
                 return new GetLayByStatementResponse { statement = Encoding.UTF8.GetBytes(Mht(html)) };
             }
         }
 
-        private static string Html(AgreementFigures f, List<PaymentPenalty> penalties)
+        private static string Html(AgreementFigures f)
         {
             CultureInfo c = CultureInfo.InvariantCulture;
             LayByAgreement a = f.Agreement;
@@ -41,7 +39,7 @@ namespace FinApi
             {
                 Tuple.Create(a.CreateDate, "Lay-by agreement " + a.AgreementNumber, a.AmountRepayable, 0.0)
             };
-            lines.AddRange(penalties.Select(x => Tuple.Create(x.TransDate, "Penalty: " + x.PenaltyType, x.Amount, 0.0)));
+            lines.AddRange(f.PenaltyRows.Select(x => Tuple.Create(x.TransDate, "Penalty: " + x.PenaltyType, x.Amount, 0.0)));
             lines.AddRange(f.Payments.Select(x => Tuple.Create(x.Date, PaymentText(x), 0.0, x.Amount)));
 
             var sb = new StringBuilder();

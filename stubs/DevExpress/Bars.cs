@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
@@ -103,6 +104,27 @@ namespace DevExpress.XtraBars
             return Track(view);
         }
 
+        /// <summary>
+        /// A menu item or drop-down button listing the choices anew each time it opens, the active
+        /// one checked; choosing one picks it.
+        /// </summary>
+        protected ToolStripItem ChoiceView(bool menu, Func<IEnumerable<string>> choices, Func<string> active, Action<string> pick)
+        {
+            ToolStripDropDownItem view = menu ? new ToolStripMenuItem(DefaultText) : (ToolStripDropDownItem)new ToolStripDropDownButton(DefaultText);
+            view.DropDownItems.Add(new ToolStripMenuItem());
+            view.DropDownOpening += (s, e) =>
+            {
+                view.DropDownItems.Clear();
+                foreach (string name in choices())
+                {
+                    ToolStripMenuItem choice = new ToolStripMenuItem(name) { Checked = name == active() };
+                    choice.Click += (s2, e2) => pick(name);
+                    view.DropDownItems.Add(choice);
+                }
+            };
+            return Track(view);
+        }
+
         protected ToolStripItem Track(ToolStripItem view)
         {
             views.Add(view);
@@ -117,10 +139,12 @@ namespace DevExpress.XtraBars
                 UpdateView(view);
         }
 
+        /// <summary>The text a view shows while the item has no caption.</summary>
+        protected virtual string DefaultText => string.Empty;
+
         private void UpdateView(ToolStripItem view)
         {
-            if (caption.Length > 0 || !(this is SkinDropDownButtonItem || this is SkinPaletteDropDownButtonItem))
-                view.Text = caption;
+            view.Text = caption.Length > 0 ? caption : DefaultText;
             view.ToolTipText = hint;
             view.Available = Shown;
         }
@@ -133,45 +157,25 @@ namespace DevExpress.XtraBars
     /// <summary>Lists the skins; choosing one makes it the active skin.</summary>
     public class SkinDropDownButtonItem : BarItem
     {
+        protected override string DefaultText => "Skin";
+
         internal override ToolStripItem CreateView(BarItemLink link, bool menu, bool large)
         {
-            ToolStripDropDownItem view = menu ? new ToolStripMenuItem("Skin") : (ToolStripDropDownItem)new ToolStripDropDownButton("Skin");
-            view.DropDownItems.Add(new ToolStripMenuItem());
-            view.DropDownOpening += (s, e) =>
-            {
-                view.DropDownItems.Clear();
-                foreach (Skin skin in SkinManager.Default.Skins)
-                {
-                    string name = skin.Name;
-                    ToolStripMenuItem choice = new ToolStripMenuItem(name) { Checked = name == UserLookAndFeel.Default.ActiveSkinName };
-                    choice.Click += (s2, e2) => UserLookAndFeel.Default.SetSkinStyle(name);
-                    view.DropDownItems.Add(choice);
-                }
-            };
-            return Track(view);
+            return ChoiceView(menu, () => SkinManager.Default.Skins.Select(x => x.Name), () => UserLookAndFeel.Default.ActiveSkinName,
+                name => UserLookAndFeel.Default.SetSkinStyle(name));
         }
     }
 
     /// <summary>Lists the active skin's palettes; choosing one makes it the active palette.</summary>
     public class SkinPaletteDropDownButtonItem : BarItem
     {
+        protected override string DefaultText => "Palette";
+
         internal override ToolStripItem CreateView(BarItemLink link, bool menu, bool large)
         {
-            ToolStripDropDownItem view = menu ? new ToolStripMenuItem("Palette") : (ToolStripDropDownItem)new ToolStripDropDownButton("Palette");
-            view.DropDownItems.Add(new ToolStripMenuItem());
-            view.DropDownOpening += (s, e) =>
-            {
-                view.DropDownItems.Clear();
-                Skin skin = SkinManager.Default.Skins[UserLookAndFeel.Default.ActiveSkinName];
-                foreach (string palette in skin != null ? skin.Palettes : new string[0])
-                {
-                    string name = palette;
-                    ToolStripMenuItem choice = new ToolStripMenuItem(name) { Checked = name == UserLookAndFeel.Default.ActiveSvgPaletteName };
-                    choice.Click += (s2, e2) => UserLookAndFeel.Default.SetSkinStyle(UserLookAndFeel.Default.ActiveSkinName, name);
-                    view.DropDownItems.Add(choice);
-                }
-            };
-            return Track(view);
+            return ChoiceView(menu, () => SkinManager.Default.Skins[UserLookAndFeel.Default.ActiveSkinName]?.Palettes ?? new string[0],
+                () => UserLookAndFeel.Default.ActiveSvgPaletteName,
+                name => UserLookAndFeel.Default.SetSkinStyle(UserLookAndFeel.Default.ActiveSkinName, name));
         }
     }
 

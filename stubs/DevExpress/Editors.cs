@@ -512,6 +512,25 @@ namespace DevExpress.XtraEditors
             return content.Size;
         }
 
+        /// <summary>
+        /// Makes a click, or Enter, on the list's selected row set EditValue to that row's value
+        /// and close the popup.
+        /// </summary>
+        protected ListBox PickFrom(ListBox list, Func<int, object> valueAt)
+        {
+            Action pick = () =>
+            {
+                if (list.SelectedIndex >= 0)
+                {
+                    EditValue = valueAt(list.SelectedIndex);
+                    ClosePopup(PopupCloseMode.Normal);
+                }
+            };
+            list.MouseClick += (s, e) => pick();
+            WatchPopupKeys(list, pick);
+            return list;
+        }
+
         /// <summary>Closes the popup on Escape (cancel) and picks on Enter.</summary>
         protected void WatchPopupKeys(Control content, Action pick)
         {
@@ -634,17 +653,7 @@ namespace DevExpress.XtraEditors
             list.SelectedIndex = Properties.Items.IndexOf(EditValue);
             int rows = Math.Max(1, Math.Min(Properties.Items.Count, 7));
             list.Size = new Size(Width, rows * list.ItemHeight + 4);
-            Action pick = () =>
-            {
-                if (list.SelectedIndex >= 0)
-                {
-                    EditValue = list.SelectedItem;
-                    ClosePopup(PopupCloseMode.Normal);
-                }
-            };
-            list.MouseClick += (s, e) => pick();
-            WatchPopupKeys(list, pick);
-            return list;
+            return PickFrom(list, i => list.Items[i]);
         }
     }
 
@@ -794,17 +803,7 @@ namespace DevExpress.XtraEditors
             int shownRows = Math.Max(1, Math.Min(rows.Count, Properties.DropDownRows));
             list.Size = new Size(width, shownRows * list.ItemHeight + 4);
             list.SelectedIndex = FindRow(EditValue);
-            Action pick = () =>
-            {
-                if (list.SelectedIndex >= 0)
-                {
-                    EditValue = GetMember(rows[list.SelectedIndex], Properties.ValueMember);
-                    ClosePopup(PopupCloseMode.Normal);
-                }
-            };
-            list.MouseClick += (s, e) => pick();
-            WatchPopupKeys(list, pick);
-            return list;
+            return PickFrom(list, i => GetMember(rows[i], Properties.ValueMember));
         }
     }
 

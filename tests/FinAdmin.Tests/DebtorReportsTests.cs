@@ -191,25 +191,11 @@ namespace FinAdmin.Tests
             });
         }
 
-        /// <summary>Picks the dates in the screen's date picker, as the user does through its calendars.</summary>
         static void PickRange(Control screen, DateTime from, DateTime to)
         {
             var picker = Get<ctrDTPicker>(screen, "DTP");
-            foreach (var pick in new[] { Tuple.Create(picker.deFrom, from), Tuple.Create(picker.deTo, to) })
-            {
-                pick.Item1.ShowPopup();
-                pick.Item1.DateTime = pick.Item2;
-                typeof(PopupBaseEdit).GetMethod("ClosePopup", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(PopupCloseMode) }, null)
-                    .Invoke(pick.Item1, new object[] { PopupCloseMode.Normal });
-            }
-        }
-
-        static void Process(Control screen)
-        {
-            Get<SimpleButton>(screen, "btnProcessReport").PerformClick();
-            var worker = Get<BackgroundWorker>(screen, "bgwLoadReport");
-            UiThread.PumpUntil(() => !worker.IsBusy);
-            Application.DoEvents();
+            Pick(picker.deFrom, from);
+            Pick(picker.deTo, to);
         }
 
         /// <summary>Clicks Print and returns the preview's title and cells, closing it.</summary>

@@ -1,10 +1,15 @@
 /*
  * What the screen tests share: a screen shown in a window, a field of a screen or form, the
- * controls within a control, the rows that a grid shows, and a click on a grid's cell.
+ * controls within a control, the rows that a grid shows, a click on a grid's cell, a date picked
+ * from a date editor's calendar, and a report screen's Process Report run to its end.
  */
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
@@ -51,6 +56,25 @@ namespace FinAdmin.Tests
             Rectangle cell = rows.GetCellDisplayRectangle(column, row, false);
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0) });
+            Application.DoEvents();
+        }
+
+        /// <summary>Picks the date from the editor's calendar, as a user does.</summary>
+        public static void Pick(DateEdit edit, DateTime date)
+        {
+            edit.ShowPopup();
+            edit.DateTime = date;
+            typeof(PopupBaseEdit).GetMethod("ClosePopup", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(PopupCloseMode) }, null)
+                .Invoke(edit, new object[] { PopupCloseMode.Normal });
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks Process Report and waits until the report has loaded.</summary>
+        public static void Process(Control screen)
+        {
+            Get<SimpleButton>(screen, "btnProcessReport").PerformClick();
+            var worker = Get<BackgroundWorker>(screen, "bgwLoadReport");
+            UiThread.PumpUntil(() => !worker.IsBusy);
             Application.DoEvents();
         }
     }

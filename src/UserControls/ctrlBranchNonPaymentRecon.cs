@@ -195,7 +195,7 @@ namespace FinAdmin.UserControls
             // AddNew on the binding source constructs a DealerNonPaymentsRecon, appends it to
             // dealerPaymentsRecons and makes it Current. The next line takes that instance,
             // replacing the one built above.
-            bsDealerNonPaymentsRecon.AddNew();
+            bsDealerNonPaymentsRecon.Position = bsDealerNonPaymentsRecon.IndexOf(bsDealerNonPaymentsRecon.AddNew());
             dealerPaymentsRecon = (DealerNonPaymentsRecon)bsDealerNonPaymentsRecon.Current;
             dealerPaymentsRecon.TransactionDate = DateTime.Now;
             dealerPaymentsRecon.PaymentDate = DateTime.Now;

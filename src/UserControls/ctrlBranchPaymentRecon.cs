@@ -182,7 +182,7 @@ namespace FinAdmin.UserControls
             IsNew = true;
             btnAddNew.Enabled = false;
             dealerPaymentsRecon = new DealerPaymentsRecon();
-            bsDealerPayment.AddNew();
+            bsDealerPayment.Position = bsDealerPayment.IndexOf(bsDealerPayment.AddNew());
             dealerPaymentsRecon = (DealerPaymentsRecon)bsDealerPayment.Current;
             dealerPaymentsRecon.TransactionDate = DateTime.Now;
             dealerPaymentsRecon.ReconType = "Agreement";

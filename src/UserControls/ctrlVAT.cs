@@ -360,7 +360,7 @@ namespace FinAdmin.UserControls
             btnAddNew.Enabled = false;
 
             vatPayment = new VATPayment();
-            bsVATPayment.AddNew();
+            bsVATPayment.Position = bsVATPayment.IndexOf(bsVATPayment.AddNew());
             vatPayment = ((VATPayment)bsVATPayment.Current);
             vatPayment.PaymentDate = DateTime.Now;
             vatPayment.BankAccountID = 1;

@@ -23,6 +23,31 @@ namespace DevExpress.XtraEditors
     {
         /// <summary>The form's icon image (held).</summary>
         public ImageOptions IconOptions { get; } = new ImageOptions();
+
+        /// <summary>
+        /// Under Mono a dialog that disposes itself inside its own modal loop (Dispose(); Close();
+        /// in a Close button's handler) never ends that loop, and its owner stays disabled; such a
+        /// dialog ends its loop as cancelled and is disposed once the loop is over.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && Visible)
+            {
+                EventHandler disposeLater = null;
+                disposeLater = (s, e) =>
+                {
+                    if (!Modal)
+                    {
+                        Application.Idle -= disposeLater;
+                        base.Dispose(true);
+                    }
+                };
+                Application.Idle += disposeLater;
+                DialogResult = DialogResult.Cancel;
+                return;
+            }
+            base.Dispose(disposing);
+        }
     }
 
     public class PanelControl : Panel, ISupportInitialize

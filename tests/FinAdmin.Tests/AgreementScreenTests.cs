@@ -325,5 +325,40 @@ namespace FinAdmin.Tests
                 screen.FindForm().Close();
             });
         }
+
+        [Fact]
+        public void AdditionalBonusClosedWithItsCloseButton_LeavesTheWindowEnabled()
+        {
+            new FINDataContext().ExecuteCommand("UPDATE LayByAgreement SET WMMoolahPaid = 1 WHERE LayById = {0}", A1.LayById);
+            UiThread.Run(() =>
+            {
+                var screen = Open();
+                ctrlAgreement detail = Show(screen, "LB5001");
+                bool closed = false;
+                EventHandler close = null;
+                close = (s, e) =>
+                {
+                    frmProcessAdditionalBonus dialog = Application.OpenForms.OfType<frmProcessAdditionalBonus>().FirstOrDefault();
+                    if (dialog != null && dialog.Visible)
+                    {
+                        Application.Idle -= close;
+                        Get<SimpleButton>(dialog, "btnCloseInvForm").PerformClick();
+                        closed = true;
+                    }
+                };
+                Application.Idle += close;
+                Get<SimpleButton>(detail, "btnAddAdditionalBonus").PerformClick();
+
+                Assert.True(closed);
+                Assert.True(IsEnabled(screen.FindForm()));
+                screen.FindForm().Close();
+            });
+        }
+
+        /// <summary>Whether Mono's window layer lets the window take input.</summary>
+        static bool IsEnabled(Form form)
+        {
+            return (bool)typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("IsEnabled", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { form.Handle });
+        }
     }
 }

@@ -153,6 +153,23 @@ namespace FinAdmin.Tests
         }
 
         [Fact]
+        public void PaymentRecon_AddNewBesideAPostedRecon_LeavesItAsItWas()
+        {
+            UiThread.Run(() =>
+            {
+                TestDb.Insert(new DealerPaymentsRecon { DealerID = dealer.DealerId, TransactionDate = DateTime.Today, PaymentDate = DateTime.Today, PaymentRef = "NA", TotalAmount = 700, Posted = true });
+                using (Form form = Show(out ctrlBranchPaymentRecon recon))
+                {
+                    OpenNewRecon(recon, "bgwLoadPayments");
+                    using (var db = new FINDataContext())
+                    {
+                        Assert.Equal(new[] { (true, 700.0), (false, 0.0) }, db.DealerPaymentsRecons.OrderBy(x => x.ID).AsEnumerable().Select(x => (x.Posted, x.TotalAmount)));
+                    }
+                }
+            });
+        }
+
+        [Fact]
         public void PaymentRecon_ScheduleMailedAsPdfAndXml()
         {
             UiThread.Run(() =>
@@ -236,6 +253,18 @@ namespace FinAdmin.Tests
                     Assert.Equal(2, Rows<RestClasses.DebtorNonPaymentReport>(nonPayers).Count);
                 }
             });
+        }
+
+        [Fact]
+        public void NonPaymentReport_OffersAPostedReconsBalanceEntryAgain()
+        {
+            // N1's 1000 was posted with 300 left as the recon's balance entry
+            new FINDataContext().ExecuteCommand("UPDATE LayByAgreement SET NonPayment = 1, NonPaymentPosted = 1 WHERE LayById = {0}", N1.LayById);
+            TestDb.Insert(new LayByNonPayment { LayByID = N1.LayById, DealerID = dealer.DealerId, DealerAmount = 1000, ReconBalance = 300, Posted = true, ReconID = 1, NonPaymentReconID = 1, LastPaymentDate = DateTime.Today },
+                new LayByNonPayment { LayByID = N1.LayById, DealerID = dealer.DealerId, DealerAmount = 300, ReconBalance = 300, IsReconBalanceEntry = true, ReconID = 1, LastPaymentDate = DateTime.Today });
+
+            var offered = System.Threading.Tasks.Task.Run(() => clsContractPaymentsAnalysis.GetDebtorNonPaymentReportAsync(dealer.DealerId)).Result;
+            Assert.Equal(new[] { (N1.LayById, 300.0), (N2.LayById, 500.0) }, offered.Select(x => (x.LayById, x.DealerAmount)).OrderBy(x => x.Item1));
         }
 
         /// <summary>The screen as frmFinMain opens it, on a window, with the recon of the given tab.</summary>

@@ -32,15 +32,12 @@ namespace FinApi
         }
 
         /// <summary>
-        /// A key is valid when it is the APIKey of the first LBConfigs row (by ID).
+        /// The end of the To day: a range ending on a day (picked at midnight) takes in that whole
+        /// day.
         /// </summary>
-        public static bool IsValidKey(string connectionString, string apiKey)
+        private static DateTime EndOfDay(DateTime day)
         {
-            using (FINDataContext db = Open(connectionString))
-            {
-                string key = db.LBConfigs.OrderBy(x => x.ID).Select(x => x.APIKey).FirstOrDefault();
-                return !string.IsNullOrEmpty(key) && key == apiKey;
-            }
+            return day.Date.AddDays(1).AddTicks(-1);
         }
 
         private static List<AgreementFigures> Figures(FINDataContext db, IQueryable<LayByAgreement> agreements)
@@ -108,7 +105,7 @@ namespace FinApi
                 var rows = Figures(db, query);
                 if (request.ByDate)
                 {
-                    rows = rows.Where(x => x.PaidUpDate >= request.DateFrom && x.PaidUpDate <= request.DateTo).ToList();
+                    rows = rows.Where(x => x.PaidUpDate >= request.DateFrom && x.PaidUpDate <= EndOfDay(request.DateTo)).ToList();
                 }
                 return new GetVATReportResponse { vATReports = rows.Select(VATRow).ToList() };
             }
@@ -206,8 +203,9 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                var rows = Figures(db, NotCancelled(db).Where(x => x.CreateDate <= request.DateTo))
-                    .Where(x => x.PaidUpDate >= request.DateFrom && x.PaidUpDate <= request.DateTo && x.PaidUpDate < x.Agreement.FinalInstallmentDate);
+                DateTime to = EndOfDay(request.DateTo);
+                var rows = Figures(db, NotCancelled(db).Where(x => x.CreateDate <= to))
+                    .Where(x => x.PaidUpDate >= request.DateFrom && x.PaidUpDate <= to && x.PaidUpDate < x.Agreement.FinalInstallmentDate);
                 return new GetEarlySettleClientsResponse
                 {
                     earlySettleClients = rows.Select(f => new EarlySettleClients
@@ -278,17 +276,31 @@ namespace FinApi
         /// <summary>
         /// Non-payers of one dealer: its active agreements that still owe, on which nothing was
         /// paid for DaysOutstanding days or more, and that no non-payment recon has posted yet
-        /// (NonPaymentPosted).
+        /// (NonPaymentPosted); and, with that balance as their dealer amount, the agreements whose
+        /// latest non-payment row is a posted recon's unposted balance entry (IsReconBalanceEntry),
+        /// left to be reconciled later.
         /// </summary>
         public static GetDebtorsNonPaymentReportResponse DebtorsNonPaymentReport(string connectionString, GetDebtorsNonPaymentReportRequest request)
         {
             using (FINDataContext db = Open(connectionString))
             {
-                var rows = Figures(db, db.LayByAgreements.Where(x => x.DealerId == request.DealerID && !x.NonPaymentPosted))
-                    .Where(x => x.IsActive && x.Balance > 0 && x.DaysSinceLastPayment >= request.DaysOutstanding);
+                var balances = db.LayByNonPayments.Where(x => x.DealerID == request.DealerID).OrderBy(x => x.ID).ToList()
+                    .GroupBy(x => x.LayByID).Select(g => g.Last()).Where(x => x.IsReconBalanceEntry && !x.Posted)
+                    .ToDictionary(x => x.LayByID, x => x.DealerAmount);
+                var rows = Figures(db, db.LayByAgreements.Where(x => x.DealerId == request.DealerID))
+                    .Where(x => balances.ContainsKey(x.Agreement.LayById)
+                        || (!x.Agreement.NonPaymentPosted && x.IsActive && x.Balance > 0 && x.DaysSinceLastPayment >= request.DaysOutstanding));
                 return new GetDebtorsNonPaymentReportResponse
                 {
-                    debtorReports = rows.Select(f => DebtorRow<DebtorNonPaymentReport>(f, DateTime.MinValue, DateTime.MaxValue)).ToList()
+                    debtorReports = rows.Select(f =>
+                    {
+                        var row = DebtorRow<DebtorNonPaymentReport>(f, DateTime.MinValue, DateTime.MaxValue);
+                        if (balances.TryGetValue(row.LayById, out double balance))
+                        {
+                            row.DealerAmount = balance;
+                        }
+                        return row;
+                    }).ToList()
                 };
             }
         }
@@ -302,7 +314,8 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                var query = db.LayByAgreements.Where(x => x.CreateDate <= request.DateTo);
+                DateTime to = EndOfDay(request.DateTo);
+                var query = db.LayByAgreements.Where(x => x.CreateDate <= to);
                 if (!request.AllBranches)
                 {
                     query = query.Where(x => x.DealerId == request.DealerID);
@@ -310,7 +323,7 @@ namespace FinApi
                 var rows = Figures(db, query).Where(x => x.Balance > 0 && (!request.ActiveOnly || x.IsActive));
                 return new GetDebtorsReportResponse
                 {
-                    debtorReports = rows.Select(f => DebtorRow<DebtorReport>(f, request.DateFrom, request.DateTo)).ToList()
+                    debtorReports = rows.Select(f => DebtorRow<DebtorReport>(f, request.DateFrom, to)).ToList()
                 };
             }
         }
@@ -324,14 +337,15 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                var rows = Figures(db, NotCancelled(db).Where(x => x.CreateDate >= request.DateFrom && x.CreateDate <= request.DateTo))
+                DateTime to = EndOfDay(request.DateTo);
+                var rows = Figures(db, NotCancelled(db).Where(x => x.CreateDate >= request.DateFrom && x.CreateDate <= to))
                     .Where(x => x.Balance > 0)
                     .OrderByDescending(x => x.DaysSinceLastPayment);
                 return new GetAgedDebtorsReportResponse
                 {
                     agedDebtorReports = rows.Select(f =>
                     {
-                        var row = DebtorRow<AgedDebtorReport>(f, request.DateFrom, request.DateTo);
+                        var row = DebtorRow<AgedDebtorReport>(f, request.DateFrom, to);
                         row.CustomerIDNumber = f.Client.IdNumber;
                         row.DealerId = f.Agreement.DealerId;
                         row.firearms = f.Firearms.Select(x => new AgedDebtorFirearm
@@ -353,7 +367,8 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                var rows = Figures(db, db.LayByAgreements.Where(x => x.CreateDate >= request.DateFrom && x.CreateDate <= request.DateTo));
+                DateTime to = EndOfDay(request.DateTo);
+                var rows = Figures(db, db.LayByAgreements.Where(x => x.CreateDate >= request.DateFrom && x.CreateDate <= to));
                 return new GetDebtorsByDateReportResponse
                 {
                     debtorByDateReports = rows.Select(f => new DebtorByDateReport
@@ -391,7 +406,8 @@ namespace FinApi
                 }
                 if (request.ByDate)
                 {
-                    query = query.Where(x => x.CreateDate >= request.DateFrom && x.CreateDate <= request.DateTo);
+                    DateTime to = EndOfDay(request.DateTo);
+                    query = query.Where(x => x.CreateDate >= request.DateFrom && x.CreateDate <= to);
                 }
                 return new GetAgreementsToPayResponse
                 {
@@ -463,7 +479,8 @@ namespace FinApi
         {
             using (FINDataContext db = Open(connectionString))
             {
-                var groups = Figures(db, db.LayByAgreements.Where(x => x.CreateDate >= request.DateFrom && x.CreateDate <= request.DateTo))
+                DateTime to = EndOfDay(request.DateTo);
+                var groups = Figures(db, db.LayByAgreements.Where(x => x.CreateDate >= request.DateFrom && x.CreateDate <= to))
                     .GroupBy(x => x.Agreement.DealerId)
                     .OrderBy(g => g.First().Branch);
                 return new GetDealerStatsReportResponse

@@ -2,8 +2,8 @@
  * Stand-in for the product's API and the firearm-licence service (see Program.cs): an HttpListener
  * on 127.0.0.1 at the given port.
  * - POST /api/<route> with a JSON request (RestClasses.Get...Request): the request's ApiKey must
- *   equal the APIKey of the first LBConfigs row, else the answer is 401; the answer is the JSON
- *   response computed by ApiReports.
+ *   equal the key that the server was given (its config's ApiKey), else the answer is 401; the
+ *   answer is the JSON response computed by ApiReports.
  * - POST /Token and GET /LicensedFirearms/GetLicenseApplication: LicenceService.
  * - POST /SMS/Send with a JSON SMSSendRequest: SmsGateway (401 for an unknown account, 400 for no
  *   number or text; else the kept message's ID as {"MessageID": n}).
@@ -26,13 +26,16 @@ namespace FinApi
         private readonly HttpListener Listener = new HttpListener();
         private readonly Dictionary<string, Func<string, object>> Routes = new Dictionary<string, Func<string, object>>(StringComparer.OrdinalIgnoreCase);
         private readonly string ConnectionString;
+        private readonly string ApiKey;
 
         /// <summary>
-        /// Serves on 127.0.0.1:port from the FINData database of the connection string.
+        /// Serves on 127.0.0.1:port from the FINData database of the connection string, to
+        /// requests that carry the API key.
         /// </summary>
-        public ApiServer(int port, string connectionString)
+        public ApiServer(int port, string connectionString, string apiKey)
         {
             ConnectionString = connectionString;
+            ApiKey = apiKey;
             Listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             Route<GetVATReportRequest>("VATReport", ApiReports.VATReport);
             Route<GetVATPaidReportRequest>("VATPaidReport", ApiReports.VATPaidReport);
@@ -100,7 +103,7 @@ namespace FinApi
                     && Routes.TryGetValue(path.Substring(5), out var handler))
                 {
                     string apiKey = (string)JObject.Parse(body)["ApiKey"];
-                    if (!ApiReports.IsValidKey(ConnectionString, apiKey))
+                    if (string.IsNullOrEmpty(ApiKey) || apiKey != ApiKey)
                     {
                         Answer(context, 401, "\"Invalid API key\"");
                         return;

@@ -251,17 +251,10 @@ namespace FinAdmin.Tests
         [Fact]
         public async Task WrongApiKey_CallersGetEmptyResults()
         {
-            RestService.BaseAddress = api.OtherKeyAddress;
-            try
-            {
-                Assert.Empty(await clsVATReport.GetVATReportAsync(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), false, true, false, false));
-                Assert.Empty(await clsPromotionClient.GetPromotionClientsAsync());
-                Assert.Empty(await clsContractPaymentsAnalysis.GetDebtorNonPaymentReportAsync(Alpha.DealerId));
-            }
-            finally
-            {
-                RestService.BaseAddress = api.BaseAddress;
-            }
+            new FINDataContext().ExecuteCommand("UPDATE LBConfig SET APIKey = {0}", "ANOTHER-API-KEY");
+            Assert.Empty(await clsVATReport.GetVATReportAsync(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31), false, true, false, false));
+            Assert.Empty(await clsPromotionClient.GetPromotionClientsAsync());
+            Assert.Empty(await clsContractPaymentsAnalysis.GetDebtorNonPaymentReportAsync(Alpha.DealerId));
         }
 
         // ---- RestService calls of the later steps ----

@@ -159,8 +159,8 @@ namespace FinAdmin
         }
 
         /// <summary>
-        /// Logging out keeps the form and its open tabs and asks for a new login; on success only
-        /// the caption and skin change for the new user.
+        /// Logging out keeps the form and its open tabs and asks for a new login; on success the
+        /// caption, the skin and the open tasks change for the new user.
         /// </summary>
         private void bbtnLogOut_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -178,6 +178,8 @@ namespace FinAdmin
 
                 // Apply current user's saved skin
                 ApplyUserSkin();
+                // The new user's open tasks are shown at once, not at the timer's next tick.
+                tmrNotifications_Tick(null, null);
             }
 
             else

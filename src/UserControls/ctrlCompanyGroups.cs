@@ -82,6 +82,12 @@ namespace FinAdmin.UserControls
 
         private void btnNewGroup_Click(object sender, EventArgs e)
         {
+            // Adding a group saves at once, and with it every pending change, so the names are
+            // checked first as Save checks them.
+            if (!NamesGiven())
+            {
+                return;
+            }
             CompanyGroup group = new CompanyGroup { GroupName = "New Group" };
             XDB.CompanyGroups.InsertOnSubmit(group);
             XDB.SubmitChanges();
@@ -105,16 +111,8 @@ namespace FinAdmin.UserControls
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            bsGroups.EndEdit();
-            bsDealers.EndEdit();
-            if (groups.Any(x => string.IsNullOrWhiteSpace(x.GroupName)))
+            if (!NamesGiven())
             {
-                XtraMessageBox.Show("Every group needs a name.", "Company Groups", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            if (dealers.Any(x => string.IsNullOrWhiteSpace(x.TradingName)))
-            {
-                XtraMessageBox.Show("Every dealer needs a trading name.", "Company Groups", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             XDB.SubmitChanges();
@@ -122,6 +120,24 @@ namespace FinAdmin.UserControls
             ShowDealers();
             gvGroups.RefreshData();
             XtraMessageBox.Show("The groups and dealers are saved.", "Company Groups", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>Ends the edits; true when every group has a name and every dealer a trading name.</summary>
+        private bool NamesGiven()
+        {
+            bsGroups.EndEdit();
+            bsDealers.EndEdit();
+            if (groups.Any(x => string.IsNullOrWhiteSpace(x.GroupName)))
+            {
+                XtraMessageBox.Show("Every group needs a name.", "Company Groups", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            if (dealers.Any(x => string.IsNullOrWhiteSpace(x.TradingName)))
+            {
+                XtraMessageBox.Show("Every dealer needs a trading name.", "Company Groups", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            return true;
         }
     }
 }

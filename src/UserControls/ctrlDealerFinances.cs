@@ -1,7 +1,8 @@
 /*
  * Dealer finance management: for the dealer picked from the dealer list and the period picked in
  * the date range, Show lists the dealer's journals (DealerJournal) of the period with the running
- * balance, and the payments made to the dealer (DealerPayments) in the period. The balance is what
+ * balance, and the payments made to the dealer in the period (DealerPayments, and the branch payment
+ * recons processed for the dealer, DealerPaymentsRecon). The balance is what
  * is owed to the dealer: credits (agreements and bonuses) less debits (payments), starting from the
  * balance of the journals before the period (the opening balance).
  */
@@ -63,8 +64,10 @@ namespace FinAdmin.UserControls
                 balance = XDB.DealerJournals.Where(x => x.DealerID == dealerId && x.JournalDate < dateFrom).Sum(x => (double?)(x.Credit - x.Debit)) ?? 0;
                 journals = XDB.DealerJournals.Where(x => x.DealerID == dealerId && x.JournalDate >= dateFrom && x.JournalDate < dateTo)
                     .OrderBy(x => x.JournalDate).ThenBy(x => x.ID).ToList();
-                payments = XDB.DealerPayments.Where(x => x.DealerID == dealerId && x.PaymentDate >= dateFrom && x.PaymentDate < dateTo)
-                    .OrderBy(x => x.PaymentDate).ThenBy(x => x.ID).ToList();
+                payments = XDB.DealerPayments.Where(x => x.DealerID == dealerId && x.PaymentDate >= dateFrom && x.PaymentDate < dateTo).ToList();
+                payments.AddRange(XDB.DealerPaymentsRecons.Where(x => x.DealerID == dealerId && x.Processed && x.PaymentDate >= dateFrom && x.PaymentDate < dateTo).AsEnumerable()
+                    .Select(x => new DealerPayment { DealerID = x.DealerID, PaymentDate = x.PaymentDate, BankAccountID = x.BankAccountID, PaymentRef = x.PaymentRef, TotalAmount = x.TotalAmount, Posted = x.Posted, ByUser = x.ByUser }));
+                payments = payments.OrderBy(x => x.PaymentDate).ThenBy(x => x.ID).ToList();
             }
             lblOpeningBalance.Text = "Opening balance: " + balance.ToString("N2");
             List<JournalLine> lines = new List<JournalLine>();

@@ -5,8 +5,9 @@
  * ListBoxControl. What the user types or picks comes back through EditValue (and Text, DateTime,
  * Checked, SelectedIndex); EditValueChanged fires when the user changes the value and when code sets
  * it, so WinForms data bindings on "EditValue" follow both ways. A numeric mask makes typed text come
- * back as a number of the type EditValue held (decimal if none); the display and edit formats are
- * applied when the editor shows its value.
+ * back as a number of the type EditValue held (decimal if none); a RegEx mask takes only keys that
+ * keep the text a start of a match, and the editor can't be left with a typed text that isn't a
+ * whole match; the display and edit formats are applied when the editor shows its value.
  */
 using System;
 using System.Collections;
@@ -114,6 +115,7 @@ namespace DevExpress.XtraEditors
         internal readonly TextBox Box = new TextBox();
         private bool showing;
         private bool nullShown;
+        private bool typed;
         private int typedLength;
         private string shownText = string.Empty;
 
@@ -123,7 +125,11 @@ namespace DevExpress.XtraEditors
             Box.TextChanged += Box_TextChanged;
             Box.Enter += (s, e) => ShowText(true);
             Box.Leave += (s, e) => { CommitText(); ShowText(false); };
-            Box.Validating += (s, e) => CommitText();
+            Box.Validating += (s, e) =>
+            {
+                e.Cancel = !MaskMatched;
+                CommitText();
+            };
             Box.KeyPress += Box_KeyPress;
             Box.KeyDown += (s, e) => OnBoxKeyDown(e);
             Box.Click += ForwardClick;
@@ -170,6 +176,7 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValue()
         {
+            typed = false;
             ShowText(Box.Focused);
         }
 
@@ -297,6 +304,26 @@ namespace DevExpress.XtraEditors
             get { return Box.Text != shownText; }
         }
 
+        /// <summary>False where the user typed a text that the RegEx mask doesn't match.</summary>
+        private bool MaskMatched
+        {
+            get { return !typed || Properties.Mask.Allows(Box.Text, true); }
+        }
+
+        /// <summary>
+        /// A typed text that its RegEx mask doesn't match cancels the validation before the editor's
+        /// Validating is raised, so that its bindings don't take the text.
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (!MaskMatched)
+            {
+                e.Cancel = true;
+                return;
+            }
+            base.OnValidating(e);
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
@@ -308,6 +335,7 @@ namespace DevExpress.XtraEditors
             if (showing)
                 return;
             nullShown = false;
+            typed = true;
             Box.ForeColor = SystemColors.WindowText;
             bool grew = Box.TextLength > typedLength;
             typedLength = Box.TextLength;
@@ -317,6 +345,8 @@ namespace DevExpress.XtraEditors
 
         private void Box_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if (Properties.Mask.MaskType == MaskType.RegEx && !char.IsControl(e.KeyChar))
+                e.Handled = !Properties.Mask.Allows(Box.Text.Remove(Box.SelectionStart, Box.SelectionLength).Insert(Box.SelectionStart, e.KeyChar.ToString()), false);
             if (Properties.Mask.MaskType != MaskType.Numeric || char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar))
                 return;
             NumberFormatInfo nf = NumberFormatInfo.CurrentInfo;

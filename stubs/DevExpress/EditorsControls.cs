@@ -245,13 +245,40 @@ namespace DevExpress.XtraEditors.Mask
         Custom
     }
 
-    /// <summary>A text editor's mask: held; Numeric and DateTime decide the type of EditValue.</summary>
+    /// <summary>
+    /// A text editor's mask: Numeric and DateTime decide the type of EditValue; a RegEx mask decides
+    /// what text may be typed (what can still become a match, read through an automaton of the
+    /// expression, package Fare) and left (a whole match, or nothing).
+    /// </summary>
     public class MaskProperties
     {
+        private Fare.Automaton automaton;
+        private string automatonMask;
+
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = string.Empty;
         public bool BeepOnError { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
+
+        /// <summary>True where the mask lets the text stand: a RegEx mask, as a start of a match or (whole) as a match.</summary>
+        internal bool Allows(string text, bool whole)
+        {
+            if (MaskType != MaskType.RegEx || EditMask.Length == 0 || (whole && text.Length == 0))
+                return true;
+            if (automatonMask != EditMask)
+            {
+                automaton = new Fare.RegExp(EditMask, (Fare.RegExpSyntaxOptions)0).ToAutomaton();
+                automatonMask = EditMask;
+            }
+            Fare.State state = automaton.Initial;
+            foreach (char c in text)
+            {
+                state = state.Step(c);
+                if (state is null)
+                    return false;
+            }
+            return !whole || state.Accept;
+        }
     }
 
     /// <summary>Imported statically by a screen without use of its members.</summary>

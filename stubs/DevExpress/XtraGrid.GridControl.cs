@@ -3,13 +3,16 @@
  * mode: it shows its main view's rows under the view's visible columns, a check box column when rows are
  * selected by check box, and a footer row with the columns' summaries. Clicks, keys and mouse events are
  * passed to the view, which holds the rows, focus and selection. A BindingSource data source is followed:
- * its list changes reload the rows and its Position follows the focused row.
+ * its list changes reload the rows and its Position follows the focused row. A focused row that holds a
+ * list (a List<T> property) shows it beneath the rows, as the real grid shows it as the row's detail.
  */
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -23,6 +26,7 @@ namespace DevExpress.XtraGrid
     {
         readonly RowsGrid rowsGrid;
         readonly Panel footer;
+        readonly DataGridView detail;
         object dataSource;
         BaseView mainView;
         int initCount;
@@ -43,8 +47,10 @@ namespace DevExpress.XtraGrid
             rowsGrid.CurrentCellDirtyStateChanged += RowsGrid_CurrentCellDirtyStateChanged;
             rowsGrid.DataError += (s, e) => e.Cancel = true;
             rowsGrid.DragOver += (s, e) => OnDragOver(e);
+            detail = new DataGridView { Dock = DockStyle.Bottom, Height = 120, Visible = false, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false, BackgroundColor = SystemColors.Window };
             Controls.Add(rowsGrid);
             Controls.Add(footer);
+            Controls.Add(detail);
             rowsGrid.BringToFront();
         }
 
@@ -185,6 +191,17 @@ namespace DevExpress.XtraGrid
             {
                 suppressGridEvents--;
             }
+            ShowDetail(View?.GetRow(rowHandle));
+        }
+
+        /// <summary>The row's list (its first List&lt;T&gt; property) beneath the rows; hidden where it has none.</summary>
+        void ShowDetail(object row)
+        {
+            PropertyInfo property = row?.GetType().GetProperties().FirstOrDefault(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(List<>));
+            IList items = property?.GetValue(row) as IList;
+            detail.DataSource = null;
+            detail.DataSource = items;
+            detail.Visible = items != null && items.Count > 0;
         }
 
         internal void InvalidateRows()

@@ -134,7 +134,7 @@ namespace FinAdmin.Tests
         /// <summary>A click (left or right) on the row's first shown cell.</summary>
         static void ClickRow(GridView view, int row, MouseButtons button)
         {
-            DataGridView rows = view.GridControl.Controls.OfType<DataGridView>().Single();
+            DataGridView rows = view.GridControl.Controls.OfType<DataGridView>().First();
             Rectangle cell = rows.GetCellDisplayRectangle(rows.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row, false);
             var args = new MouseEventArgs(button, 1, cell.X + 3, cell.Y + 3, 0);
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { args });
@@ -351,6 +351,38 @@ namespace FinAdmin.Tests
 
                 Assert.True(closed);
                 Assert.True(IsEnabled(screen.FindForm()));
+                screen.FindForm().Close();
+            });
+        }
+
+        [Fact]
+        public void CellNumberTypedAgainstItsMask_IsNotSaved()
+        {
+            UiThread.Run(() =>
+            {
+                var screen = Open();
+                ctrlAgreement detail = Show(screen, "LB5001");
+                TextEdit cell = Get<TextEdit>(detail, "txtTelCellNum");
+                TextBox box = cell.Controls.OfType<TextBox>().Single();
+                box.Focus();
+                box.SelectAll();
+                foreach (char key in "08AB-12")
+                {
+                    var press = new KeyPressEventArgs(key);
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { press });
+                    if (!press.Handled)
+                        box.SelectedText = key.ToString();
+                }
+                Assert.Equal("0812", cell.Text);
+                // the incomplete number keeps the focus, and Update does not save it
+                SimpleButton update = Get<SimpleButton>(detail, "btnUpdateTransaction");
+                update.Focus();
+                Assert.True(box.Focused);
+                Reloading(detail, () => update.PerformClick());
+                using (var db = new FINDataContext())
+                {
+                    Assert.Equal("082000003", db.ClientUsers.Single(x => x.ID == A1.ClientUserID).CellPhone);
+                }
                 screen.FindForm().Close();
             });
         }

@@ -127,17 +127,19 @@ namespace FinAdmin.Tests
                     var rows = Rows<AgedDebtorReport>(Get<GridView>(screen, "gvDebtorsRep"));
                     Assert.Equal(new[] { "LB1", "LB2" }, rows.Select(x => x.AgreementNumber).OrderBy(x => x));
                     Assert.True(Get<SimpleButton>(screen, "btnCheckStatus").Visible);
+                    int lb1 = rows.FindIndex(x => x.AgreementNumber == "LB1");
+                    Get<GridView>(screen, "gvDebtorsRep").FocusedRowHandle = lb1;
 
                     Get<SimpleButton>(screen, "btnCheckStatus").PerformClick();
                     var worker = Get<BackgroundWorker>(screen, "bgwCheckStatus");
                     UiThread.PumpUntil(() => !worker.IsBusy);
-                    var firearms = rows.Single(x => x.AgreementNumber == "LB1").firearms.OrderBy(x => x.SerialNumber).ToList();
-                    Assert.Equal(new[] { "SN1", "SN2" }, firearms.Select(x => x.SerialNumber));
-                    Assert.Equal(new[] { false, true }, firearms.Select(x => x.AtBranch));
-                    Assert.Equal(new[] { "15/03/2024 : Approved", "No Application Found!" }, firearms.Select(x => x.LicenseStatus));
+                    Application.DoEvents();
+                    // the focused debtor's firearms, as the grid shows them beneath its rows
+                    var firearms = Get<GridControl>(screen, "gridControl1").Controls.OfType<DataGridView>().Last().Rows.Cast<DataGridViewRow>()
+                        .Select(r => r.Cells["SerialNumber"].Value + " " + r.Cells["AtBranch"].Value + " " + r.Cells["LicenseStatus"].Value);
+                    Assert.Equal(new[] { "SN1 False 15/03/2024 : Approved", "SN2 True No Application Found!" }, firearms.OrderBy(x => x));
 
                     Assert.Contains("SN1 Rifle False 15/03/2024 : Approved", Print(screen, "Aged Debtors Report"));
-                    int lb1 = rows.FindIndex(x => x.AgreementNumber == "LB1");
                     Assert.Equal("Contract LB1|LB1", OpenContract(screen, lb1));
                 }
             });

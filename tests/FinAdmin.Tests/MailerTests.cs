@@ -115,12 +115,14 @@ namespace FinAdmin.Tests
         }
 
         [Fact]
-        public void BankTransferMail_MailsThePickedHtmlToTheTickedClientOnly()
+        public void BankTransferMail_MailsThePickedHtmlWithItsPictureToTheTickedClientOnly()
         {
             UiThread.Run(() =>
             {
                 string html = Path.Combine(smtp.Folder, "bank.html");
-                File.WriteAllText(html, "<html><body><p>Please pay into our new account.</p></body></html>");
+                string picture = "logo" + Guid.NewGuid().ToString("N") + ".png";
+                File.WriteAllBytes(Path.Combine(smtp.Folder, picture), new byte[] { 137, 80, 78, 71 });
+                File.WriteAllText(html, "<html><body><img src=\"" + picture + "\"><p>Please pay into our new account.</p></body></html>");
                 var screen = new ctrlBankTransferMail();
                 using (Form form = Show(screen))
                 {
@@ -136,6 +138,7 @@ namespace FinAdmin.Tests
                     Assert.Equal("New bank account", mail.Subject);
                     Assert.Equal("anna@example.com", mail.To.Mailboxes.Single().Address);
                     Assert.Contains("Please pay into our new account.", mail.HtmlBody);
+                    Assert.Single(mail.BodyParts.OfType<MimePart>(), x => x.ContentId != null && mail.HtmlBody.Contains("cid:" + x.ContentId));
                     Assert.Equal(new[] { "Sent", "" }, Rows<clsStatements.DebitOrderMailItem>(view).Select(x => x.MailResult));
                 }
             });
@@ -171,12 +174,14 @@ namespace FinAdmin.Tests
         }
 
         [Fact]
-        public void PromotionMailer_MailsTheTickedPromotionClientOnly()
+        public void PromotionMailer_MailsTheHtmlWithItsStyleSheetToTheTickedPromotionClientOnly()
         {
             UiThread.Run(() =>
             {
                 string html = Path.Combine(smtp.Folder, "promo.html");
-                File.WriteAllText(html, "<html><body><p>Ten percent off in May.</p></body></html>");
+                string css = "promo" + Guid.NewGuid().ToString("N") + ".css";
+                File.WriteAllText(Path.Combine(smtp.Folder, css), "p { color: #123456; }");
+                File.WriteAllText(html, "<html><head><link rel=\"stylesheet\" href=\"" + css + "\"></head><body><p>Ten percent off in May.</p></body></html>");
                 var screen = new ctrlPromotionMailer();
                 using (Form form = Show(screen))
                 {
@@ -191,6 +196,7 @@ namespace FinAdmin.Tests
                     Assert.Equal("QuaraRio Promotion", mail.Subject);
                     Assert.Equal("lucy@example.com", mail.To.Mailboxes.Single().Address);
                     Assert.Contains("Ten percent off in May.", mail.HtmlBody);
+                    Assert.Contains("color: #123456", mail.HtmlBody);
                     Assert.Equal("1 of 1 mail(s) sent.", messages.Last());
                 }
             });

@@ -284,6 +284,8 @@ namespace FinAdmin.Tests
                     Assert.Equal(new[] { "dialog frmLogin" }, OpenEach(main, "Exit"));
                     Assert.Equal("mary", PubClass.UserName);
                     Assert.Equal("PriteLix - Version " + Version() + " - User: mary", main.Text);
+                    // mary has no open tasks: the notifications panel goes at once
+                    Assert.Equal(SplitPanelVisibility.Panel1, Get<SplitContainerControl>(main, "MainSplitter").PanelVisibility);
 
                     var file = Get<RibbonControl>(main, "ribMain").Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripDropDownButton>().First();
                     file.DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == "Edit Mail Signatures").PerformClick();

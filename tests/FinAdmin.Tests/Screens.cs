@@ -52,7 +52,7 @@ namespace FinAdmin.Tests
         /// <summary>A left mouse press on a cell of the grid, as a user gives it.</summary>
         public static void ClickRow(GridControl grid, int row, int column)
         {
-            DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
+            DataGridView rows = grid.Controls.OfType<DataGridView>().First();
             Rectangle cell = rows.GetCellDisplayRectangle(column, row, false);
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Left, 1, cell.X + 3, cell.Y + 3, 0) });

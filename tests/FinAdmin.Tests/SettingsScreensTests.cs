@@ -141,11 +141,32 @@ namespace FinAdmin.Tests
         }
 
         [Fact]
+        public void CompanyGroups_NewGroup_DoesNotSaveANamelessDealer()
+        {
+            UiThread.Run(() =>
+            {
+                TestDb.Empty("CompanyGroup", "DealerInfo");
+                var screen = new ctrlCompanyGroups();
+                using (Show(screen))
+                {
+                    Click(screen, "btnNewDealer");
+                    Click(screen, "btnNewGroup");
+                }
+                Assert.Contains("Every dealer needs a trading name.", messages);
+                using (var db = new FINDataContext())
+                {
+                    Assert.Empty(db.DealerInfos);
+                    Assert.Empty(db.CompanyGroups);
+                }
+            });
+        }
+
+        [Fact]
         public void DealerFinances_JournalsAndPaymentsOfPeriod_WithRunningBalance()
         {
             UiThread.Run(() =>
             {
-                TestDb.Empty("DealerInfo", "DealerJournal", "DealerPayments");
+                TestDb.Empty("DealerInfo", "DealerJournal", "DealerPayments", "DealerPaymentsRecon");
                 var alpha = TestDb.Insert(new DealerInfo { TradingName = "Alpha Guns" })[0];
                 var beta = TestDb.Insert(new DealerInfo { TradingName = "Beta Arms" })[0];
                 TestDb.Insert(
@@ -159,6 +180,9 @@ namespace FinAdmin.Tests
                     new DealerPayment { DealerID = alpha.DealerId, PaymentDate = new DateTime(2024, 2, 29), PaymentRef = "P1", TotalAmount = 2000, Posted = true },
                     new DealerPayment { DealerID = alpha.DealerId, PaymentDate = new DateTime(2024, 1, 29), PaymentRef = "P0", TotalAmount = 300 },
                     new DealerPayment { DealerID = beta.DealerId, PaymentDate = new DateTime(2024, 2, 6), PaymentRef = "P9", TotalAmount = 700 });
+                TestDb.Insert(
+                    new DealerPaymentsRecon { DealerID = alpha.DealerId, PaymentDate = new DateTime(2024, 2, 15), PaymentRef = "Recon5", TotalAmount = 700, Posted = true, Processed = true },
+                    new DealerPaymentsRecon { DealerID = alpha.DealerId, PaymentDate = new DateTime(2024, 2, 16), PaymentRef = "NA", TotalAmount = 400, Posted = true });
 
                 var screen = new ctrlDealerFinances();
                 using (Show(screen))
@@ -177,7 +201,7 @@ namespace FinAdmin.Tests
                     Assert.Equal(new double[] { 2500, 2600, 600 }, journals.Select(x => x.Balance));
                     Assert.Equal("Opening balance: " + 500.ToString("N2"), Get<LabelControl>(screen, "lblOpeningBalance").Text);
                     Assert.Equal("Closing balance: " + 600.ToString("N2"), Get<LabelControl>(screen, "lblClosingBalance").Text);
-                    Assert.Equal(new[] { "P1" }, Rows<DealerPayment>(Get<GridView>(screen, "gvPayments")).Select(x => x.PaymentRef));
+                    Assert.Equal(new[] { "Recon5", "P1" }, Rows<DealerPayment>(Get<GridView>(screen, "gvPayments")).Select(x => x.PaymentRef));
                 }
             });
         }

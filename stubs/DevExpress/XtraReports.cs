@@ -356,10 +356,13 @@ namespace DevExpress.XtraReports.UI
             return grid;
         }
 
-        /// <summary>Writes the document shown, as it was read when the preview opened.</summary>
+        /// <summary>
+        /// Writes the document shown, as it was read when the preview opened; the dialog starts in
+        /// the user's home folder, which exists where the Desktop may not.
+        /// </summary>
         private void ExportPdf()
         {
-            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf", FileName = document.Title + ".pdf" })
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "PDF (*.pdf)|*.pdf", FileName = document.Title + ".pdf", InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal) })
             {
                 if (dialog.ShowDialog(this) != DialogResult.OK)
                     return;

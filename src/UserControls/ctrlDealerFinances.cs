@@ -2,9 +2,9 @@
  * Dealer finance management: for the dealer picked from the dealer list and the period picked in
  * the date range, Show lists the dealer's journals (DealerJournal) of the period with the running
  * balance, and the payments made to the dealer in the period (DealerPayments, and the branch payment
- * recons processed for the dealer, DealerPaymentsRecon). The balance is what
- * is owed to the dealer: credits (agreements and bonuses) less debits (payments), starting from the
- * balance of the journals before the period (the opening balance).
+ * recons processed for the dealer, DealerPaymentsRecon). The balance is what is owed to the dealer:
+ * credits (agreements and bonuses) less debits (payments), starting from the balance of the journals
+ * before the period (the opening balance).
  */
 using DevExpress.XtraEditors;
 using FinDataLib;

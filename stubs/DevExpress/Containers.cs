@@ -43,7 +43,8 @@ namespace DevExpress.XtraEditors
                     }
                 };
                 Application.Idle += disposeLater;
-                DialogResult = DialogResult.Cancel;
+                if (DialogResult == DialogResult.None)
+                    DialogResult = DialogResult.Cancel;
                 return;
             }
             base.Dispose(disposing);

@@ -1,11 +1,13 @@
 /*
  * The signed-in user's mail signature (Users.MailSignature, kept in frmMailSignatures) at the end
  * of the mails that the program composes: AppendToText for a plain-text body, AppendToHtmlFile
- * for an HTML body that SendMail imports from the Temp folder.
+ * for an HTML body that SendMail imports from the Temp folder, CopyHtmlFile for an HTML mail that
+ * the user picked, copied there.
  */
 using FinDataLib;
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 
 namespace FinAdmin.Classes
@@ -40,6 +42,24 @@ namespace FinAdmin.Classes
             string html = File.ReadAllText(path);
             int end = html.LastIndexOf("</body>", StringComparison.OrdinalIgnoreCase);
             File.WriteAllText(path, end < 0 ? html + paragraph : html.Insert(end, paragraph));
+        }
+
+        /// <summary>
+        /// Copies the HTML mail to target (in the Temp folder) with the files beside it that it
+        /// names, its pictures and style sheets, which SendMail imports from there; then appends
+        /// the signature.
+        /// </summary>
+        public static void CopyHtmlFile(string source, string target)
+        {
+            string folder = Path.GetDirectoryName(target);
+            Directory.CreateDirectory(folder);
+            string html = File.ReadAllText(source);
+            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(Path.GetFullPath(source))).Where(x => html.Contains(Path.GetFileName(x))))
+            {
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)), true);
+            }
+            File.Copy(source, target, true);
+            AppendToHtmlFile(target);
         }
     }
 }

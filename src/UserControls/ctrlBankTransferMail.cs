@@ -93,16 +93,7 @@ namespace FinAdmin.UserControls
                 return;
             }
             string tempFile = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Temp", "temp.html");
-            Directory.CreateDirectory(Path.GetDirectoryName(tempFile));
-            // The pictures and style sheets beside the mail that it names go with it: SendMail
-            // imports them from Temp.
-            string html = File.ReadAllText(beMailFile.Text);
-            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(Path.GetFullPath(beMailFile.Text))).Where(x => html.Contains(Path.GetFileName(x))))
-            {
-                File.Copy(file, Path.Combine(Path.GetDirectoryName(tempFile), Path.GetFileName(file)), true);
-            }
-            File.Copy(beMailFile.Text, tempFile, true);
-            clsMailSignature.AppendToHtmlFile(tempFile);
+            clsMailSignature.CopyHtmlFile(beMailFile.Text, tempFile);
             MailSubject = txtSubject.Text;
 
             pgpMail.Description = "Sending mails...";

@@ -125,11 +125,7 @@ namespace DevExpress.XtraEditors
             Box.TextChanged += Box_TextChanged;
             Box.Enter += (s, e) => ShowText(true);
             Box.Leave += (s, e) => { CommitText(); ShowText(false); };
-            Box.Validating += (s, e) =>
-            {
-                e.Cancel = !MaskMatched;
-                CommitText();
-            };
+            Box.Validating += (s, e) => CommitText();
             Box.KeyPress += Box_KeyPress;
             Box.KeyDown += (s, e) => OnBoxKeyDown(e);
             Box.Click += ForwardClick;
@@ -304,19 +300,13 @@ namespace DevExpress.XtraEditors
             get { return Box.Text != shownText; }
         }
 
-        /// <summary>False where the user typed a text that the RegEx mask doesn't match.</summary>
-        private bool MaskMatched
-        {
-            get { return !typed || Properties.Mask.Allows(Box.Text, true); }
-        }
-
         /// <summary>
         /// A typed text that its RegEx mask doesn't match cancels the validation before the editor's
         /// Validating is raised, so that its bindings don't take the text.
         /// </summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            if (!MaskMatched)
+            if (typed && !Properties.Mask.Allows(Box.Text, true))
             {
                 e.Cancel = true;
                 return;

@@ -329,6 +329,7 @@ namespace FinAdmin.UserControls
             vatPayments = XDB.VATPayments.OrderByDescending(x=>x.ID).ToList();
 
             bsVATPayment.DataSource = vatPayments;
+            bsVATPayment.Position = 0;
 
             SetButtons();
         }

@@ -138,6 +138,31 @@ namespace FinAdmin.Tests
         }
 
         [Fact]
+        public void AddNew_WithAPostedPayment_SaveTakesTheReferenceOnTheNewPayment()
+        {
+            UiThread.Run(AddNewAfterPosted);
+        }
+
+        void AddNewAfterPosted()
+        {
+            TestDb.Insert(new VATPayment { PaymentDate = new DateTime(2026, 4, 30), BankAccountID = 1, PaymentRef = "VAT-2026-APR", TotalAmount = 469.57, Posted = true, ByUser = "tester" });
+            using (Form form = Show(out ctrlVAT vat))
+            {
+                Get<SimpleButton>(vat, "btnAddNew").PerformClick();
+                TextEdit reference = Get<TextEdit>(vat, "textEdit16");
+                reference.Focus();
+                reference.Text = "VAT-2026-Q3";
+                SimpleButton save = Get<SimpleButton>(vat, "btnSave");
+                save.Focus(); // leaving the editor commits its text, as a click on Save does
+                save.PerformClick();
+                using (var db = new FINDataContext())
+                {
+                    Assert.Equal(new[] { "VAT-2026-APR", "VAT-2026-Q3" }, db.VATPayments.OrderBy(x => x.ID).Select(x => x.PaymentRef).ToArray());
+                }
+            }
+        }
+
+        [Fact]
         public void VATReport_RowsOfThePeriod_AllPaidOrUnpaid()
         {
             UiThread.Run(ReportRows);

@@ -170,6 +170,7 @@ namespace FinAdmin.UserControls
             dealerPaymentsRecons = new List<DealerNonPaymentsRecon>();
             dealerPaymentsRecons = XDB.DealerNonPaymentsRecons.Where(x => x.DealerID == DealerID).OrderByDescending(x => x.ID).ToList();
             bsDealerNonPaymentsRecon.DataSource = dealerPaymentsRecons;
+            bsDealerNonPaymentsRecon.Position = 0;
 
             // Add New is hidden while any recon for the dealer is neither posted nor processed.
             // This lets the screen create only one open recon per dealer at a time.

@@ -150,6 +150,7 @@ namespace FinAdmin.UserControls
             // puts the newest recon first.
             dealerPaymentsRecons = XDB.DealerPaymentsRecons.Where(x => x.DealerID == DealerID).OrderByDescending(x => x.ID).ToList();
             bsDealerPayment.DataSource = dealerPaymentsRecons;
+            bsDealerPayment.Position = 0;
             // A dealer can have only one open recon (neither posted nor processed) at a time, so
             // Add New is hidden while one exists.
             if (dealerPaymentsRecons.Any(x => x.Posted == false && x.Processed == false))

@@ -170,6 +170,26 @@ namespace FinAdmin.Tests
         }
 
         [Fact]
+        public void Recons_AddNewBesideAPostedRecon_ShowsTheNewRecon()
+        {
+            UiThread.Run(() =>
+            {
+                TestDb.Insert(new DealerPaymentsRecon { DealerID = dealer.DealerId, TransactionDate = DateTime.Today, PaymentDate = DateTime.Today, PaymentRef = "REC-1", TotalAmount = 700, Posted = true });
+                TestDb.Insert(new DealerNonPaymentsRecon { DealerID = dealer.DealerId, TransactionDate = DateTime.Today, PaymentDate = DateTime.Today, PaymentRef = "NA", Reference = "REC-1", TotalAmount = 700, Posted = true });
+                for (int tab = 0; tab < 2; tab++)
+                {
+                    using (Form form = Show(out Control recon, tab))
+                    {
+                        PickDealer(recon);
+                        Get<SimpleButton>(recon, "btnAddNew").PerformClick();
+                        // the reference field shows the new recon, so what is typed there goes on it
+                        Assert.Equal("NA", Get<TextEdit>(recon, "textEdit16").Text);
+                    }
+                }
+            });
+        }
+
+        [Fact]
         public void PaymentRecon_ScheduleMailedAsPdfAndXml()
         {
             UiThread.Run(() =>
@@ -283,14 +303,19 @@ namespace FinAdmin.Tests
         /// <summary>Picks the dealer, adds a recon and clicks it, which lists its lines.</summary>
         void OpenNewRecon(Control recon, string worker)
         {
+            PickDealer(recon);
+            Get<SimpleButton>(recon, "btnAddNew").PerformClick();
+            ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
+            Pump(() => !Get<BackgroundWorker>(recon, worker).IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
+        }
+
+        void PickDealer(Control recon)
+        {
             var dealers = Get<LookUpEdit>(recon, "leDealersList");
             dealers.ShowPopup();
             dealers.EditValue = dealer.DealerId;
             dealers.ClosePopup();
             Application.DoEvents();
-            Get<SimpleButton>(recon, "btnAddNew").PerformClick();
-            ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
-            Pump(() => !Get<BackgroundWorker>(recon, worker).IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
         }
 
         static void SelectBonusTab(Control recon)

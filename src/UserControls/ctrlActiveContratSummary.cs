@@ -157,7 +157,7 @@ namespace FinAdmin.UserControls
                 try
                 {
                     // Reset first, so that if the fetch throws, the list stays empty; the
-                    // completion handler does not check e.Error, and the grid is then cleared.
+                    // completion handler reports e.Error, and the grid is then cleared.
                     contratSummaries = new List<RestClasses.ActiveContratSummary>();
                     // Blocks the worker thread until the async fetch finishes; any failure is
                     // rethrown and ends up in the worker's completed event.
@@ -175,6 +175,10 @@ namespace FinAdmin.UserControls
         private void bgwLoadReport_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             pgpPayments.Visible = false;
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             // Runs on the UI thread, so binding here is what refreshes the grid and its footer
             // sums.
             bsActiveContractSummary.DataSource = contratSummaries;

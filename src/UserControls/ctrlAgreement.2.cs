@@ -178,6 +178,8 @@ namespace FinAdmin.UserControls
                 // The contract linked is the binding source's current item, not the row in
                 // SelectedRow.
                 IC = (InteconContract)bsInteconContracts.Current;
+                if (IC == null)
+                    return;
 
                 // A promissory already linked to this agreement is skipped silently, so no
                 // duplicate link rows are created.

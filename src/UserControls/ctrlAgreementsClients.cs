@@ -533,7 +533,7 @@ namespace FinAdmin.UserControls
             // reads it on the next reload.
             if (!AllFilterBranch)
             {
-                SelectedBranch = (int)leDealersList.EditValue;
+                if (leDealersList.EditValue == null) { SelectedBranch = 15; } else { SelectedBranch = (int)leDealersList.EditValue; }
                 LoadTempList();
             }
         }

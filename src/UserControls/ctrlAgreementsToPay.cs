@@ -27,6 +27,8 @@ namespace FinAdmin.UserControls {
         ctrDTPicker DTP = new ctrDTPicker();
         private DateTime DateFrom;
         private DateTime DateTo;
+        private DateTime ReportDateFrom;
+        private DateTime ReportDateTo;
         List<DealerList> DList = new List<DealerList>();
         private int SelectedBranch;
         private string DealerName = "";
@@ -57,8 +59,8 @@ namespace FinAdmin.UserControls {
                 ci.NumberFormat.NumberGroupSeparator = " ";
                 Thread.CurrentThread.CurrentCulture = ci;
             }
-            // DateFrom and DateTo change only when a date popup closes; a date typed without
-            // opening the popup leaves the fields as they were.
+            // DateFrom and DateTo change when a date popup closes, and Process Report reads the
+            // picker again, so a date typed without opening the popup counts too.
             DTP.deFrom.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.DeFrom_Closed);
             DTP.deTo.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.DeTo_Closed);
 
@@ -78,6 +80,8 @@ namespace FinAdmin.UserControls {
             pnlDTP.Controls.Add(DTP);
             DateFrom = DTP.DateFrom;
             DateTo = DTP.DateTo;
+            ReportDateFrom = DateFrom;
+            ReportDateTo = DateTo;
             DList = new List<DealerList>();
             DList = FinDataLib.clsCompanyGroups.GetCompanyDealersList();
             bsDealerList.DataSource = DList;
@@ -133,6 +137,10 @@ namespace FinAdmin.UserControls {
             // Clicks during a running load are dropped rather than queued.
             if (!bgwLoadReport.IsBusy)
             {
+                DateFrom = DTP.DateFrom;
+                DateTo = DTP.DateTo;
+                ReportDateFrom = DateFrom;
+                ReportDateTo = DateTo;
                 pgpPayments.Visible = true;
                 bgwLoadReport.RunWorkerAsync();
             }
@@ -183,6 +191,10 @@ namespace FinAdmin.UserControls {
         private void bgwLoadReport_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             pgpPayments.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.GetBaseException().Message, "Agreements To Pay", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             bsAgreementsToPay.DataSource = agreementsToPays;
         }
 
@@ -224,8 +236,8 @@ namespace FinAdmin.UserControls {
             // date. The data is the list from the last completed load, not the grid's sorted or
             // filtered view.
             report.Parameters[0].Value = DealerName;
-            report.Parameters[1].Value = DateFrom;
-            report.Parameters[2].Value = DateTo;
+            report.Parameters[1].Value = ReportDateFrom;
+            report.Parameters[2].Value = ReportDateTo;
             report.bsData.DataSource = agreementsToPays;
             DevExpress.XtraReports.UI.ReportPrintTool Pt = new DevExpress.XtraReports.UI.ReportPrintTool(report, false);
             Pt.ShowPreview();

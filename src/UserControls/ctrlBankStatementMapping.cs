@@ -2,10 +2,11 @@
  * Shows a bank account's statement lines for the chosen date range and filter, and maps unmapped
  * lines to mapping entries, writing the results straight to the database. Picking an account
  * reloads BSFilteredList through LoadBStatementMapping and then, depending on FOP, starts either
- * the credit pass or the debit pass in the background. Both passes read BSFilteredList and write
- * through the shared XDB context, so the list has to be loaded before a pass starts. On load, two
- * other workers fill the agreement lookup list and the mapping list. The popup menu and drag
- * handlers act on the row kept in SelectedRow or on the row where the drag started.
+ * the credit pass or the debit pass in the background, one pass at a time. A pass reads
+ * BSFilteredList as held when it starts and writes through its own context, so the list has to be
+ * loaded before a pass starts. On load, two other workers fill the agreement lookup list and the
+ * mapping list. The popup menu and drag handlers act on the row kept in SelectedRow or on the row
+ * where the drag started.
  */
 using System;
 using System.Collections.Generic;
@@ -24,8 +25,8 @@ using System.Globalization;
 namespace FinAdmin.UserControls {
     public partial class ctrlBankStatementMapping : XtraUserControl {
         /// <summary>
-        /// Shared by UI handlers and the auto-map workers; the Load handler replaces it with a
-        /// fresh context before first use.
+        /// Shared by UI handlers; the Load handler replaces it with a fresh context before first
+        /// use.
         /// </summary>
         FINDataContext XDB = new FINDataContext();
 		ctrDTPicker DTP = new ctrDTPicker();
@@ -41,8 +42,8 @@ namespace FinAdmin.UserControls {
 		List<BankStatement> BSList = new List<BankStatement>();
 		List<BankStatement> BSImportList = new List<BankStatement>();
 		/// <summary>
-		/// Rows bound to the statement grid; the auto-map workers iterate this list, so replacing
-		/// it during a pass changes what later passes see.
+		/// Rows bound to the statement grid; an auto-map pass iterates the list held when it starts,
+		/// so replacing it during a pass changes what later passes see.
 		/// </summary>
 		List<BankStatement> BSFilteredList = new List<BankStatement>();
 		List<clsAgreements.AgreementLookupList> LList = new List<clsAgreements.AgreementLookupList>();
@@ -50,6 +51,8 @@ namespace FinAdmin.UserControls {
 		List<FinDataLib.BSMappingLine> MappingLineList = new List<FinDataLib.BSMappingLine>();
 		FinDataLib.BSMapping Mapping = new FinDataLib.BSMapping();
 		List<FinDataLib.BSMappingLine> MapLineList = new List<FinDataLib.BSMappingLine>();
+		List<BankStatement> AutoMapBSList = new List<BankStatement>();
+		clsAgreements.BSFilterOption AutoMapFOP = clsAgreements.BSFilterOption.Credits;
 		/// <summary>
 		/// Mapping type passed to LoadAllMappingsLines; AutoMapBS overwrites it from FOP before
 		/// each credit pass.
@@ -259,7 +262,7 @@ namespace FinAdmin.UserControls {
 		#endregion
 
 		private void leMappings_EditValueChanged(object sender, EventArgs e) {
-			if (leMappings.EditValue.ToString() != string.Empty) {
+			if (leMappings.EditValue != null && leMappings.EditValue.ToString() != string.Empty) {
 				FinDataLib.BSMapping SelMap = new FinDataLib.BSMapping();
 				// Finds the mapping whose ID is the lookup's value; because gvMapping is grouped,
 				// its list index must be turned into a row handle before it can be focused.
@@ -345,9 +348,12 @@ namespace FinAdmin.UserControls {
 		}
 
 		private void bbtnEditBSMapping_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-			// Reads the ID from the row handle in SelectedRow, so a handle that does not point at
-			// a data row gives no ID to unbox.
-			var BSID = (int)gvBankStatements.GetRowCellValue(SelectedRow, "ID");
+			// Reads the ID from the row handle in SelectedRow; a handle that does not point at
+			// a data row gives no ID, and nothing is opened.
+			var BSIDValue = gvBankStatements.GetRowCellValue(SelectedRow, "ID");
+			if (BSIDValue == null)
+				return;
+			var BSID = (int)BSIDValue;
 			var frm = new frmEditBSMapping() {
 				BSID = BSID,
 				LList = LList
@@ -399,6 +405,9 @@ namespace FinAdmin.UserControls {
 				bbtnCreateSplit.Visibility = !BSMap.Split && BSMap.SplitID == 0 ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 				bbtnEditSplitRecords.Visibility = BSMap.Split && BSMap.SplitID == 0 ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
 				bbtnRemoveSplitRecords.Visibility = BSMap.Split && BSMap.SplitID == 0 ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
+			} else {
+				// With no current line there is nothing for the menu's items to act on.
+				e.Cancel = true;
 			}
 		}
 
@@ -432,6 +441,9 @@ namespace FinAdmin.UserControls {
 			lblCountBS.Text = Counted;
 		}
 		private void AutoMapBS() {
+			if (bgwAutoMap.IsBusy || bgwAutoMapDebits.IsBusy) {
+				return;
+			}
 
 			// Picks the mapping-line type from the filter: Credits uses "D", Debits "C" and All
 			// "G".
@@ -458,8 +470,10 @@ namespace FinAdmin.UserControls {
 			pgbBankStatement.Properties.Maximum = MapLineList.Count;
 			pgbBankStatement.EditValue = 0;
 
-			// RunWorkerAsync throws if bgwAutoMap is still busy, so a second account pick must
-			// wait for the previous pass to finish.
+			// RunWorkerAsync throws if bgwAutoMap is still busy, so a pick made while a pass
+			// runs starts no new pass.
+			AutoMapBSList = BSFilteredList;
+			AutoMapFOP = FOP;
 			bgwAutoMap.RunWorkerAsync(MapLineList.Count);
 		}
 
@@ -481,17 +495,18 @@ namespace FinAdmin.UserControls {
 					// For each mapping line, every unmapped, unsplit statement line whose
 					// description contains the mapping line's description (case-sensitive) is
 					// mapped to that line's MappingID.
+					using (FINDataContext db = new FINDataContext())
 					foreach (var item in MapLineList) {
                         List<FinDataLib.BankStatement> FilteredBSList = new List<BankStatement>();
                         // A line mapped here is marked Mapped in this list too, so a line matched
                         // by several mapping lines keeps the first MappingID and gets one fee.
-                        foreach (var bs in BSFilteredList.Where(x => x.TransactionDescription.Contains(item.Description) && x.Mapped == false && x.Split == false).ToList()) {
-                            switch (FOP) {
+                        foreach (var bs in AutoMapBSList.Where(x => x.TransactionDescription.Contains(item.Description) && x.Mapped == false && x.Split == false).ToList()) {
+                            switch (AutoMapFOP) {
                                 case clsAgreements.BSFilterOption.Credits:
                                     // In the credit pass, lines whose description contains "ALLPS"
                                     // are left unmapped.
                                     if (!bs.TransactionDescription.Contains("ALLPS")) {
-                                        XDB.ExecuteCommand("UPDATE BankStatement set Mapped = 1, MappingID = {0} WHERE ID = {1}", item.MappingID, bs.ID);
+                                        db.ExecuteCommand("UPDATE BankStatement set Mapped = 1, MappingID = {0} WHERE ID = {1}", item.MappingID, bs.ID);
                                         bs.Mapped = true;
 
                                         if (bs.TransactionDescription.Contains("CASH DEPOSIT")) {
@@ -518,16 +533,16 @@ namespace FinAdmin.UserControls {
                                             CashDepositFee.LayById = clsAgreements.GetLayByID(AgreementNumber);
                                             CashDepositFee.BankSTId = bs.ID;
 
-                                            XDB.CashDepositFees.InsertOnSubmit(CashDepositFee);
+                                            db.CashDepositFees.InsertOnSubmit(CashDepositFee);
                                             // Each fee is submitted at once, so fees already
                                             // written stay even if a later line fails.
-                                            XDB.SubmitChanges();
+                                            db.SubmitChanges();
                                         }
                                     }
 
                                     break;
                                 case clsAgreements.BSFilterOption.Debits:
-                                    XDB.ExecuteCommand("UPDATE BankStatement set Mapped = 1, MappingID = {0} WHERE ID = {1}", item.MappingID, bs.ID);
+                                    db.ExecuteCommand("UPDATE BankStatement set Mapped = 1, MappingID = {0} WHERE ID = {1}", item.MappingID, bs.ID);
                                     break;
                             }
                         }
@@ -559,12 +574,16 @@ namespace FinAdmin.UserControls {
 		}
 		
 		private void AutoMapDebits() {
+			if (bgwAutoMap.IsBusy || bgwAutoMapDebits.IsBusy) {
+				return;
+			}
 
 			pgpBankStatment.Visible = true;
 			// The bar's maximum is every loaded line, while the worker counts only lines it pays.
 			pgbBankStatement.Properties.Maximum = BSFilteredList.Count;
 			pgbBankStatement.EditValue = 0;
 
+			AutoMapBSList = BSFilteredList;
 			bgwAutoMapDebits.RunWorkerAsync(BSFilteredList.Count);
 		}
 
@@ -588,12 +607,13 @@ namespace FinAdmin.UserControls {
 			} else {
                 i = 0;
                 int progressPrsentage = 0;
+				using (FINDataContext XDB = new FINDataContext())
 				try {
                     var debit = new List<FinDataLib.clsBankstatement.DebitMapping>();
                     List<FinDataLib.BankStatement> filtDebitList = new List<BankStatement>();
                     // The filter test is case-sensitive on the original description, while the
                     // token search below runs on the upper-cased text.
-                    filtDebitList = BSFilteredList.Where(x => x.TransactionDescription.Contains("LB3") && x.Mapped == false && !x.Split).ToList();
+                    filtDebitList = AutoMapBSList.Where(x => x.TransactionDescription.Contains("LB3") && x.Mapped == false && !x.Split).ToList();
                     foreach (var bs in filtDebitList) {
                         string AgreementNumber = string.Empty;
                         string[] strArray = bs.TransactionDescription.ToUpper().Split(" ".ToCharArray());
@@ -628,7 +648,7 @@ namespace FinAdmin.UserControls {
 							double totAmonut = 0.00;
 							var DealerPayment = new DealerPayment() {
 								PaymentDate = DateTime.Now,
-								BankAccountID = 1,
+								BankAccountID = this.BankAccountID,
 								ByUser = PubClass.UserName,
 								DealerID = Dealer.Key.DealerID,
 								PaymentRef = DateTime.Now.Date.ToShortDateString(),
@@ -636,16 +656,14 @@ namespace FinAdmin.UserControls {
 							};
 
 							foreach (var item in Dealer) {
-								// The total is added before the journal lookup, so lines without a
-								// matching journal still count; lines of 100 and 50 give a
-								// TotalAmount of 150.
-								totAmonut = totAmonut + item.Amount;
 								var DJ = new DealerJournal();
 								// Only the dealer's "Lay-by Agreement" journal for this lay-by is
 								// settled; when none exists the line is left unmapped and no
 								// reversing journal is written.
 								DJ = XDB.DealerJournals.Where(x => x.DealerID == item.DealerID && x.LayByID == item.LayByID && x.JournalType == "Lay-by Agreement").FirstOrDefault();
 								if (DJ != null) {
+									// Only lines with a matching journal count toward the total.
+									totAmonut = totAmonut + item.Amount;
 									DJ.Paid = true;
 									DJ.PaymentRef = DealerPayment.PaymentRef;
 									DJ.BankStatementID = item.BankStatementID;
@@ -707,7 +725,7 @@ namespace FinAdmin.UserControls {
 
 					i = 1;
                     List<FinDataLib.BankStatement> filterBankStatmentsList = new List<BankStatement>();
-					foreach (var bs in BSFilteredList.Where(x => x.TransactionDescription.Contains("LBR3") && x.Mapped == false && !x.Split).ToList()) {
+					foreach (var bs in AutoMapBSList.Where(x => x.TransactionDescription.Contains("LBR3") && x.Mapped == false && !x.Split).ToList()) {
 						string AgreementNumber = string.Empty;
 						string[] strArray = bs.TransactionDescription.ToUpper().Split(" ".ToCharArray());
 						if (strArray.Any(x => x.ToUpper().Contains("LBR3"))) {

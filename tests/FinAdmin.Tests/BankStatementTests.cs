@@ -249,12 +249,15 @@ namespace FinAdmin.Tests
                 var dealerMap = TestDb.Insert(new BSMapping { Description = "Alpha Guns", CDG = "C", EntityNumber = "D7" })[0];
                 var clientMap = TestDb.Insert(new BSMapping { Description = "Jones", CDG = "D", EntityNumber = "LB3002" })[0];
                 var journal = TestDb.Insert(new DealerJournal { DealerID = 7, LayByID = agreement.LayById, JournalType = "Lay-by Agreement", Credit = 1500.5, Reference = "LB3002" })[0];
-                var lines = Lines(Line("DEALER PAYMENT LB3002", 0, 1500.5), Line("REFUND LBR3002", 0, 200, 1), Line("BANK CHARGES", 0, 12, 2));
+                // The dealer's second line has no journal, and the statement is of a second account.
+                TestDb.Insert(new LayByAgreement { AgreementNumber = "LB3003", DealerId = 7 });
+                account = TestDb.Insert(new BankAccountsFF { Account_Name = "Savings" })[0].AccountID;
+                var lines = Lines(Line("DEALER PAYMENT LB3002", 0, 1500.5), Line("REFUND LBR3002", 0, 200, 1), Line("BANK CHARGES", 0, 12, 2), Line("DEALER PAYMENT LB3003", 0, 300, 3));
 
                 var ctrl = Mapping(1);
 
                 string today = DateTime.Now.Date.ToShortDateString();
-                Assert.Equal(new[] { dealerMap.ID, clientMap.ID, 0 }, lines.Select(x => Reload(x.ID).MappingID));
+                Assert.Equal(new[] { dealerMap.ID, clientMap.ID, 0, 0 }, lines.Select(x => Reload(x.ID).MappingID));
                 using (var db = new FINDataContext())
                 {
                     var paid = db.DealerJournals.Single(x => x.ID == journal.ID);
@@ -265,7 +268,7 @@ namespace FinAdmin.Tests
                     var a = db.LayByAgreements.Single(x => x.LayById == agreement.LayById);
                     Assert.Equal(new object[] { true, Day, today }, new object[] { a.DealerAmountPaid, a.DealerPaymentDate, a.DealerPaymentRef });
                     var payment = db.DealerPayments.Single();
-                    Assert.Equal(new object[] { 7, 1500.5, true, today }, new object[] { payment.DealerID, payment.TotalAmount, payment.Posted, payment.PaymentRef });
+                    Assert.Equal(new object[] { 7, 1500.5, true, today, account }, new object[] { payment.DealerID, payment.TotalAmount, payment.Posted, payment.PaymentRef, payment.BankAccountID });
                 }
             });
         }

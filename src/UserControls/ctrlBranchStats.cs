@@ -111,6 +111,10 @@ namespace FinAdmin.UserControls
         private void bgwLoadReport_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             pgpPayments.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.GetBaseException().Message, "Branch Stats", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             bsBranchStatsReport.DataSource = branchStatsReports;
         }
         private void btnPrintPFSettlements_Click(object sender, EventArgs e)

@@ -198,6 +198,10 @@ namespace FinAdmin.UserControls
             // cancelled.
             pgpPayments.Visible = false;
             bsContractPaymentImport.DataSource = contractPaymentImports;
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

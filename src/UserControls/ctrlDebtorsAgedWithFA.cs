@@ -103,6 +103,8 @@ namespace FinAdmin.UserControls
             // the worker is already running.
             if (!bgwLoadReport.IsBusy)
             {
+                DateFrom = DTP.DateFrom;
+                DateTo = DTP.DateTo;
                 pgpPayments.Visible = true;
                 bgwLoadReport.RunWorkerAsync();
             }
@@ -153,6 +155,11 @@ namespace FinAdmin.UserControls
             // The status button is shown only after a load, so a status check always has a list to
             // walk.
             bsAgedDebtorReport.DataSource = debtorsReports;
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.GetBaseException().Message, "Aged Debtors", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             btnCheckStatus.Visible = true;
         }
 
@@ -283,6 +290,10 @@ namespace FinAdmin.UserControls
             // The items were changed in place, so the grid has to re-read them to show the new
             // statuses.
             gvDebtorsRep.RefreshData();
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.GetBaseException().Message, "Status Check", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btnCheckStatus_Click(object sender, EventArgs e)

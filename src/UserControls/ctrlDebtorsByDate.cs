@@ -1,10 +1,10 @@
 /*
  * Lets staff fetch a debtors report for a date range on a background thread, show it in a grid and
- * open it as a print preview. DateFrom and DateTo are set on Load and refreshed when a picker
- * popup closes. Process Report starts the worker, which fills the debtorsReports field; the
- * completion handler hides the progress panel and binds that list to the grid. Print passes the
- * same list and dates to a report, so it shows whatever the last run left, or an empty list if
- * none has run.
+ * open it as a print preview. DateFrom and DateTo are set on Load, refreshed when a picker popup
+ * closes and read from the picker again by Process Report, which starts the worker; the worker
+ * fills the debtorsReports field, and the completion handler hides the progress panel and binds
+ * that list to the grid. Print passes the same list and the dates it was run for to a report, so
+ * it shows whatever the last run left, or an empty list if none has run.
  */
 using DevExpress.Data.Helpers;
 using DevExpress.XtraEditors;
@@ -43,14 +43,16 @@ namespace FinAdmin.UserControls
                 System.Threading.Thread.CurrentThread.CurrentCulture = ci;
             }
 
-            // The date fields are read back from the picker only here and on Load, so they hold
-            // the values from the last popup that closed.
+            // The date fields are read back from the picker here, on Load and on Process Report, so
+            // a date typed without opening the popup counts too.
             DTP.deFrom.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(DeFrom_Closed);
             DTP.deTo.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(DeTo_Closed);
         }
         ctrDTPicker DTP = new ctrDTPicker();
         DateTime DateFrom;
         DateTime DateTo;
+        DateTime ReportDateFrom;
+        DateTime ReportDateTo;
         RestClasses.GetDebtorsByDateReportResponse Resp = new RestClasses.GetDebtorsByDateReportResponse();
         List<RestClasses.DebtorByDateReport> debtorsReports = new List<RestClasses.DebtorByDateReport>();
         private void ctrlDebtorsByDate_Load(object sender, EventArgs e)
@@ -68,6 +70,8 @@ namespace FinAdmin.UserControls
             pnlDTP.Controls.Add(DTP);
             DateFrom = DTP.DateFrom;
             DateTo = DTP.DateTo;
+            ReportDateFrom = DateFrom;
+            ReportDateTo = DateTo;
         }
         private void DeTo_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
@@ -83,6 +87,10 @@ namespace FinAdmin.UserControls
             // second click during a run does nothing.
             if (!bgwLoadReport.IsBusy)
             {
+                DateFrom = DTP.DateFrom;
+                DateTo = DTP.DateTo;
+                ReportDateFrom = DateFrom;
+                ReportDateTo = DateTo;
                 pgpPayments.Visible = true;
                 bgwLoadReport.RunWorkerAsync();
             }
@@ -111,7 +119,7 @@ namespace FinAdmin.UserControls
                     // Blocks this worker thread until the async fetch finishes; a failure surfaces
                     // from Result as an AggregateException and reaches RunWorkerCompleted as
                     // e.Error.
-                    debtorsReports = Task.Run(() => FinDataLib.Classes.clsDebtorsReport.GetDebtorsByDateReportAsync(DateFrom, DateTo)).Result;
+                    debtorsReports = Task.Run(() => FinDataLib.Classes.clsDebtorsReport.GetDebtorsByDateReportAsync(ReportDateFrom, ReportDateTo)).Result;
                 }
                 catch (Exception)
                 {
@@ -128,6 +136,10 @@ namespace FinAdmin.UserControls
             // runs after a failed fetch too.
             pgpPayments.Visible = false;
             bsDebtorByDateReport.DataSource = debtorsReports;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.GetBaseException().Message, "Process Report", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btnPrintPFSettlements_Click(object sender, EventArgs e)
@@ -135,8 +147,8 @@ namespace FinAdmin.UserControls
             rptDebtorsByDateReport rpt = new rptDebtorsByDateReport();
             // Parameters are set by position, so the report's first parameter must be the start
             // date and its second the end date.
-            rpt.Parameters[0].Value = DateFrom;
-            rpt.Parameters[1].Value = DateTo;
+            rpt.Parameters[0].Value = ReportDateFrom;
+            rpt.Parameters[1].Value = ReportDateTo;
             rpt.bsData.DataSource = debtorsReports;
 
             DevExpress.XtraReports.UI.ReportPrintTool printTool = new DevExpress.XtraReports.UI.ReportPrintTool(rpt, false);

@@ -1,10 +1,10 @@
 /*
  * Loads debtor agreement rows for a chosen dealer, date range and active filter, and shows them in
  * the grid, a printable report and an agreement viewer. On Load the date picker and dealer lookup
- * are set up. Process Report copies the dealer choice into fields and starts the background
- * worker, which calls GetDebtorsReportAsync with those fields. On completion the progress panel is
- * hidden and the list is bound to the grid. Print and the agreement button reuse that same list
- * and the last selected row, so a load must finish before either shows data.
+ * are set up. Process Report copies the dealer and date choices into fields and starts the
+ * background worker, which calls GetDebtorsReportAsync with those fields. On completion the
+ * progress panel is hidden and the list is bound to the grid. Print and the agreement button
+ * reuse that same list and the last selected row, so a load must finish before either shows data.
  */
 using DevExpress.XtraEditors;
 using System;
@@ -27,12 +27,14 @@ namespace FinAdmin.UserControls
     public partial class ctrlDebtorsReport : DevExpress.XtraEditors.XtraUserControl
     {
         /// <summary>
-        /// Shared picker, hosted inside pnlDTP on Load; its popups update DateFrom and DateTo only
-        /// when they close.
+        /// Shared picker, hosted inside pnlDTP on Load; its popups update DateFrom and DateTo when
+        /// they close, and Process Report reads it again.
         /// </summary>
         private ctrDTPicker DTP = new ();
         private DateTime DateFrom;
         private DateTime DateTo;
+        private DateTime ReportDateFrom;
+        private DateTime ReportDateTo;
         /// <summary>
         /// DealerId passed to the report query; 0 when no dealer is chosen.
         /// </summary>
@@ -95,6 +97,8 @@ namespace FinAdmin.UserControls
             pnlDTP.Controls.Add(DTP);
             DateFrom = DTP.DateFrom;
             DateTo = DTP.DateTo;
+            ReportDateFrom = DateFrom;
+            ReportDateTo = DateTo;
 
             // load the debtors dealers list
             DList = new List<DealerList>();
@@ -115,6 +119,10 @@ namespace FinAdmin.UserControls
             // if it's not already busy load the report
             if (!bgwLoadReport.IsBusy)
             {
+                DateFrom = DTP.DateFrom;
+                DateTo = DTP.DateTo;
+                ReportDateFrom = DateFrom;
+                ReportDateTo = DateTo;
                 // Stays visible until RunWorkerCompleted hides it, whether the load succeeded or
                 // failed.
                 pgpPayments.Visible = true;
@@ -165,6 +173,12 @@ namespace FinAdmin.UserControls
         {
             pgpPayments.Visible = false;
 
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The debtors report could not be loaded.\n" + e.Error.GetBaseException().Message,
+                    "Debtors Report", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
             // load the report into the grid
             bsDebtorReport.DataSource = debtorsReports;
         }
@@ -176,11 +190,11 @@ namespace FinAdmin.UserControls
             // Indexes must match the order of the report's parameters: dealer name, from date, to
             // date.
             report.Parameters[0].Value = DealerName;
-            report.Parameters[1].Value = DateFrom;
-            report.Parameters[2].Value = DateTo;
+            report.Parameters[1].Value = ReportDateFrom;
+            report.Parameters[2].Value = ReportDateTo;
 
-            // Rows come from the last completed load, while the header values come from the
-            // current fields.
+            // Rows come from the last completed load, and the header values from the last Process
+            // Report.
             report.bsData.DataSource = debtorsReports;
 
             ReportPrintTool pt = new(report, false);

@@ -300,7 +300,7 @@ namespace FinAdmin.UserControls {
                     }
                 }
                 catch (Exception) {
-
+                    throw;
                 }
             }
             return result;
@@ -315,6 +315,9 @@ namespace FinAdmin.UserControls {
         private void bgwProcessList_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) {
             btnImportBankStatement.Enabled = true;
             progressPanel1.Visible = false;
+            if (e.Error != null) {
+                XtraMessageBox.Show("Import stopped: " + e.Error.Message, "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             // Rebinds the same list so the grid refreshes after the run.
             bsBankSatementsImport.DataSource = BSImportList;
             gvBSL.RefreshData();

@@ -289,6 +289,12 @@ namespace FinAdmin.UserControls
             // Assigning a new DataSource makes the grid show the freshly fetched list.
             bsVATReport.DataSource = vatReports;
 
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The VAT report could not be loaded: " + e.Error.GetBaseException().Message, "VAT Report",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
             // remembered now (while DateFrom/DateTo still hold the processed period)
             // so the print preview uses the dates of the actual report
             reportPeriodFrom = DateFrom;
@@ -557,6 +563,8 @@ namespace FinAdmin.UserControls
                 // forget the remembered period, otherwise switching back to the same
                 // period afterwards looks up to date and never reloads the list
                 loadedPayableKey = null;
+                XtraMessageBox.Show("The VAT payable list could not be loaded: " + e.Error.GetBaseException().Message, "VAT Payments",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             bsVATPayableReport.DataSource = vATPayableReports;
@@ -898,6 +906,13 @@ namespace FinAdmin.UserControls
         {
             pgpLoading.Visible = false;
             bsVATReport.DataSource = vatReports;
+
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("The VAT paid report could not be loaded: " + e.Error.GetBaseException().Message, "VAT Report",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // the report covers exactly the rows of this payment, so the preview
             // title dates follow those rows

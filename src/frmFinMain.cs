@@ -30,8 +30,8 @@ namespace FinAdmin
     {
         /// <summary>
         /// Each field holds the instance most recently opened by its ribbon button, replacing the
-        /// one created here; the matching close handler disposes whatever the field holds when it
-        /// runs.
+        /// one created here; the matching close handler disposes the instance whose Close button
+        /// was clicked.
         /// </summary>
         ctrlUserAccounts userAccounts = new ctrlUserAccounts();
         ctrlCompanyGroups companyGroups = new ctrlCompanyGroups();
@@ -201,8 +201,8 @@ namespace FinAdmin
         {
             docMan.View.AddDocument("User Accounts", "MngUserAccounts");
             userAccounts = new ctrlUserAccounts();
-            // The handler is attached to this instance's Close button, but it disposes whatever
-            // userAccounts holds when clicked.
+            // The handler is attached to this instance's Close button and disposes the instance
+            // that owns the clicked button.
             userAccounts.btnClose.Click += new EventHandler(btnCloseUserAccounts_Click);
             userAccounts.Name = "MngUserAccounts";
             docMan.View.AddDocument(userAccounts);
@@ -214,7 +214,20 @@ namespace FinAdmin
         /// </summary>
         private void btnCloseUserAccounts_Click(object sender, EventArgs e)
         {
-            userAccounts.Dispose();
+            DisposeOwner<ctrlUserAccounts>(sender);
+        }
+
+        /// <summary>
+        /// Disposes the screen of type T that holds the clicked Close button, so another instance
+        /// opened since stays open.
+        /// </summary>
+        static void DisposeOwner<T>(object sender) where T : Control
+        {
+            Control owner = sender as Control;
+            while (owner != null && !(owner is T))
+                owner = owner.Parent;
+            if (owner != null)
+                owner.Dispose();
         }
 
         private void bbtnCompanyGroups_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -228,7 +241,7 @@ namespace FinAdmin
 
         private void btnCloseCompanyGroups_Click(object sender, EventArgs e)
         {
-            companyGroups.Dispose();
+            DisposeOwner<ctrlCompanyGroups>(sender);
         }
 
         /// <summary>
@@ -273,7 +286,7 @@ namespace FinAdmin
 
         private void btnCloseAgreements_Click(object sender, EventArgs e)
         {
-            agreementsClients.Dispose();
+            DisposeOwner<ctrlAgreementsClients>(sender);
         }
 
         /// <summary>
@@ -290,7 +303,7 @@ namespace FinAdmin
 
         private void btnCloseBankstatementProcessing_Click(object sender, EventArgs e)
         {
-            ctrlBankStatementMapping.Dispose();
+            DisposeOwner<ctrlBankStatementMapping>(sender);
         }
 
         private void bbtnCashFlowProjection_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -304,7 +317,7 @@ namespace FinAdmin
 
         private void btnCloseCashFlow_Click(object sender, EventArgs e)
         {
-            ctrlcashFlow.Dispose();
+            DisposeOwner<ctrlCashFlow>(sender);
         }
 
         private void bbtnBankTransferMail_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -318,7 +331,7 @@ namespace FinAdmin
 
         private void btnBankTransferMail_Click(object sender, EventArgs e)
         {
-            bankTransferMail.Dispose();
+            DisposeOwner<ctrlBankTransferMail>(sender);
         }
 
         private void bbtnDealerFinancials_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -332,7 +345,7 @@ namespace FinAdmin
 
         private void btnDealerFin_Click(object sender, EventArgs e)
         {
-            dealerFinances.Dispose();
+            DisposeOwner<ctrlDealerFinances>(sender);
         }
 
         /// <summary>
@@ -356,7 +369,7 @@ namespace FinAdmin
 
         private void btnImportIntecon_Click(object sender, EventArgs e)
         {
-            importIntecon.Dispose();
+            DisposeOwner<ctrlImportIntecon>(sender);
         }
 
         private void bbtnEditMailSignatures_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -381,7 +394,7 @@ namespace FinAdmin
 
         private void btnDealerPayments_Click(object sender, EventArgs e)
         {
-            branchPayments.Dispose();
+            DisposeOwner<ucBranchPayments>(sender);
         }
 
 
@@ -400,7 +413,7 @@ namespace FinAdmin
 
         private void DebitOrderAnalysisClose_Click(object sender, EventArgs e)
         {
-            debitOrderAnalysis.Dispose();
+            DisposeOwner<ctrlDebitOrderAnalysis>(sender);
         }
         private void bbtnImportBankstatement_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -412,7 +425,7 @@ namespace FinAdmin
         }
         private void BankstatementImportClose_Click(object sender, EventArgs e)
         {
-            importBankStatement.Dispose();
+            DisposeOwner<ctrlImportBankStatement>(sender);
         }
 
         private void bbtnDOStatements_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -425,7 +438,7 @@ namespace FinAdmin
         }
         private void DebitOrderStatementClose_Click(object sender, EventArgs e)
         {
-            debitOrderStatements.Dispose();
+            DisposeOwner<ctrlDebitOrderStatements>(sender);
         }
 
         /// <summary>
@@ -446,7 +459,7 @@ namespace FinAdmin
         }
         private void DebtorReportClose_Click(object sender, EventArgs e)
         {
-            debtorsReport.Dispose();
+            DisposeOwner<ctrlDebtorsReport>(sender);
         }
 
         private void bbtnPromotionMailer_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -459,7 +472,7 @@ namespace FinAdmin
         }
         private void PromotionMailerClose_Click(object sender, EventArgs e)
         {
-            promotionMailer.Dispose();
+            DisposeOwner<ctrlPromotionMailer>(sender);
         }
 
         /// <summary>
@@ -475,7 +488,7 @@ namespace FinAdmin
         }
         private void EarlySettlementsClose_Click(object sender, EventArgs e)
         {
-            promotionEarlySettle.Dispose();
+            DisposeOwner<ctrlPromotionEarlySettle>(sender);
         }
 
         private void bbtnAgreementsToPay_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -488,7 +501,7 @@ namespace FinAdmin
         }
         private void agreementsToPayClose_Click(object sender, EventArgs e)
         {
-            agreementsToPay.Dispose();
+            DisposeOwner<ctrlAgreementsToPay>(sender);
         }
 
         private void bbtnContractSummaryReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -501,7 +514,7 @@ namespace FinAdmin
         }
         private void activeContratSummaryClose_Click(object sender, EventArgs e)
         {
-            activeContratSummary.Dispose();
+            DisposeOwner<ctrlActiveContratSummary>(sender);
         }
 
         /// <summary>
@@ -517,7 +530,7 @@ namespace FinAdmin
         }
         private void DealerContractSummaryClose_Click(object sender, EventArgs e)
         {
-            branchStats.Dispose();
+            DisposeOwner<ctrlBranchStats>(sender);
         }
 
         private void bbtnVAT_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -530,7 +543,7 @@ namespace FinAdmin
         }
         private void VATClose_Click(object sender, EventArgs e)
         {
-            VAT.Dispose();
+            DisposeOwner<ctrlVAT>(sender);
         }
 
         private void bbtnAgedDebtorsFAInfo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -543,7 +556,7 @@ namespace FinAdmin
         }
         private void AgedDebtFA_Click(object sender, EventArgs e)
         {
-            debtorsAgedWithFA.Dispose();
+            DisposeOwner<ctrlDebtorsAgedWithFA>(sender);
         }
         private void bbtnDebtorsByDate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -555,7 +568,7 @@ namespace FinAdmin
         }
         private void DebtorsByDateClose_Click(object sender, EventArgs e)
         {
-            debtorsByDate.Dispose();
+            DisposeOwner<ctrlDebtorsByDate>(sender);
         }
 
         /// <summary>
@@ -572,7 +585,7 @@ namespace FinAdmin
         }
         private void ImportExelPaymentsClose_Click(object sender, EventArgs e)
         {
-            ctrlExelPaymentImporter.Dispose();
+            DisposeOwner<ctrlExelPaymentImporter>(sender);
         }
 
         /// <summary>
@@ -594,7 +607,7 @@ namespace FinAdmin
         /// </summary>
         private void ContractPaymentsClose_Click(object sender, EventArgs e)
         {
-            contractPaymentAnalysis.Dispose();
+            DisposeOwner<ctrlContractPaymentAnalysis>(sender);
         }
 
 

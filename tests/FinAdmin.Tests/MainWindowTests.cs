@@ -275,6 +275,34 @@ namespace FinAdmin.Tests
         }
 
         [Fact]
+        public void ScreenOpenedTwice_CloseDisposesTheScreenItBelongsTo()
+        {
+            UiThread.Run(() =>
+            {
+                using (frmFinMain main = Start(new List<frmLogin>(), "tester", "pass1"))
+                {
+                    TabPage page = Get<RibbonControl>(main, "ribMain").Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>().Single(x => x.Text == "Companies && Groups");
+                    ToolStripButton button = page.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripButton>().Single();
+                    TabControl tabs = Get<Control>(main, "ucMain").Controls.OfType<TabControl>().Single();
+                    var screens = new List<Control>();
+                    for (int i = 0; i < 2; i++)
+                    {
+                        button.PerformClick();
+                        Application.DoEvents();
+                        screens.Add(tabs.SelectedTab.Controls.Cast<Control>().Single());
+                    }
+
+                    tabs.SelectedTab = (TabPage)screens[0].Parent;
+                    Get<SimpleButton>(screens[0], "btnClose").PerformClick();
+                    Application.DoEvents();
+
+                    Assert.True(screens[0].IsDisposed);
+                    Assert.False(screens[1].IsDisposed);
+                }
+            });
+        }
+
+        [Fact]
         public void ExitPage_LogOutAsksForALoginAndSwitchesTheUser_AndTheMenuOpensTheSignatures()
         {
             UiThread.Run(() =>

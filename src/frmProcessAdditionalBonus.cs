@@ -76,9 +76,10 @@ namespace FinAdmin
             DialogResult result = XtraMessageBox.Show("Continue to process Additional Branch Bonus? This transaction cannot be reversed!!", "Branch Bonus", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
-                // This runs after the confirmation and tests the entered total, not the
-                // difference, so only an empty or zero total is stopped here.
-                if (TotalAdditionalBonus == 0)
+                // This runs after the confirmation and tests the entered total and the
+                // difference, so an empty or zero total, or one not above the kept bonus, is
+                // stopped here.
+                if (TotalAdditionalBonus == 0 || AdditionalBonus <= 0)
                 {
                     XtraMessageBox.Show("Please add the total Bonus Amount", "Branch Bonus", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

@@ -133,6 +133,12 @@ namespace FinAdmin.Tests
                 Open(form);
                 Assert.Equal("QR001", Get<TextEdit>(form, "txtQuaraRioLBDebtor").Text);
                 Assert.Equal("Alpha Guns", Get<TextEdit>(form, "txtDealerName").Text);
+                // A total not above the agreement's bonus of 200 posts nothing.
+                Get<TextEdit>(form, "txtTotalBonusses").Text = "150";
+                Get<SimpleButton>(form, "btnProcess").PerformClick();
+                Assert.Contains("Please add the total Bonus Amount", messages);
+                Assert.True(Get<SimpleButton>(form, "btnProcess").Enabled);
+
                 Get<TextEdit>(form, "txtTotalBonusses").Text = "350";
                 Assert.Equal("150.00", Get<TextEdit>(form, "txtAdditionalBonus").Text);
 

@@ -356,6 +356,10 @@ namespace FinAdmin.UserControls
         /// </summary>
         private void bgwLoadPayments_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.GetBaseException().Message, "Non Payment Recon", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
             this.pgpLoading.Visible = false;
             this.pgpLoading1.Visible = false;
             this.btnPrintPaymentSchedule.Enabled = true;
@@ -1036,6 +1040,10 @@ namespace FinAdmin.UserControls
 
         private void bgwPostRecon_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.GetBaseException().Message, "Non Payment Recon", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
             // all done and all selected non payments to recon are posted, selected agreements and bonusses are posted. All need to include recon id
             this.pgpLoading.Visible = false;
             // LoadRecons now sees Posted set, so it reloads the stored view through bgwLoadPosted,
@@ -1088,6 +1096,10 @@ namespace FinAdmin.UserControls
         /// </summary>
         private void bgwLoadPosted_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.GetBaseException().Message, "Non Payment Recon", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
             this.pgpLoading.Visible = false;
             this.pgpLoading1.Visible = false;
             this.btnPrintPaymentSchedule.Enabled = true;

@@ -319,6 +319,10 @@ namespace FinAdmin.UserControls
         }
         private void bgwLoadPayments_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.GetBaseException().Message, "Payment Recon", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             pgpLoading.Visible = false;
             pgpLoading1.Visible = false;
             btnPrintPaymentSchedule.Enabled = true;
@@ -679,6 +683,10 @@ namespace FinAdmin.UserControls
         }
         private void bgwLoadPosted_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.GetBaseException().Message, "Payment Recon", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             pgpLoading.Visible = false;
             pgpLoading1.Visible = false;
             btnPrintPaymentSchedule.Enabled = true;
@@ -945,6 +953,10 @@ namespace FinAdmin.UserControls
         /// </summary>
         private void bgwPostRecon_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.GetBaseException().Message, "Payment Recon", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             pgpLoading.Visible = false;
             pgpLoading1.Visible = false;
             LoadRecons();

@@ -279,8 +279,8 @@ namespace FinAdmin.UserControls
 
                 }
                 catch (Exception)
-                {                 
-
+                {
+                    throw;
                 }
 
             }
@@ -302,6 +302,10 @@ namespace FinAdmin.UserControls
         private void bgwAnalize_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressPanel1.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("Analysis stopped: " + e.Error.Message, "Analize", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             btnAnalize.Enabled = true;
             btnImportTransactions.Visible = true;
 
@@ -433,7 +437,7 @@ namespace FinAdmin.UserControls
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
 
             }
@@ -454,6 +458,10 @@ namespace FinAdmin.UserControls
         private void bgwImport_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             progressPanel1.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show("Import stopped: " + e.Error.Message, "Import", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             btnAnalize.Enabled = true;
             btnImportTransactions.Enabled = true;
 

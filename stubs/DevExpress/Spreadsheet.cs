@@ -269,8 +269,8 @@ namespace DevExpress.XtraSpreadsheet.Model
 namespace DevExpress.XtraSpreadsheet.Commands
 {
     /// <summary>
-    /// Holds nothing the project uses: ctrlAgreement.3.cs imports this namespace only, so it is here
-    /// for that import to resolve.
+    /// Holds nothing the project uses: ctrlAgreement.ClientAndSettlement.Designer.cs imports this
+    /// namespace only, so it is here for that import to resolve.
     /// </summary>
     public static class SpreadsheetCommands
     {

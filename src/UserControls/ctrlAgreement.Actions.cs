@@ -164,8 +164,6 @@ namespace FinAdmin.UserControls
 
             // Unlike the other grids, this menu opens on any right-click, whether or not a row was
             // hit; the contract acted on comes from the binding source's Current.
-            GridView view = (GridView)gvIntContracts;
-            GridHitInfo info = view.CalcHitInfo(e.Location);
             pmInteconTransactions.ShowPopup(Cursor.Position);
         }
 
@@ -262,8 +260,7 @@ namespace FinAdmin.UserControls
             if (e.Button != MouseButtons.Right)
                 return;
 
-            GridView view = (GridView)gvSettlementPayments;
-            GridHitInfo info = view.CalcHitInfo(e.Location);
+            GridHitInfo info = gvSettlementPayments.CalcHitInfo(e.Location);
 
             // The menu opens only over a data row. The flags are read through SelectedRow, which
             // the click and focus handlers have already set for this grid; Convert.ToBoolean turns
@@ -453,8 +450,7 @@ namespace FinAdmin.UserControls
             if (e.Button != MouseButtons.Right)
                 return;
 
-            GridView view = (GridView)gvPenalties;
-            GridHitInfo info = view.CalcHitInfo(e.Location);
+            GridHitInfo info = gvPenalties.CalcHitInfo(e.Location);
 
             if (info.HitTest == GridHitTest.Row)
             {
@@ -491,8 +487,7 @@ namespace FinAdmin.UserControls
             if (e.Button != MouseButtons.Right)
                 return;
 
-            GridView view = (GridView)gvCashDepFee;
-            GridHitInfo info = view.CalcHitInfo(e.Location);
+            GridHitInfo info = gvCashDepFee.CalcHitInfo(e.Location);
 
             if (info.HitTest == GridHitTest.Row)
             {
@@ -543,8 +538,7 @@ namespace FinAdmin.UserControls
             if (e.Button != MouseButtons.Right)
                 return;
 
-            GridView view = (GridView)gvAssets;
-            GridHitInfo info = view.CalcHitInfo(e.Location);
+            GridHitInfo info = gvAssets.CalcHitInfo(e.Location);
 
             if (info.HitTest == GridHitTest.Row)
             {

@@ -324,12 +324,12 @@ namespace FinAdmin
         {
             docMan.View.AddDocument("Bank Transfer Client Mail", "MngBankTransferMail");
             bankTransferMail = new ctrlBankTransferMail();
-            bankTransferMail.btnClose.Click += new EventHandler(btnBankTransferMail_Click);
+            bankTransferMail.btnClose.Click += new EventHandler(btnCloseBankTransferMail_Click);
             bankTransferMail.Name = "MngBankTransferMail";
             docMan.View.AddDocument(bankTransferMail);
         }
 
-        private void btnBankTransferMail_Click(object sender, EventArgs e)
+        private void btnCloseBankTransferMail_Click(object sender, EventArgs e)
         {
             DisposeOwner<ctrlBankTransferMail>(sender);
         }
@@ -338,12 +338,12 @@ namespace FinAdmin
         {
             docMan.View.AddDocument("Dealer Finance Management", "MngDealerFin");
             dealerFinances = new ctrlDealerFinances();
-            dealerFinances.btnClose.Click += new EventHandler(btnDealerFin_Click);
+            dealerFinances.btnClose.Click += new EventHandler(btnCloseDealerFin_Click);
             dealerFinances.Name = "MngDealerFin";
             docMan.View.AddDocument(dealerFinances);
         }
 
-        private void btnDealerFin_Click(object sender, EventArgs e)
+        private void btnCloseDealerFin_Click(object sender, EventArgs e)
         {
             DisposeOwner<ctrlDealerFinances>(sender);
         }
@@ -361,13 +361,13 @@ namespace FinAdmin
         {
             docMan.View.AddDocument("Import Intecon Data", "MngImportIntecon");
             importIntecon = new ctrlImportIntecon();
-            importIntecon.btnClose.Click += new EventHandler(btnImportIntecon_Click);
+            importIntecon.btnClose.Click += new EventHandler(btnCloseImportIntecon_Click);
 
             importIntecon.Name = "MngImportIntecon";
             docMan.View.AddDocument(importIntecon);
         }
 
-        private void btnImportIntecon_Click(object sender, EventArgs e)
+        private void btnCloseImportIntecon_Click(object sender, EventArgs e)
         {
             DisposeOwner<ctrlImportIntecon>(sender);
         }
@@ -387,12 +387,12 @@ namespace FinAdmin
         {
             docMan.View.AddDocument("Payments at Dealer", "MngDealerPayments");
             branchPayments = new ucBranchPayments();
-            branchPayments.btnClose.Click += new EventHandler(btnDealerPayments_Click);
+            branchPayments.btnClose.Click += new EventHandler(btnCloseDealerPayments_Click);
             branchPayments.Name = "MngDealerPayments";
             docMan.View.AddDocument(branchPayments);
         }
 
-        private void btnDealerPayments_Click(object sender, EventArgs e)
+        private void btnCloseDealerPayments_Click(object sender, EventArgs e)
         {
             DisposeOwner<ucBranchPayments>(sender);
         }
@@ -550,11 +550,11 @@ namespace FinAdmin
         {
             docMan.View.AddDocument("Aged Debtor Firearm Info", "AgedDebtFA");
             debtorsAgedWithFA = new ctrlDebtorsAgedWithFA();
-            debtorsAgedWithFA.btnClose.Click += new EventHandler(AgedDebtFA_Click);
+            debtorsAgedWithFA.btnClose.Click += new EventHandler(AgedDebtFAClose_Click);
             debtorsAgedWithFA.Name = "AgedDebtFA";
             docMan.View.AddDocument(debtorsAgedWithFA);
         }
-        private void AgedDebtFA_Click(object sender, EventArgs e)
+        private void AgedDebtFAClose_Click(object sender, EventArgs e)
         {
             DisposeOwner<ctrlDebtorsAgedWithFA>(sender);
         }

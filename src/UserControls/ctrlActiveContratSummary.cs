@@ -99,7 +99,7 @@ namespace FinAdmin.UserControls
 
         }
 
-        private void ctrlDebtorsReport_Load(object sender, EventArgs e)
+        private void ctrlActiveContratSummary_Load(object sender, EventArgs e)
         {
             DList = new List<clsCompanyGroups.DealerList>();
             DList = clsCompanyGroups.GetCompanyDealersList();
@@ -207,17 +207,17 @@ namespace FinAdmin.UserControls
             frmV.ShowDialog();
         }
 
-        private void gvDebtorsRep_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        private void gvSummary_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             SelectedRow = e.FocusedRowHandle;
         }
 
-        private void gvDebtorsRep_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
+        private void gvSummary_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
         {
             SelectedRow = e.RowHandle;
         }
 
-        private void gvDebtorsRep_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
+        private void gvSummary_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
             SelectedRow = e.RowHandle;
         }
@@ -473,9 +473,9 @@ namespace FinAdmin.UserControls
             this.gvSummary.OptionsView.EnableAppearanceEvenRow = true;
             this.gvSummary.OptionsView.ShowFooter = true;
             this.gvSummary.OptionsView.ShowGroupPanel = false;
-            this.gvSummary.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gvDebtorsRep_RowClick);
-            this.gvSummary.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gvDebtorsRep_RowCellClick);
-            this.gvSummary.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvDebtorsRep_FocusedRowChanged);
+            this.gvSummary.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gvSummary_RowClick);
+            this.gvSummary.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gvSummary_RowCellClick);
+            this.gvSummary.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvSummary_FocusedRowChanged);
             // 
             // colBranch
             // 
@@ -650,7 +650,7 @@ namespace FinAdmin.UserControls
             this.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.Name = "ctrlActiveContratSummary";
             this.Size = new System.Drawing.Size(1179, 534);
-            this.Load += new System.EventHandler(this.ctrlDebtorsReport_Load);
+            this.Load += new System.EventHandler(this.ctrlActiveContratSummary_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();

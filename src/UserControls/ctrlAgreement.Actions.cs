@@ -393,10 +393,9 @@ namespace FinAdmin.UserControls
             ss.ShowDialog();
         }
 
-        private void btnEditIDNumber_Click(object sender, EventArgs e)
+        private void btnPayDealerManual_Click(object sender, EventArgs e)
         {
-            // Despite the handler's name, this confirms and then opens dealer payment creation for
-            // the agreement.
+            // Confirms and then opens dealer payment creation for the agreement.
             if (XtraMessageBox.Show("Continue to add a Dealer Payment?", "Dealer Payment", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 frmCreateDealerPayment FDT = new frmCreateDealerPayment();

@@ -134,7 +134,7 @@ namespace FinAdmin.UserControls
             this.btnPayDealerManual.TabIndex = 172;
             this.btnPayDealerManual.ToolTip = "Check Dealer Payment";
             this.btnPayDealerManual.Visible = false;
-            this.btnPayDealerManual.Click += new System.EventHandler(this.btnEditIDNumber_Click);
+            this.btnPayDealerManual.Click += new System.EventHandler(this.btnPayDealerManual_Click);
             // 
             // textEdit6
             // 

@@ -495,7 +495,7 @@ namespace FinAdmin.UserControls
             this.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.Name = "ctrlDebtorsAgedWithFA";
             this.Size = new System.Drawing.Size(1179, 534);
-            this.Load += new System.EventHandler(this.ctrlDebtorsReport_Load);
+            this.Load += new System.EventHandler(this.ctrlDebtorsAgedWithFA_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();

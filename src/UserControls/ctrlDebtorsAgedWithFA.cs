@@ -68,7 +68,7 @@ namespace FinAdmin.UserControls
         #endregion
 
         #region Form Events
-        private async void ctrlDebtorsReport_Load(object sender, EventArgs e)
+        private async void ctrlDebtorsAgedWithFA_Load(object sender, EventArgs e)
         {
             //check if controls exist and remove them
             for (int i = 0; i < this.pnlDTP.Controls.Count; i++)

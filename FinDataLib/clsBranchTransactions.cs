@@ -61,10 +61,10 @@ namespace FinDataLib
 
         /// <summary>
         /// The branch's stock record of the firearm with that serial (or alternate serial) number on
-        /// the agreement's invoice (layById holds the agreement's InvoiceNumber at the branch); null
-        /// when there is none or the branch cannot be reached.
+        /// the agreement's invoice (invoiceNumber is the agreement's InvoiceNumber at the branch);
+        /// null when there is none or the branch cannot be reached.
         /// </summary>
-        public static InventorySerialNumber GetFirearmStatus(int dealerId, string layById, string serial)
+        public static InventorySerialNumber GetFirearmStatus(int dealerId, string invoiceNumber, string serial)
         {
             bool connected = false;
             string connectionString = GetConnectionString(dealerId, ref connected);
@@ -75,7 +75,7 @@ namespace FinDataLib
             using (BranchDataContext BDB = new BranchDataContext(connectionString) { ObjectTrackingEnabled = false })
             {
                 return BDB.InventorySerialNumbers
-                    .Where(x => x.InvoiceNumber == layById && (x.SerialNumber == serial || x.AlternateSerialNumber == serial))
+                    .Where(x => x.InvoiceNumber == invoiceNumber && (x.SerialNumber == serial || x.AlternateSerialNumber == serial))
                     .OrderByDescending(x => x.ID)
                     .FirstOrDefault();
             }

@@ -168,16 +168,14 @@ public static class clsDateFunctions
         /// born on the 29th of February is still one year younger when measured on the 28th in a
         /// non-leap year.
         /// </summary>
-        public static int GetAge(DateTime birthDate, DateTime Birthday)
+        public static int GetAge(DateTime birthDate, DateTime asAt)
         {
-            DateTime zzBday = Birthday;
-
-            int iRetValue = zzBday.Year - birthDate.Year;
+            int iRetValue = asAt.Year - birthDate.Year;
 
             // Decrement if the birthday has not yet been reached in that year.
-            if (zzBday.Month < birthDate.Month ||
-               (zzBday.Month == birthDate.Month &&
-               zzBday.Day < birthDate.Day))
+            if (asAt.Month < birthDate.Month ||
+               (asAt.Month == birthDate.Month &&
+               asAt.Day < birthDate.Day))
 
                 iRetValue--;
             return iRetValue;

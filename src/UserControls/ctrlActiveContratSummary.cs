@@ -115,7 +115,7 @@ namespace FinAdmin.UserControls
 
         private void btnProcessReport_Click(object sender, EventArgs e)
         {
-            // Captured on the UI thread before the worker starts, because LoadPayments uses this
+            // Captured on the UI thread before the worker starts, because LoadSummaries uses this
             // field from the background thread.
             SelectedBranch = leDealersList.EditValue == null ? 0 : (int)leDealersList.EditValue;
             DealerName = leDealersList.EditValue == null ? "ALL" : leDealersList.Text;
@@ -136,12 +136,12 @@ namespace FinAdmin.UserControls
         private void bgwLoadReport_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             BackgroundWorker worker = sender as BackgroundWorker;
-            var result = LoadPayments(worker, e);
+            var result = LoadSummaries(worker, e);
             e.Result = result;
 
 
         }
-        long LoadPayments(BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e)
+        long LoadSummaries(BackgroundWorker worker, System.ComponentModel.DoWorkEventArgs e)
         {
             long ret = 0;
 

@@ -311,11 +311,11 @@ namespace FinAdmin.UserControls {
 				if (!dragRect.Contains(new Point(e.X, e.Y))) {
 					FinDataLib.BankStatement item;
 					item = (FinDataLib.BankStatement)view.GetRow(downHitInfo.RowHandle);
-					string strRecipe = item.TransactionDescription;
+					string description = item.TransactionDescription;
 					// The dragged line's ID is kept in SelectedRecordID while only its description
 					// text travels as drag data.
 					SelectedRecordID = item.ID;
-					view.GridControl.DoDragDrop(strRecipe, DragDropEffects.Move);
+					view.GridControl.DoDragDrop(description, DragDropEffects.Move);
 					downHitInfo = null;
 					// Marks the mouse event as handled so the grid does not also treat the move as
 					// a selection.
@@ -740,9 +740,9 @@ namespace FinAdmin.UserControls {
 							// becomes "LB3"; the result is compared, trimmed, with each mapping's
 							// trimmed EntityNumber.
 							var AN = AgreementNumber.Replace("R", "").ToString();
-							var strAG = XDB.BSMappings.Where(x => x.EntityNumber.Trim() == AN.Trim()).FirstOrDefault();
-							if (strAG != null)
-								XDB.ExecuteCommand("UPDATE BankStatement set Mapped = 1, MappingID = {0} WHERE ID = {1}", strAG.ID, bs.ID);
+							var mapping = XDB.BSMappings.Where(x => x.EntityNumber.Trim() == AN.Trim()).FirstOrDefault();
+							if (mapping != null)
+								XDB.ExecuteCommand("UPDATE BankStatement set Mapped = 1, MappingID = {0} WHERE ID = {1}", mapping.ID, bs.ID);
 						}
 
 					}

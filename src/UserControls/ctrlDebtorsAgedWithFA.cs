@@ -114,14 +114,14 @@ namespace FinAdmin.UserControls
         private void bgwLoadReport_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker worker = sender as BackgroundWorker;
-            e.Result = LoadPayments(worker, e);
+            e.Result = LoadReport(worker, e);
         }
 
         /// <summary>
         /// The returned value is always 0. The real output is the debtorsReports field, and
         /// cancellation is checked only once, before the fetch.
         /// </summary>
-        private long LoadPayments(BackgroundWorker worker, DoWorkEventArgs e)
+        private long LoadReport(BackgroundWorker worker, DoWorkEventArgs e)
         {
             long Result = 0;
 
@@ -258,8 +258,8 @@ namespace FinAdmin.UserControls
                     item.AtBranch = true;
 
                     // Get data from local db
-                    string LayById = FinDataLib.clsAgreements.GetLayByInvoiceNumber(Ditem.AgreementNumber);
-                    FinDataLib.InventorySerialNumber Ser = FinDataLib.clsBranchTransactions.GetFirearmStatus(Ditem.DealerId, LayById, item.SerialNumber);
+                    string InvoiceNumber = FinDataLib.clsAgreements.GetLayByInvoiceNumber(Ditem.AgreementNumber);
+                    FinDataLib.InventorySerialNumber Ser = FinDataLib.clsBranchTransactions.GetFirearmStatus(Ditem.DealerId, InvoiceNumber, item.SerialNumber);
 
                     // AtBranch becomes the inverse of Dispatched only when a record with an
                     // alternate serial is found; Dispatched true gives false. Otherwise it stays

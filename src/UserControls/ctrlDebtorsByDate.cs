@@ -100,9 +100,9 @@ namespace FinAdmin.UserControls
             BackgroundWorker worker = sender as BackgroundWorker;
             // This runs on a thread-pool thread and does not touch the grid; the rows reach the UI
             // only through the debtorsReports field.
-            e.Result = LoadPayments(worker, e);
+            e.Result = LoadReport(worker, e);
         }
-        private long LoadPayments(BackgroundWorker worker, DoWorkEventArgs e)
+        private long LoadReport(BackgroundWorker worker, DoWorkEventArgs e)
         {
             long processed = 0;
             if (worker.CancellationPending == true)

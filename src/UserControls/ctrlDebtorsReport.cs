@@ -134,10 +134,10 @@ namespace FinAdmin.UserControls
         {
             // get the sender
             BackgroundWorker? worker = sender as BackgroundWorker;
-            e.Result = LoadPayments(worker, e);
+            e.Result = LoadReport(worker, e);
         }
 
-        private long LoadPayments(BackgroundWorker? worker, DoWorkEventArgs e)
+        private long LoadReport(BackgroundWorker? worker, DoWorkEventArgs e)
         {
             // Always returns 0; the rows themselves travel through the debtorsReports field.
             long result = 0;

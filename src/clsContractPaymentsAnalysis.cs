@@ -78,8 +78,7 @@ namespace FinAdmin
         /// </summary>
         public static async Task<GetDebtorsNonPaymentReportResponse> DebtorNonPaymentReportAsync(GetDebtorsNonPaymentReportRequest request)
         {
-            var response = await RestService.RequestDeptorsNonPaymentReport(request);
-            return response;
+            return await RestService.RequestDeptorsNonPaymentReport(request);
         }
     }
 }

@@ -54,11 +54,7 @@ namespace FinAdmin
         /// </summary>
         public static async Task<GetPromotionClientsResponse> PromotionClientsReport(GetPromotionClientsRequest request)
         {
-            GetPromotionClientsResponse GPromotionClientsResponse = new GetPromotionClientsResponse();
-
-            GPromotionClientsResponse = await RestService.RequestPromotionReport(request);
-
-            return GPromotionClientsResponse;
+            return await RestService.RequestPromotionReport(request);
         }
 
 
@@ -100,11 +96,7 @@ namespace FinAdmin
         }
         public static async Task<GetEarlySettleClientsResponse> GetEarlySettleClientsReport(GetEarlySettleClientsRequest request)
         {
-            GetEarlySettleClientsResponse GEarlySettleClientsResponse = new GetEarlySettleClientsResponse();
-
-            GEarlySettleClientsResponse = await RestService.RequestEarlySettleClientsReport(request);
-
-            return GEarlySettleClientsResponse;
+            return await RestService.RequestEarlySettleClientsReport(request);
         }
 
 

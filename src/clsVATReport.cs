@@ -46,10 +46,7 @@ namespace FinAdmin
 
         public static async Task<RestClasses.GetVATReportResponse> VATReport(RestClasses.GetVATReportRequest request)
         {
-            var response = new RestClasses.GetVATReportResponse();
-
-            response = await RestService.RequesVATReport(request);
-            return response;
+            return await RestService.RequesVATReport(request);
         }
 
         /// <summary>
@@ -78,10 +75,7 @@ namespace FinAdmin
 
         public static async Task<RestClasses.GetVATPaidReportResponse> VATPaidReport(RestClasses.GetVATPaidReportRequest request)
         {
-            var response = new RestClasses.GetVATPaidReportResponse();
-
-            response = await RestService.RequesVATPaidReport(request);
-            return response;
+            return await RestService.RequesVATPaidReport(request);
         }
 
         /// <summary>
@@ -113,10 +107,7 @@ namespace FinAdmin
 
         public static async Task<RestClasses.GetVATPayableResponse> VATPayableReport(RestClasses.GetVATPayableRequest request)
         {
-            var response = new RestClasses.GetVATPayableResponse();
-
-            response = await RestService.RequesVATPayableReport(request);
-            return response;
+            return await RestService.RequesVATPayableReport(request);
         }
 
         public static List<RestClasses.VATPaidReport> GetVatPaidReport(List<RestClasses.VATPayableReport> vATPayables)

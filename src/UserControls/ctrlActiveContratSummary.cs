@@ -136,8 +136,7 @@ namespace FinAdmin.UserControls
         private void bgwLoadReport_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             BackgroundWorker worker = sender as BackgroundWorker;
-            var result = LoadSummaries(worker, e);
-            e.Result = result;
+            e.Result = LoadSummaries(worker, e);
 
 
         }

@@ -402,9 +402,7 @@ namespace FinAdmin.UserControls
 
         private async Task<RestClasses.GetLayByListResponse> GetAgreementList()
         {
-            RestClasses.GetLayByListResponse Response = new RestClasses.GetLayByListResponse();
-            Response = await RestService.RequestAgreementList(request);
-            return Response;
+            return await RestService.RequestAgreementList(request);
         }
 
         /// <summary>

@@ -37,9 +37,9 @@ namespace FinAdmin
                 // ANDed on separately; with no conditions added, every row matches.
                 var AListPred = PredicateBuilder.True<LBLookup>();
 
-                // A status value of 15 or above adds no status condition. For example, 3 keeps
-                // only rows with AgreementStatus 3, while 15 keeps every status.
-                if (StatusFilter < 15)
+                // A status value of All (15) or above adds no status condition. For example, 3
+                // keeps only rows with AgreementStatus 3, while All keeps every status.
+                if (StatusFilter < (int)AgreementStatus.All)
                 {
                     AListPred = PredicateBuilder.And(AListPred, I => I.AgreementStatus == StatusFilter);
 
@@ -255,7 +255,7 @@ namespace FinAdmin
 
             var AListPred = PredicateBuilder.True<AgreementLookupList>();
 
-            if (StatusFilter < 15)
+            if (StatusFilter < (int)AgreementStatus.All)
             {
 
                 AListPred = PredicateBuilder.And(AListPred, I => I.AgreementStatus == StatusFilter);

@@ -196,7 +196,7 @@ namespace FinAdmin.UserControls
 
                     // The status change, the new link row and the PromissoryID are all written by
                     // the single SubmitChanges below.
-                    layByAgreement.LayByStatusId = 7;
+                    layByAgreement.LayByStatusId = (int)clsAgreements.AgreementStatus.InteconContract;
                     Validate();
                     bsLayByAgreement.EndEdit();
                     XDB.SubmitChanges();

@@ -74,10 +74,10 @@ namespace FinAdmin.UserControls
         public string NewContractNumber = "0";
         public string IDNumber = "0";
         /// <summary>
-        /// Starts at 15, the same value the designer gives lueAgreementStatusFilter, and is passed
-        /// to both the load and the in-memory filter.
+        /// Starts at All (15), the same value the designer gives lueAgreementStatusFilter, and is
+        /// passed to both the load and the in-memory filter.
         /// </summary>
-        int StatusFilter = 15;
+        int StatusFilter = (int)FinDataLib.clsAgreements.AgreementStatus.All;
 
         public int OptionIndex = 0;
         /// <summary>
@@ -373,7 +373,7 @@ namespace FinAdmin.UserControls
             request.DealerID = 0;
             request.LastLayById = 0;
             request.paymentMethod = PaymentMethod;
-            request.StatusFilter = 15;
+            request.StatusFilter = (int)FinDataLib.clsAgreements.AgreementStatus.All;
             request.Terms = FinDataLib.clsAgreements.CTerms.All;
             request.ByUser = PubClass.UserName;
 

@@ -205,7 +205,7 @@ namespace FinAdmin.UserControls {
 					// LList is replaced before the call, so if GetAgreementLookupList throws, the
 					// completion handler binds an empty list and the exception reaches e.Error.
 					LList = new List<clsAgreements.AgreementLookupList>();
-					LList = clsLocalDB.GetAgreementLookupList(15, true, 0, clsAgreements.CTerms.All, clsAgreements.PaymentMethod.All);
+					LList = clsLocalDB.GetAgreementLookupList((int)clsAgreements.AgreementStatus.All, true, 0, clsAgreements.CTerms.All, clsAgreements.PaymentMethod.All);
                 } catch (Exception) {
                     throw;
 				}

@@ -2,7 +2,7 @@
  * Agreement look-ups and the codes that agreements carry. An enum's values are the codes stored
  * in the database (LayByAgreement.LayByStatusId and InstalmentMethod, LBLookup.AgreementStatus
  * and PaymentMethod) and also the positions at which the lookups list them, so they run 0, 1, 2...
- * in declaration order. Later steps add the static methods to this partial class.
+ * in declaration order. The static methods are in the other clsAgreements.*.cs parts.
  */
 namespace FinDataLib
 {

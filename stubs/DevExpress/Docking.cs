@@ -212,6 +212,10 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             TabPage page = PageOf(document);
             if (page != null)
             {
+                // A neighbour is selected first: Mono leaves hidden a page that moves into the
+                // selected index.
+                if (tabs.SelectedTab == page && tabs.TabCount > 1)
+                    tabs.SelectedIndex = tabs.SelectedIndex > 0 ? tabs.SelectedIndex - 1 : 1;
                 tabs.TabPages.Remove(page);
                 page.Dispose();
             }

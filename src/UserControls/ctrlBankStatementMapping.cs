@@ -53,6 +53,7 @@ namespace FinAdmin.UserControls {
 		List<FinDataLib.BSMappingLine> MapLineList = new List<FinDataLib.BSMappingLine>();
 		List<BankStatement> AutoMapBSList = new List<BankStatement>();
 		clsAgreements.BSFilterOption AutoMapFOP = clsAgreements.BSFilterOption.Credits;
+		int AutoMapBankAccountID;
 		/// <summary>
 		/// Mapping type passed to LoadAllMappingsLines; AutoMapBS overwrites it from FOP before
 		/// each credit pass.
@@ -153,6 +154,10 @@ namespace FinAdmin.UserControls {
 			// this call fills. With the All filter no pass is started.
 			LoadBStatementMapping();
 
+			// RunWorkerAsync throws while a pass is busy, so a pick made while a pass runs starts
+			// no new pass.
+			if (bgwAutoMap.IsBusy || bgwAutoMapDebits.IsBusy)
+				return;
 			switch (FOP){
 				case clsAgreements.BSFilterOption.Credits:
 					AutoMapBS();
@@ -441,9 +446,6 @@ namespace FinAdmin.UserControls {
 			lblCountBS.Text = Counted;
 		}
 		private void AutoMapBS() {
-			if (bgwAutoMap.IsBusy || bgwAutoMapDebits.IsBusy) {
-				return;
-			}
 
 			// Picks the mapping-line type from the filter: Credits uses "D", Debits "C" and All
 			// "G".
@@ -470,8 +472,6 @@ namespace FinAdmin.UserControls {
 			pgbBankStatement.Properties.Maximum = MapLineList.Count;
 			pgbBankStatement.EditValue = 0;
 
-			// RunWorkerAsync throws if bgwAutoMap is still busy, so a pick made while a pass
-			// runs starts no new pass.
 			AutoMapBSList = BSFilteredList;
 			AutoMapFOP = FOP;
 			bgwAutoMap.RunWorkerAsync(MapLineList.Count);
@@ -574,9 +574,6 @@ namespace FinAdmin.UserControls {
 		}
 		
 		private void AutoMapDebits() {
-			if (bgwAutoMap.IsBusy || bgwAutoMapDebits.IsBusy) {
-				return;
-			}
 
 			pgpBankStatment.Visible = true;
 			// The bar's maximum is every loaded line, while the worker counts only lines it pays.
@@ -584,6 +581,7 @@ namespace FinAdmin.UserControls {
 			pgbBankStatement.EditValue = 0;
 
 			AutoMapBSList = BSFilteredList;
+			AutoMapBankAccountID = BankAccountID;
 			bgwAutoMapDebits.RunWorkerAsync(BSFilteredList.Count);
 		}
 
@@ -648,7 +646,7 @@ namespace FinAdmin.UserControls {
 							double totAmonut = 0.00;
 							var DealerPayment = new DealerPayment() {
 								PaymentDate = DateTime.Now,
-								BankAccountID = this.BankAccountID,
+								BankAccountID = AutoMapBankAccountID,
 								ByUser = PubClass.UserName,
 								DealerID = Dealer.Key.DealerID,
 								PaymentRef = DateTime.Now.Date.ToShortDateString(),

@@ -2,10 +2,10 @@
  * Turns a loaded worksheet into a list of contract payment rows, enriches each row from the
  * database on a background worker, then writes the rows to the ContractPaymentImports table on a
  * second worker. The buttons are revealed in order: opening a file enables Process, Process shows
- * Analize, and a finished analysis shows Import. The list contractPaymentImports is shared by
- * every step and is also the grid's data source, so the workers change the same objects the grid
- * shows. Each worker hands its label and progress bar updates back to the UI thread with
- * BeginInvoke.
+ * Analize and hides Import, and a finished analysis shows Import. The list contractPaymentImports
+ * is shared by every step and is also the grid's data source, so the workers change the same
+ * objects the grid shows. Each worker hands its label and progress bar updates back to the UI
+ * thread with BeginInvoke.
  */
 using System;
 using System.Collections.Generic;
@@ -136,7 +136,9 @@ namespace FinAdmin.UserControls
                     // Example: paid with a bank name in column 29 gives RECON, paid with column 29
                     // empty gives BANK, and an unpaid row gets an empty method.
                     transactionImport.PaymentMethod = transactionImport.IsPaid && !CVBankName.IsEmpty ? "RECON" : transactionImport.IsPaid && CVBankName.IsEmpty ? "BANK" : "";
-                    transactionImport.TransactionDate = CVTransactionDAte.IsDateTime && !CVTransactionDAte.IsEmpty ? CVTransactionDAte.DateTimeValue : DateTime.Now.AddYears(-10);
+                    // The transaction date is half of the key an import matches stored rows on, so a
+                    // missing one is marked with a fixed date that every run gives alike.
+                    transactionImport.TransactionDate = CVTransactionDAte.IsDateTime && !CVTransactionDAte.IsEmpty ? CVTransactionDAte.DateTimeValue : new DateTime(1900, 1, 1);
                     // These flags and PaymentRef are filled in later by ProcessList.
                     transactionImport.IsDuplicate = false;
                     transactionImport.IsContractPaid = false;
@@ -149,6 +151,8 @@ namespace FinAdmin.UserControls
 
             bsContractPaymentImport.DataSource = contractPaymentImports;
             btnAnalize.Visible = true;
+            // The new rows are not analysed yet, so Import waits for the analysis.
+            btnImportTransactions.Visible = false;
         }
 
 
@@ -180,6 +184,7 @@ namespace FinAdmin.UserControls
                 pgbProcessList.EditValue = 0;
 
                 btnAnalize.Enabled = false;
+                btnImportTransactions.Enabled = false;
                 bgwAnalize.RunWorkerAsync(contractPaymentImports.Count);
             }
 
@@ -307,6 +312,7 @@ namespace FinAdmin.UserControls
                 XtraMessageBox.Show("Analysis stopped: " + e.Error.Message, "Analize", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             btnAnalize.Enabled = true;
+            btnImportTransactions.Enabled = true;
             btnImportTransactions.Visible = true;
 
             bsContractPaymentImport.DataSource = contractPaymentImports;

@@ -84,7 +84,8 @@ namespace FinAdmin.Tests
                     new LayByAgreement { AgreementNumber = "LB31", TransCancelled = true },
                     new LayByAgreement { AgreementNumber = "LB32", DealerAmountPaid = true, DealerPaymentRef = "Recon7" },
                     new LayByAgreement { AgreementNumber = "LB33", DealerAmountPaid = true, DealerPaymentRef = "2024/03/01" },
-                    new LayByAgreement { AgreementNumber = "LB34" });
+                    new LayByAgreement { AgreementNumber = "LB34" },
+                    new LayByAgreement { AgreementNumber = "LB35" });
                 TestDb.Insert(new DealerJournal { LayByID = lb[2].LayById, JournalType = "Lay-by Agreement", Paid = true, BankStatementID = 42 });
                 DateTime d = new DateTime(2024, 3, 4);
                 // Imported before: the agreement's row for that date is updated, not added again.
@@ -99,6 +100,7 @@ namespace FinAdmin.Tests
                     Row(lb[2].LayById, "Dealer C", d.AddDays(2), "C3", 300.0, d.AddDays(7), null),
                     Row(lb[3].LayById, "Dealer D", d.AddDays(3), "C4", 400.0, null, null),
                     Row(lb[3].LayById, "Dealer D", d.AddDays(4), "C4", 400.0, null, null),
+                    Row(lb[4].LayById, "Dealer E", null, "C5", 500.0, null, null),
                     Row("Total", null, null, null, 1400.0, null, null)
                 };
                 string file = Path.Combine(Path.GetTempPath(), "payments-" + Guid.NewGuid().ToString("N") + extension);
@@ -121,13 +123,28 @@ namespace FinAdmin.Tests
                         Get<DevExpress.XtraSpreadsheet.SpreadsheetControl>(screen, "sscTransactions").LoadDocument(file);
                         screen.btnProcessFile.Enabled = true;
                         screen.btnProcessFile.PerformClick();
-                        Assert.Equal(5, GridLayByIds(screen).Count);
+                        Assert.Equal(6, GridLayByIds(screen).Count);
 
                         Get<DevExpress.XtraTab.XtraTabControl>(screen, "xtImport").SelectedTabPageIndex = 1;
                         Application.DoEvents();
                         SimpleButton analize = Get<SimpleButton>(screen, "btnAnalize");
                         SimpleButton import = Get<SimpleButton>(screen, "btnImportTransactions");
                         analize.PerformClick();
+                        UiThread.PumpUntil(() => analize.Enabled);
+                        import.PerformClick();
+                        UiThread.PumpUntil(() => import.Enabled);
+
+                        // The sheet again: Process hides Import until the rows are analysed, Import
+                        // waits while the analysis runs, and the import updates the stored rows,
+                        // the one without a date too, rather than adding them again.
+                        Get<DevExpress.XtraTab.XtraTabControl>(screen, "xtImport").SelectedTabPageIndex = 0;
+                        Application.DoEvents();
+                        screen.btnProcessFile.PerformClick();
+                        Get<DevExpress.XtraTab.XtraTabControl>(screen, "xtImport").SelectedTabPageIndex = 1;
+                        Application.DoEvents();
+                        Assert.False(import.Visible);
+                        analize.PerformClick();
+                        Assert.False(import.Enabled);
                         UiThread.PumpUntil(() => analize.Enabled);
                         import.PerformClick();
                         UiThread.PumpUntil(() => import.Enabled);
@@ -142,7 +159,9 @@ namespace FinAdmin.Tests
                 using (FINDataContext db = new FINDataContext())
                 {
                     List<ContractPaymentImport> saved = db.ContractPaymentImports.OrderBy(x => x.TransactionDate).ToList();
-                    Assert.Equal(5, saved.Count);
+                    Assert.Equal(6, saved.Count);
+                    Assert.Equal(lb[4].LayById, saved[0].LayById);
+                    saved.RemoveAt(0);
                     Assert.Equal(("Old", true, false, false), (saved[0].Dealer, saved[0].IsContractCancelled, saved[0].IsPaid, saved[0].IsDuplicate));
                     Assert.Equal((true, true, "RECON", "Recon7", d.AddDays(6)), (saved[1].IsPaid, saved[1].IsContractPaid, saved[1].PaymentMethod, saved[1].PaymentRef, saved[1].PaymentDate));
                     Assert.Equal((true, true, "BANK", "42", "C3", 300.0), (saved[2].IsPaid, saved[2].IsContractPaid, saved[2].PaymentMethod, saved[2].PaymentRef, saved[2].ClientID, saved[2].PaymentAmount));

@@ -1,8 +1,8 @@
 /*
  * Looks up a licence application by serial number and ID number from a web service using a bearer
  * token, deserialises the JSON answer into StatusModel, and reduces it to one line of date and
- * status. GetDataAsync reports every HTTP failure as an exception, while GetFaLicenseStatus
- * catches any failure and returns a fixed fallback text instead.
+ * status. GetDataAsync answers null when the service has no application and reports every other
+ * HTTP failure as an exception, which GetFaLicenseStatus turns into a text that gives the reason.
  */
 using System;
 using System.Threading.Tasks;
@@ -45,6 +45,11 @@ namespace FinAdmin.Classes
                 {
                     return Newtonsoft.Json.JsonConvert.DeserializeObject<StatusModel>(await response.Content.ReadAsStringAsync());
                 }
+                else if (response.StatusCode == System.Net.HttpStatusCode.NotFound)
+                {
+                    // The service has no application for the serial and ID numbers.
+                    return null;
+                }
                 else
                 {
                     // A non-success status becomes an exception that carries only the reason
@@ -64,6 +69,10 @@ namespace FinAdmin.Classes
             {
                 StatusModel myObj = new StatusModel();
                 myObj = await StatusProcess.GetDataAsync(Serialnumber, IdNumber, TokenString);
+                if (myObj == null)
+                {
+                    return "No Application Found!";
+                }
                 // Properties are visited by reflection; statusDate is declared before status, so
                 // with properties returned in declaration order the result reads dd/MM/yyyy :
                 // <status>.
@@ -82,11 +91,12 @@ namespace FinAdmin.Classes
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure, including a null status during formatting, replaces the whole text,
+                // A failure (service unreachable, token refused, server error, or an answer without
+                // a status) is not the same as no application: its reason replaces the whole text,
                 // even a date already appended.
-                ApplicationStatus = "No Application Found!";
+                ApplicationStatus = "Status lookup failed: " + ex.Message;
             }
 
 

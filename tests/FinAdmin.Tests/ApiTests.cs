@@ -237,7 +237,8 @@ namespace FinAdmin.Tests
 
             Assert.Equal("15/03/2024 : Approved", await GetFaLicenseStatus("SN123", "8001015009087", "tok-1"));
             Assert.Equal("No Application Found!", await GetFaLicenseStatus("SN999", "8001015009087", "tok-1"));
-            Assert.Equal("No Application Found!", await GetFaLicenseStatus("SN123", "8001015009087", "tok-old"));
+            // a refused token is a failed lookup, not a missing application
+            Assert.Equal("Status lookup failed: Unauthorized", await GetFaLicenseStatus("SN123", "8001015009087", "tok-old"));
         }
 
         [Fact]

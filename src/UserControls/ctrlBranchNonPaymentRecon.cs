@@ -247,11 +247,12 @@ namespace FinAdmin.UserControls
 
         /// <summary>
         /// Takes the recon from the binding source's Current rather than from the clicked handle,
-        /// and clears the agreement total before the reload.
+        /// and clears the agreement and bonus totals before the reload.
         /// </summary>
         private void gvDealerPayments_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
             ToTalSelectedCredit = 0;
+            ToTalSelectedBonusCredit = 0;
             SelectedDealerPaymentRow = e.RowHandle;
             dealerPaymentsRecon = new DealerNonPaymentsRecon();
             dealerPaymentsRecon = (DealerNonPaymentsRecon)bsDealerNonPaymentsRecon.Current;
@@ -294,6 +295,9 @@ namespace FinAdmin.UserControls
                 this.gvBonusses.OptionsSelection.MultiSelect = true;
                 if (!bgwLoadPayments.IsBusy)
                 {
+                    // Non-payers picked earlier, or the rows of a posted recon viewed before,
+                    // are not this recon's picks.
+                    debtorNonPaymentsTemp = new List<DebtorNonPaymentReport>();
                     agreementsToRecons = new List<AgreementsToRecon>();
                     bonusToRecons = new List<BonusToRecon>();
                     this.pgpLoading.Visible = true;
@@ -394,7 +398,7 @@ namespace FinAdmin.UserControls
         /// </summary>
         private void gvAgreements_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
-            // Redistributes the grids' current selections before the checks below, so balances
+            // Redistributes a draft's current selections before the checks below, so balances
             // stay in step even when the method returns early.
             ResetBalances();
 
@@ -457,6 +461,11 @@ namespace FinAdmin.UserControls
         /// </summary>
         private void ResetBalances()
         {
+            // A posted recon keeps the stored rows' balances and the amount it was posted with.
+            if (dealerPaymentsRecon.Posted)
+            {
+                return;
+            }
             foreach (AgreementsToRecon a in agreementsToRecons)
             {
                 a.Selected = false;
@@ -885,6 +894,9 @@ namespace FinAdmin.UserControls
                 bsAgreementsToRecon.EndEdit();
                 bsBonusToRecon.EndEdit();
 
+                // The recon loaded last is the one acted on, wherever the header grid's focus has
+                // moved since.
+                bsDealerNonPaymentsRecon.Position = bsDealerNonPaymentsRecon.IndexOf(dealerPaymentsRecon);
                 dealerPaymentsRecon = (DealerNonPaymentsRecon)bsDealerNonPaymentsRecon.Current;
                 dealerPaymentsRecon.Posted = true;
                 dealerPaymentsRecon.TransactionDate = DateTime.Now;
@@ -1147,6 +1159,7 @@ namespace FinAdmin.UserControls
             bsAgreementsToRecon.EndEdit();
             bsBonusToRecon.EndEdit();
 
+            bsDealerNonPaymentsRecon.Position = bsDealerNonPaymentsRecon.IndexOf(dealerPaymentsRecon);
             dealerPaymentsRecon = (DealerNonPaymentsRecon)bsDealerNonPaymentsRecon.Current;
 
             // Ensure that no other posted un processed transactions are later as the will mess up the running balance.
@@ -1188,8 +1201,8 @@ namespace FinAdmin.UserControls
             // Reject all bonusses
             foreach (BonusToRecon bonusToRecon in bonusToRecons)
             {
-                // Bonus journals are found here by lay-by and the "Lay-by Bonus" type.
-                DealerJournal dj = XDB.DealerJournals.Where(x => x.LayByID == bonusToRecon.LayById && x.JournalType == "Lay-by Bonus").FirstOrDefault();
+                // Bonus journals are found by their own ID, the same match that posting used.
+                DealerJournal dj = XDB.DealerJournals.Where(x => x.ID == bonusToRecon.ID).FirstOrDefault();
                 dj.ReconPosted = false;
                 dj.ReconID = 0;
                 XDB.SubmitChanges();

@@ -232,6 +232,7 @@ namespace FinAdmin.UserControls
             // The binding source's Current follows the grid's focused row, so it yields the
             // clicked header.
             ToTalSelectedCredit = 0;
+            ToTalSelectedBonusCredit = 0;
             SelectedDealerPaymentRow = e.RowHandle;
             dealerPaymentsRecon = new DealerPaymentsRecon();
             dealerPaymentsRecon = (DealerPaymentsRecon)bsDealerPayment.Current;
@@ -389,7 +390,12 @@ namespace FinAdmin.UserControls
         {
             // Clears Selected on every list and sets each payment's Balance back to its stored
             // ReconBalance. It then reallocates agreements first and bonuses second, so bonuses
-            // draw only on what agreements leave.
+            // draw only on what agreements leave. A posted recon keeps the balances and amount it
+            // was posted with.
+            if (dealerPaymentsRecon.Posted)
+            {
+                return;
+            }
             foreach (var item in agreementsToRecons)
             {
                 item.Selected = false;
@@ -586,6 +592,9 @@ namespace FinAdmin.UserControls
             bsAgreementsToRecon.EndEdit();
             bsBonusToRecon.EndEdit();
 
+            // The recon loaded last is the one acted on, wherever the header grid's focus has moved
+            // since.
+            bsDealerPayment.Position = bsDealerPayment.IndexOf(dealerPaymentsRecon);
             dealerPaymentsRecon = (DealerPaymentsRecon)bsDealerPayment.Current;
             dealerPaymentsRecon.Posted = true;
             dealerPaymentsRecon.TransactionDate = DateTime.Now;
@@ -607,6 +616,7 @@ namespace FinAdmin.UserControls
             bsPaymentsAtDealer.EndEdit();
             bsAgreementsToRecon.EndEdit();
             bsBonusToRecon.EndEdit();
+            bsDealerPayment.Position = bsDealerPayment.IndexOf(dealerPaymentsRecon);
             dealerPaymentsRecon = (DealerPaymentsRecon)bsDealerPayment.Current;
             dealerPaymentsRecon.Posted = false;
             dealerPaymentsRecon.TransactionDate = DateTime.Now;
@@ -743,6 +753,7 @@ namespace FinAdmin.UserControls
             bsAgreementsToRecon.EndEdit();
             bsBonusToRecon.EndEdit();
 
+            bsDealerPayment.Position = bsDealerPayment.IndexOf(dealerPaymentsRecon);
             dealerPaymentsRecon = (DealerPaymentsRecon)bsDealerPayment.Current;
             dealerPaymentsRecon.Processed = true;
             dealerPaymentsRecon.PaymentDate = DateTime.Now;
@@ -1079,6 +1090,7 @@ namespace FinAdmin.UserControls
             bsPaymentsAtDealer.EndEdit();
             bsAgreementsToRecon.EndEdit();
             bsBonusToRecon.EndEdit();
+            bsDealerPayment.Position = bsDealerPayment.IndexOf(dealerPaymentsRecon);
             dealerPaymentsRecon = (DealerPaymentsRecon)bsDealerPayment.Current;
             // Newer recons are built from the balances earlier ones left, so while the dealer has
             // a newer posted recon this one cannot be unwound.
@@ -1137,15 +1149,14 @@ namespace FinAdmin.UserControls
             }
             foreach (var bonusToRecon in bonusToRecons)
             {
-                // Here the bonus journal is found by lay-by and the "Lay-by Bonus" type, while
-                // processing found it by journal ID.
-                DealerJournal dealerJournal1 = XDB.DealerJournals.Where(x => x.LayByID == bonusToRecon.LayById && x.JournalType == "Lay-by Bonus").FirstOrDefault();
+                // The bonus journal is found by its own ID, as processing found it.
+                DealerJournal dealerJournal1 = XDB.DealerJournals.Where(x => x.ID == bonusToRecon.ID).FirstOrDefault();
                 dealerJournal1.ReconBranchProcessed = false;
                 dealerJournal1.Paid = false;
                 dealerJournal1.PaymentRef = "NA";
                 dealerJournal1.Posted = false;
                 XDB.SubmitChanges();
-                XDB.ExecuteCommand("DELETE FROM  DealerJournal WHERE LayByID = {0} AND JournalType = 'Recon Bonus Payment' ", bonusToRecon.LayById);
+                XDB.ExecuteCommand("DELETE FROM  DealerJournal WHERE LayByID = {0} AND JournalType = 'Recon Bonus Payment' AND ReconID = {1}", bonusToRecon.LayById, dealerPaymentsRecon.ID);
             }
             // After the reload the header shows as posted again.
             LoadRecons();

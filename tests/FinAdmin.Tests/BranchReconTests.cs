@@ -153,6 +153,79 @@ namespace FinAdmin.Tests
         }
 
         [Fact]
+        public void PaymentRecon_PostedReconKeepsItsLines_NextReconStartsAfreshAndPostsItself()
+        {
+            UiThread.Run(() =>
+            {
+                TestDb.Insert(new LayByPayment { LayByID = A2.LayById, DealerID = dealer.DealerId, PaymentDate = DateTime.Today.AddDays(-2), DatePaid = DateTime.Today, PaymentAmount = 200 });
+                using (Form form = Show(out ctrlBranchPaymentRecon recon))
+                {
+                    OpenNewRecon(recon, "bgwLoadPayments");
+                    ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
+                    ClickRow(Get<GridControl>(recon, "gridControl3"), 1, 0);
+                    SelectBonusTab(recon);
+                    ClickRow(Get<GridControl>(recon, "gridControl4"), 0, 0);
+                    Click(recon, "btnPostRecon", "bgwPostRecon", "bgwLoadPosted");
+                    int first = new FINDataContext().DealerPaymentsRecons.Single().ID;
+
+                    // clicking the posted recon's rows changes neither its balances nor its amount
+                    ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
+                    Pump(() => !Get<BackgroundWorker>(recon, "bgwLoadPosted").IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
+                    Get<DevExpress.XtraTab.XtraTabControl>(recon, "xtraTabControl1").SelectedTabPageIndex = 0;
+                    Application.DoEvents();
+                    ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
+                    Assert.Equal("900.00", Get<TextEdit>(recon, "txtSelectedValue").Text);
+                    Assert.Equal(new[] { 0.0, 0.0, 100.0 }, Rows<clsDealerPayments.PaymentsAtDealer>(Get<GridView>(recon, "gvPaymentsAtBranch")).Select(x => x.Balance));
+
+                    // the next recon takes the 100 left, and none of the first recon's bonus
+                    var n2 = Journal(N2, "Lay-by Agreement", 50);
+                    PickDealer(recon);
+                    Get<SimpleButton>(recon, "btnAddNew").PerformClick();
+                    ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
+                    Pump(() => !Get<BackgroundWorker>(recon, "bgwLoadPayments").IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
+                    ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
+                    Assert.Equal(new[] { 0 }, Get<GridView>(recon, "gvAgreements").GetSelectedRows());
+
+                    // with the focus moved to the first recon, Post posts the recon loaded
+                    Get<GridView>(recon, "gvDealerPayments").FocusedRowHandle = 1;
+                    Click(recon, "btnPostRecon", "bgwPostRecon", "bgwLoadPosted");
+                    using (var db = new FINDataContext())
+                    {
+                        Assert.Equal(new[] { (first, true, 1000.0), (first + 1, true, 50.0) }, db.DealerPaymentsRecons.OrderBy(x => x.ID).AsEnumerable().Select(x => (x.ID, x.Posted, x.TotalAmount)));
+                        Assert.Equal(first + 1, db.DealerJournals.Single(x => x.ID == n2.ID).ReconID);
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void PaymentRecon_CancelledProcessing_ReopensTheBonusItPaid()
+        {
+            UiThread.Run(() =>
+            {
+                // A1's first bonus was paid by an earlier recon; its second is paid by this one
+                new FINDataContext().ExecuteCommand("UPDATE DealerJournal SET Paid = 1, Posted = 1, ReconPosted = 1, ReconID = 99 WHERE ID = {0}", Bonus.ID);
+                var earlier = TestDb.Insert(new DealerJournal { DealerID = dealer.DealerId, LayByID = A1.LayById, JournalDate = DateTime.Today, Debit = 100, JournalType = "Recon Bonus Payment", Paid = true, ReconID = 99, PaymentRef = "Recon99" })[0];
+                var second = Journal(A1, "Lay-by Bonus", 50);
+                using (Form form = Show(out ctrlBranchPaymentRecon recon))
+                {
+                    OpenNewRecon(recon, "bgwLoadPayments");
+                    SelectBonusTab(recon);
+                    ClickRow(Get<GridControl>(recon, "gridControl4"), 0, 0);
+                    Click(recon, "btnPostRecon", "bgwPostRecon", "bgwLoadPosted");
+                    Click(recon, "btnProcessPayment", "bgwLoadPosted");
+                    Click(recon, "btnCancelProcessedRecon", "bgwLoadPosted");
+                }
+                using (var db = new FINDataContext())
+                {
+                    Assert.True(db.DealerJournals.Single(x => x.ID == Bonus.ID).Paid);
+                    Assert.False(db.DealerJournals.Single(x => x.ID == second.ID).Paid);
+                    Assert.Equal(new[] { earlier.ID }, db.DealerJournals.Where(x => x.JournalType == "Recon Bonus Payment").Select(x => x.ID).ToArray());
+                }
+            });
+        }
+
+        [Fact]
         public void PaymentRecon_AddNewBesideAPostedRecon_LeavesItAsItWas()
         {
             UiThread.Run(() =>
@@ -271,6 +344,58 @@ namespace FinAdmin.Tests
                         Assert.False(db.DealerJournals.Any(x => x.ReconPosted));
                     }
                     Assert.Equal(2, Rows<RestClasses.DebtorNonPaymentReport>(nonPayers).Count);
+                }
+            });
+        }
+
+        [Fact]
+        public void NonPaymentRecon_PostedReconKeepsItsRows_NextReconPicksAfresh_CancelReopensItsBonus()
+        {
+            UiThread.Run(() =>
+            {
+                // N2 paid today, so N1 is the only non-payer; A1's first bonus is in another recon
+                TestDb.Insert(new LayByPayment { LayByID = N2.LayById, DealerID = dealer.DealerId, PaymentDate = DateTime.Today, PaymentAmount = 1000 });
+                new FINDataContext().ExecuteCommand("UPDATE DealerJournal SET ReconPosted = 1, ReconID = 99 WHERE ID = {0}", Bonus.ID);
+                var second = Journal(A1, "Lay-by Bonus", 100);
+                using (Form form = Show(out ctrlBranchNonPaymentRecon recon, 1))
+                {
+                    // A1, A2 and the second bonus take all of N1's 1000
+                    OpenNewRecon(recon, "bgwLoadPayments");
+                    var nonPayers = Get<GridView>(recon, "gvNonPayments");
+                    ClickRow(Get<GridControl>(recon, "gridControl2"), 0, 0);
+                    Get<SimpleButton>(recon, "btnUseSelection").PerformClick();
+                    Application.DoEvents();
+                    ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
+                    ClickRow(Get<GridControl>(recon, "gridControl3"), 1, 0);
+                    SelectBonusTab(recon);
+                    ClickRow(Get<GridControl>(recon, "gridControl4"), 0, 0);
+                    Click(recon, "btnPostRecon", "bgwPostRecon", "bgwLoadPosted");
+
+                    // clicking the posted recon's rows changes neither its stored rows nor its amount
+                    ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
+                    Pump(() => !Get<BackgroundWorker>(recon, "bgwLoadPosted").IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
+                    Get<DevExpress.XtraTab.XtraTabControl>(recon, "xtraTabControl1").SelectedTabPageIndex = 0;
+                    Application.DoEvents();
+                    ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
+                    Assert.Equal("900.00", Get<TextEdit>(recon, "txtSelectedValue").Text);
+                    Assert.Equal(new[] { 0.0 }, Rows<RestClasses.DebtorNonPaymentReport>(nonPayers).Select(x => x.ReconBalance));
+
+                    // the next recon has no non-payer picked: N1's stored row is the first recon's
+                    Journal(N2, "Lay-by Agreement", 40);
+                    PickDealer(recon);
+                    Get<SimpleButton>(recon, "btnAddNew").PerformClick();
+                    ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
+                    Pump(() => !Get<BackgroundWorker>(recon, "bgwLoadPayments").IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
+                    ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
+                    Assert.StartsWith("No Non Payment records selected", messages.Last());
+
+                    ClickRow(Get<GridControl>(recon, "gridControl1"), 1, 1);
+                    Pump(() => !Get<BackgroundWorker>(recon, "bgwLoadPosted").IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
+                    Click(recon, "btnCancelRecon", "bgwLoadPayments");
+                }
+                using (var db = new FINDataContext())
+                {
+                    Assert.Equal(new[] { (Bonus.ID, true, 99), (second.ID, false, 0) }, db.DealerJournals.Where(x => x.JournalType == "Lay-by Bonus").OrderBy(x => x.ID).AsEnumerable().Select(x => (x.ID, x.ReconPosted, x.ReconID)));
                 }
             });
         }

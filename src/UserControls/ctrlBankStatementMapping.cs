@@ -558,6 +558,7 @@ namespace FinAdmin.UserControls {
                         }));
                     }
 				} catch (Exception) {
+					throw;
                 }
 			}
 			return count;
@@ -569,6 +570,9 @@ namespace FinAdmin.UserControls {
 
 		private void bgwAutoMap_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
 			pgpBankStatment.Visible = false;
+			if (e.Error != null) {
+				DevExpress.XtraEditors.XtraMessageBox.Show("Auto map stopped: " + e.Error.Message, "Auto Map", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			// Reloads so the grid shows the Mapped flags the pass just wrote.
 			LoadBStatementMapping();
 		}
@@ -745,6 +749,7 @@ namespace FinAdmin.UserControls {
 
 					}
 				} catch (Exception) {
+					throw;
 				}
 			}
 			return count;
@@ -758,6 +763,9 @@ namespace FinAdmin.UserControls {
 			// Only hides the panel; the grid keeps the list loaded before the pass until
 			// LoadBStatementMapping runs again.
 			pgpBankStatment.Visible = false;
+			if (e.Error != null) {
+				DevExpress.XtraEditors.XtraMessageBox.Show("Auto map stopped: " + e.Error.Message, "Auto Map", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 		#endregion
 	}

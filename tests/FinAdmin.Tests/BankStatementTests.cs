@@ -274,6 +274,23 @@ namespace FinAdmin.Tests
         }
 
         [Fact]
+        public void DebitPass_ThatStopsSaysSo()
+        {
+            UiThread.Run(() =>
+            {
+                // A paid line whose agreement is not found, with a journal that has no agreement either.
+                TestDb.Insert(new DealerJournal { JournalType = "Lay-by Agreement", Credit = 50 });
+                Lines(Line("DEALER PAYMENT LB3999", 0, 50));
+                string shown = null;
+                XtraMessageBox.Answer = (text, caption, buttons) => { shown = text; return DialogResult.OK; };
+
+                Mapping(1);
+                Application.DoEvents();
+                Assert.StartsWith("Auto map stopped: ", shown);
+            });
+        }
+
+        [Fact]
         public void PayDealer_PaysTheAgreementsJournalByHand()
         {
             UiThread.Run(() =>

@@ -98,7 +98,7 @@ namespace FinAdmin.Tests
 
                     // A1 600 and the bonus 100 fit the payments' 900; A2's 300 more does not and is undone
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
-                    SelectBonusTab(recon);
+                    SelectTab(recon, 1);
                     ClickRow(Get<GridControl>(recon, "gridControl4"), 0, 0);
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 1, 0);
                     Assert.Equal(new[] { 0 }, Get<GridView>(recon, "gvAgreements").GetSelectedRows());
@@ -163,26 +163,21 @@ namespace FinAdmin.Tests
                     OpenNewRecon(recon, "bgwLoadPayments");
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 1, 0);
-                    SelectBonusTab(recon);
+                    SelectTab(recon, 1);
                     ClickRow(Get<GridControl>(recon, "gridControl4"), 0, 0);
                     Click(recon, "btnPostRecon", "bgwPostRecon", "bgwLoadPosted");
                     int first = new FINDataContext().DealerPaymentsRecons.Single().ID;
 
                     // clicking the posted recon's rows changes neither its balances nor its amount
-                    ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
-                    Pump(() => !Get<BackgroundWorker>(recon, "bgwLoadPosted").IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
-                    Get<DevExpress.XtraTab.XtraTabControl>(recon, "xtraTabControl1").SelectedTabPageIndex = 0;
-                    Application.DoEvents();
+                    OpenRecon(recon, 0, "bgwLoadPosted");
+                    SelectTab(recon, 0);
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
                     Assert.Equal("900.00", Get<TextEdit>(recon, "txtSelectedValue").Text);
                     Assert.Equal(new[] { 0.0, 0.0, 100.0 }, Rows<clsDealerPayments.PaymentsAtDealer>(Get<GridView>(recon, "gvPaymentsAtBranch")).Select(x => x.Balance));
 
                     // the next recon takes the 100 left, and none of the first recon's bonus
                     var n2 = Journal(N2, "Lay-by Agreement", 50);
-                    PickDealer(recon);
-                    Get<SimpleButton>(recon, "btnAddNew").PerformClick();
-                    ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
-                    Pump(() => !Get<BackgroundWorker>(recon, "bgwLoadPayments").IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
+                    OpenNewRecon(recon, "bgwLoadPayments");
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
                     Assert.Equal(new[] { 0 }, Get<GridView>(recon, "gvAgreements").GetSelectedRows());
 
@@ -210,7 +205,7 @@ namespace FinAdmin.Tests
                 using (Form form = Show(out ctrlBranchPaymentRecon recon))
                 {
                     OpenNewRecon(recon, "bgwLoadPayments");
-                    SelectBonusTab(recon);
+                    SelectTab(recon, 1);
                     ClickRow(Get<GridControl>(recon, "gridControl4"), 0, 0);
                     Click(recon, "btnPostRecon", "bgwPostRecon", "bgwLoadPosted");
                     Click(recon, "btnProcessPayment", "bgwLoadPosted");
@@ -305,7 +300,7 @@ namespace FinAdmin.Tests
 
                     // A1's 600 and the bonus's 100 are set off against the non-payers, N1 first
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
-                    SelectBonusTab(recon);
+                    SelectTab(recon, 1);
                     ClickRow(Get<GridControl>(recon, "gridControl4"), 0, 0);
                     Assert.Equal("800.00", Get<TextEdit>(recon, "txtBalance").Text);
 
@@ -367,30 +362,24 @@ namespace FinAdmin.Tests
                     Application.DoEvents();
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 1, 0);
-                    SelectBonusTab(recon);
+                    SelectTab(recon, 1);
                     ClickRow(Get<GridControl>(recon, "gridControl4"), 0, 0);
                     Click(recon, "btnPostRecon", "bgwPostRecon", "bgwLoadPosted");
 
                     // clicking the posted recon's rows changes neither its stored rows nor its amount
-                    ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
-                    Pump(() => !Get<BackgroundWorker>(recon, "bgwLoadPosted").IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
-                    Get<DevExpress.XtraTab.XtraTabControl>(recon, "xtraTabControl1").SelectedTabPageIndex = 0;
-                    Application.DoEvents();
+                    OpenRecon(recon, 0, "bgwLoadPosted");
+                    SelectTab(recon, 0);
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
                     Assert.Equal("900.00", Get<TextEdit>(recon, "txtSelectedValue").Text);
                     Assert.Equal(new[] { 0.0 }, Rows<RestClasses.DebtorNonPaymentReport>(nonPayers).Select(x => x.ReconBalance));
 
                     // the next recon has no non-payer picked: N1's stored row is the first recon's
                     Journal(N2, "Lay-by Agreement", 40);
-                    PickDealer(recon);
-                    Get<SimpleButton>(recon, "btnAddNew").PerformClick();
-                    ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
-                    Pump(() => !Get<BackgroundWorker>(recon, "bgwLoadPayments").IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
+                    OpenNewRecon(recon, "bgwLoadPayments");
                     ClickRow(Get<GridControl>(recon, "gridControl3"), 0, 0);
                     Assert.StartsWith("No Non Payment records selected", messages.Last());
 
-                    ClickRow(Get<GridControl>(recon, "gridControl1"), 1, 1);
-                    Pump(() => !Get<BackgroundWorker>(recon, "bgwLoadPosted").IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
+                    OpenRecon(recon, 1, "bgwLoadPosted");
                     Click(recon, "btnCancelRecon", "bgwLoadPayments");
                 }
                 using (var db = new FINDataContext())
@@ -430,7 +419,13 @@ namespace FinAdmin.Tests
         {
             PickDealer(recon);
             Get<SimpleButton>(recon, "btnAddNew").PerformClick();
-            ClickRow(Get<GridControl>(recon, "gridControl1"), 0, 1);
+            OpenRecon(recon, 0, worker);
+        }
+
+        /// <summary>Clicks the recon in the given row of the recon grid and waits until its lines are listed.</summary>
+        static void OpenRecon(Control recon, int row, string worker)
+        {
+            ClickRow(Get<GridControl>(recon, "gridControl1"), row, 1);
             Pump(() => !Get<BackgroundWorker>(recon, worker).IsBusy && !Get<Control>(recon, "pgpLoading").Visible);
         }
 
@@ -443,9 +438,10 @@ namespace FinAdmin.Tests
             Application.DoEvents();
         }
 
-        static void SelectBonusTab(Control recon)
+        /// <summary>Shows the agreements (0) or the bonuses (1).</summary>
+        static void SelectTab(Control recon, int page)
         {
-            Get<DevExpress.XtraTab.XtraTabControl>(recon, "xtraTabControl1").SelectedTabPageIndex = 1;
+            Get<DevExpress.XtraTab.XtraTabControl>(recon, "xtraTabControl1").SelectedTabPageIndex = page;
             Application.DoEvents();
         }
 
